@@ -1,0 +1,37 @@
+using System;
+using via.hid;
+using via.physics;
+using via.navigation;
+using via.motion;
+using via.ik;
+using System.Runtime.CompilerServices;
+using via.os;
+using via.behaviortree.evaluator;
+using via.navigation.evaluator;
+using via.navigation.agent;
+using via.solid;
+using via.wwise;
+using via.environment;
+using via.evaluator.ccd;
+using via.port;
+using via.som;
+using via.motion.evaluator;
+using via.effect.script;
+using via.gui;
+
+namespace via.areamap.test
+{
+    public interface CanNavigate : via.areamap.test.AreaTest
+    {
+        /// <summary>
+        /// Resolved by exact engine name on first use, so renaming the string breaks the binding
+        /// without any compile error.
+        /// </summary>
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.areamap.test.CanNavigate");
+        public void runTest(via.areamap.test.AreaQueryArg arg);
+        /// <summary>
+        /// The map name is passed to the engine as a plain string.
+        /// </summary>
+        public System.String MapName { get; set; }
+    }
+}

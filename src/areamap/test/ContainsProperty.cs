@@ -1,0 +1,37 @@
+using System;
+using via.hid;
+using via.physics;
+using via.navigation;
+using via.motion;
+using via.ik;
+using System.Runtime.CompilerServices;
+using via.os;
+using via.behaviortree.evaluator;
+using via.navigation.evaluator;
+using via.navigation.agent;
+using via.solid;
+using via.wwise;
+using via.environment;
+using via.evaluator.ccd;
+using via.port;
+using via.som;
+using via.motion.evaluator;
+using via.effect.script;
+using via.gui;
+
+namespace via.areamap.test
+{
+    public interface ContainsProperty : via.areamap.test.AreaTest
+    {
+        /// <summary>
+        /// Resolved by exact engine name on first use; a typo surfaces only at run time.
+        /// </summary>
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.areamap.test.ContainsProperty");
+        public void runTest(via.areamap.test.AreaQueryArg arg);
+        public System.String PropertyName { get; set; }
+        /// <summary>
+        /// Read-only through this interface.
+        /// </summary>
+        public via.areamap.test.AreaTest.Mode Mode { get; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace via.audiorender;
+
+/// <summary>
+/// Array wrapper for two-channel elements; its type name is found in the engine's database.
+/// </summary>
+public interface Channel_2ch_Array1D : _System.Array
+{
+    public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.audiorender.Channel_2ch[]");
+    void Set(int arg0, via.audiorender.Channel_2ch arg1);
+    via.audiorender.Channel_2ch Get(int arg0);
+    via.audiorender.Channel_2ch Address(int arg0);
+    object GetEnumerator();
+    void Add(via.audiorender.Channel_2ch arg0);
+    void Clear();
+    bool Contains(via.audiorender.Channel_2ch arg0);
+    void CopyTo(via.audiorender.Channel_2ch_Array1D arg0, int arg1);
+    bool Remove(via.audiorender.Channel_2ch arg0);
+    int IndexOf(via.audiorender.Channel_2ch arg0);
+    void Insert(int arg0, via.audiorender.Channel_2ch arg1);
+    void RemoveAt(int arg0);
+    via.audiorender.Channel_2ch this[int index] { get; set; }
+}

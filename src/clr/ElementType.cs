@@ -1,0 +1,47 @@
+namespace via.clr;
+
+/// <summary>
+/// Codes 0 to 33 are contiguous apart from 23 and 26, and Max = 34 ends that range. Modifier,
+/// Stencil, Pinned, Enum and Any lie above Max, so they are not covered by arrays sized by Max.
+/// </summary>
+public enum ElementType : int
+{
+    End = 0,
+    Void = 1,
+    Boolean = 2,
+    Char = 3,
+    I1 = 4,
+    U1 = 5,
+    I2 = 6,
+    U2 = 7,
+    I4 = 8,
+    U4 = 9,
+    I8 = 10,
+    U8 = 11,
+    R4 = 12,
+    R8 = 13,
+    String = 14,
+    Ptr = 15,
+    ByRef = 16,
+    ValueType = 17,
+    Class = 18,
+    Var = 19,
+    Array = 20,
+    GenericInst = 21,
+    TypedByRef = 22,
+    I = 24,
+    U = 25,
+    FNPtr = 27,
+    Object = 28,
+    SzArray = 29,
+    MVar = 30,
+    RE_Reqd = 31,
+    RE_Opt = 32,
+    Internal = 33,
+    Max = 34,
+    Modifier = 64,
+    Stencil = 65,
+    Pinned = 69,
+    Enum = 85,
+    Any = 127,
+}

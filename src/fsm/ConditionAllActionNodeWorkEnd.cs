@@ -1,0 +1,14 @@
+namespace via.fsm
+{
+    /// <summary>
+    /// Condition binding keyed to the work end of all action nodes.
+    /// </summary>
+    public interface ConditionAllActionNodeWorkEnd : Condition, _System.Object
+    {
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.fsm.ConditionAllActionNodeWorkEnd");
+        /// <summary>
+        /// Returns whether the condition holds for the argument.
+        /// </summary>
+        public bool evaluate(ConditionArg arg);
+    }
+}

@@ -1,0 +1,14 @@
+namespace via.fsm
+{
+    /// <summary>
+    /// Condition binding keyed to a node's work ending.
+    /// </summary>
+    public interface ConditionNodeWorkEnd : Condition, _System.Object
+    {
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.fsm.ConditionNodeWorkEnd");
+        /// <summary>
+        /// Returns whether the condition holds for the argument.
+        /// </summary>
+        public bool evaluate(ConditionArg arg);
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+
+namespace via.fsm
+{
+    /// <summary>
+    /// Typed binding for the TransitionAttribute array; the indexer forwards to Get and Set.
+    /// </summary>
+    [REFrameworkNET.Attributes.ClrClassAttribute("via.fsm.TransitionAttribute[]")]
+    public interface TransitionAttribute_Array1D : _System.Array
+    {
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.fsm.TransitionAttribute[]");
+        /// <summary>
+        /// Zero-based Int32 index; Address returns the element at that slot as this binding types
+        /// it.
+        /// </summary>
+        void Set(System.Int32 arg0, via.fsm.TransitionAttribute arg1);
+        via.fsm.TransitionAttribute Get(System.Int32 arg0);
+        via.fsm.TransitionAttribute Address(System.Int32 arg0);
+        System.Object GetEnumerator();
+        void Add(via.fsm.TransitionAttribute arg0);
+        void Clear();
+        System.Boolean Contains(via.fsm.TransitionAttribute arg0);
+        void CopyTo(via.fsm.TransitionAttribute_Array1D arg0, System.Int32 arg1);
+        System.Boolean Remove(via.fsm.TransitionAttribute arg0);
+        System.Int32 IndexOf(via.fsm.TransitionAttribute arg0);
+        void Insert(System.Int32 arg0, via.fsm.TransitionAttribute arg1);
+        void RemoveAt(System.Int32 arg0);
+        /// <summary>
+        /// Routed to Get and Set so C# indexing reaches the engine array.
+        /// </summary>
+        [REFrameworkNET.Attributes.ClrIndexer]
+        [REFrameworkNET.Attributes.Property(RefPropertyGetter="Get", RefPropertySetter="Set")]
+        via.fsm.TransitionAttribute this[System.Int32 index] { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using REFrameworkNET.Callbacks;
+using nint = System.IntPtr;
+
+namespace via.gui
+{
+    public interface DialogueResourceHolder : BaseResourceHolder
+    {
+        static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.DialogueResourceHolder");
+    }
+}

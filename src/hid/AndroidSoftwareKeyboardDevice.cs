@@ -1,0 +1,15 @@
+namespace via.hid;
+
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using REFrameworkNET.Callbacks;
+using via.hid.detail;
+
+/// <summary>
+/// Android keyboard built on the shared mobile device base, adding a typed AppearArg.
+/// </summary>
+[PluginIgnore]
+public interface AndroidSoftwareKeyboardDevice : MobileSoftwareKeyboardDevice {
+	static readonly TypeDefinition REFType = TDB.Get().FindType("via.hid.AndroidSoftwareKeyboardDevice");
+	AndroidSoftwareKeyboardAppearArg AppearArg {get;}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.CompilerServices;
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using REFrameworkNET.Callbacks;
+using REFrameworkNET.InvokeMember;
+using REFrameworkNET.Managed;
+using REFrameworkNET.Properties;
+namespace via.houdini {
+    /// <summary>
+    /// Same pattern as HdaParamFloat, with a via.vec2 value.
+    /// </summary>
+    public interface HdaParamVec2 : via.houdini.HdaParam, _System.Object {
+        public static readonly REFrameworkNET.TypeDefinition REFType;
+        static HdaParamVec2() { REFType = TDB.Get().FindType("via.houdini.HdaParamVec2"); }
+        public System.Boolean copyValue(via.houdini.HdaParam other);
+        public void toHapi();
+        /// <summary>
+        /// Holds a via.vec2, whose layout is defined elsewhere in the engine.
+        /// </summary>
+        public via.vec2 Vec2Value { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.CompilerServices;
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using REFrameworkNET.Callbacks;
+using REFrameworkNET.InvokeMember;
+using REFrameworkNET.Managed;
+using REFrameworkNET.Properties;
+namespace via.houdini {
+    /// <summary>
+    /// Same pattern as HdaParamFloat, with a via.vec4 value.
+    /// </summary>
+    public interface HdaParamVec4 : via.houdini.HdaParam, _System.Object {
+        public static readonly REFrameworkNET.TypeDefinition REFType;
+        static HdaParamVec4() { REFType = TDB.Get().FindType("via.houdini.HdaParamVec4"); }
+        public System.Boolean copyValue(via.houdini.HdaParam other);
+        public void toHapi();
+        /// <summary>
+        /// Holds a via.vec4, whose layout is defined elsewhere in the engine.
+        /// </summary>
+        public via.vec4 Vec4Value { get; set; }
+    }
+}

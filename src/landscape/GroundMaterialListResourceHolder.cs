@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+namespace via.landscape {
+    /// <summary>
+    /// Resource handle for a ground material list, typed over the common ResourceHolder.
+    /// </summary>
+    public interface GroundMaterialListResourceHolder : via.landscape.ResourceHolder {
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.GroundMaterialListResourceHolder");
+    }
+}

@@ -1,0 +1,11 @@
+using REFrameworkNET.Attributes;
+using REFrameworkNET;
+namespace via.network {
+    [REFField]
+    public unsafe interface AchievementsGgp : via.network.AchievementsBase {
+        /// <summary>
+        /// A variant that adds no members to the base.
+        /// </summary>
+        public static readonly TypeDefinition REFType = TDB.Get().FindType(@"via.network.AchievementsGgp");
+    }
+}

@@ -1,0 +1,23 @@
+namespace via.network.native {
+    /// <summary>
+    /// Typed view over an engine array of per-team progress statistics. CopyTo only accepts this
+    /// same array type, starting at the given index.
+    /// </summary>
+    public interface RebeMmsRulesetTeamProgressStatistics_Array1D : _System.Array, _System.Object {
+        public void Set(System.Int32 arg0, via.network.native.RebeMmsRulesetTeamProgressStatistics arg1);
+        public via.network.native.RebeMmsRulesetTeamProgressStatistics Get(System.Int32 arg0);
+        public via.network.native.RebeMmsRulesetTeamProgressStatistics Address(System.Int32 arg0);
+        public object GetEnumerator();
+        public void Add(via.network.native.RebeMmsRulesetTeamProgressStatistics arg0);
+        public void Clear();
+        public System.Boolean Contains(via.network.native.RebeMmsRulesetTeamProgressStatistics arg0);
+        public void CopyTo(via.network.native.RebeMmsRulesetTeamProgressStatistics_Array1D arg0, System.Int32 arg1);
+        public System.Boolean Remove(via.network.native.RebeMmsRulesetTeamProgressStatistics arg0);
+        public System.Int32 IndexOf(via.network.native.RebeMmsRulesetTeamProgressStatistics arg0);
+        public void Insert(System.Int32 arg0, via.network.native.RebeMmsRulesetTeamProgressStatistics arg1);
+        public void RemoveAt(System.Int32 arg0);
+        public via.network.native.RebeMmsRulesetTeamProgressStatistics this[System.Int32 index] { get; set; }
+
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.network.native.RebeMmsRulesetTeamProgressStatistics[]"); // via.network.native.RebeMmsRulesetTeamProgressStatistics[]
+    }
+}

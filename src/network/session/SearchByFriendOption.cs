@@ -1,0 +1,11 @@
+using System;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+
+namespace via.network.session
+{
+    public enum SearchByFriendOption : Int32
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using REFrameworkNET.Callbacks;
+using REFrameworkNET.Exceptions;
+using REFrameworkNET.Functions;
+
+namespace via.physics {
+    /// <summary>
+    /// Collider set resource holder. It derives directly from ResourceHolder.
+    /// </summary>
+    public unsafe interface ColliderSetResourceHolder : via.ResourceHolder {
+		public static readonly REFrameworkNET.TypeDefinition REFType = TDB.Get().FindType(@"via.physics.ColliderSetResourceHolder");
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using REFrameworkNET.Callbacks;
+using REFrameworkNET.Exceptions;
+using REFrameworkNET.Functions;
+
+namespace via.physics {
+    /// <summary>
+    /// Skinning mesh holder. It derives from the collision base holder.
+    /// </summary>
+    public unsafe interface CollisionSkinningMeshResourceHolder : via.physics.CollisionBaseResourceHolder {
+		public static readonly REFrameworkNET.TypeDefinition REFType = TDB.Get().FindType(@"via.physics.CollisionSkinningMeshResourceHolder");
+    }
+}

@@ -1,0 +1,15 @@
+using REFrameworkNET;
+using via.physics;
+namespace via.physics
+{
+	/// <summary>
+	/// Holds both the current capsule and the previous one; only the current capsule can be set.
+	/// </summary>
+	public interface ContinuousCapsuleShape : via.physics.ConvexShape
+	{
+		public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.ContinuousCapsuleShape");
+		void copy(via.physics.Shape source);
+		via.physics.Capsule PreviousCapsule {get;}
+		via.physics.Capsule Capsule {get; set;}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+
+namespace via.render
+{
+    public enum BufferUavFlag : Int32
+    {
+        Raw = 1
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.CompilerServices;
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using via;
+
+namespace via.render
+{
+    /// <summary>
+    /// Binding for the engine array type that MeshCutterResultQuery.ResultFragments returns.
+    /// </summary>
+    public interface MeshCutterResult_Array1D : _System.Array, _System.Object
+    {
+        // Static fields
+        public static readonly REFrameworkNET.TypeDefinition REFType;
+    
+        void Set(int arg0, via.render.MeshCutterResult arg1);
+        
+        via.render.MeshCutterResult Get(int arg0);
+        
+        /// <summary>
+        /// Address gives the element at the index, with the same bounds as Get.
+        /// </summary>
+        via.render.MeshCutterResult Address(int arg0);
+        
+        object GetEnumerator();
+        
+        void Add(via.render.MeshCutterResult arg0);
+        
+        void Clear();
+        
+        bool Contains(via.render.MeshCutterResult arg0);
+        
+        void CopyTo(via.render.MeshCutterResult_Array1D arg0, int arg1);
+        
+        bool Remove(via.render.MeshCutterResult arg0);
+        
+        int IndexOf(via.render.MeshCutterResult arg0);
+        
+        void Insert(int arg0, via.render.MeshCutterResult arg1);
+        
+        void RemoveAt(int arg0);
+    
+        via.render.MeshCutterResult this[int index] {get;set;}
+        
+        static MeshCutterResult_Array1D()
+        {
+            // "[]" selects the array type.
+            REFType = REFrameworkNET.TDB.Get().FindType("via.render.MeshCutterResult[]");
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace via.render;
+
+public enum RAYTRACING_INSTANCE_FLAGS
+{
+    /// <summary>
+    /// Every member equals 0, so the flags can't be told apart by value, and combining them always
+    /// gives 0.
+    /// </summary>
+    RAYTRACING_INSTANCE_FLAG_NONE = 0,
+    RAYTRACING_INSTANCE_FLAG_TRIANGLE_CULL_DISABLE = 0,
+    RAYTRACING_INSTANCE_FLAG_TRIANGLE_FRONT_COUNTERCLOCKWISE = 0,
+    RAYTRACING_INSTANCE_FLAG_FORCE_OPAQUE = 0,
+    RAYTRACING_INSTANCE_FLAG_FORCE_NON_OPAQUE = 0,
+    RAYTRACING_INSTANCE_FLAG_TAPU4 = 0,
+    RAYTRACING_INSTANCE_FLAG_TAPU16 = 0,
+    RAYTRACING_INSTANCE_FLAG_TAPU_RESERVED = 0,
+}

@@ -1,0 +1,15 @@
+using REFrameworkNET;
+using REFrameworkNET.Attributes;
+using System;
+
+namespace via.render.layer {
+    /// <summary>
+    /// Binding for a RenderLayer subtype; lookup only.
+    /// </summary>
+    public interface OutputOverlay : RenderLayer, _System.Object {
+        public static readonly REFrameworkNET.TypeDefinition REFType;
+        static OutputOverlay() {
+            REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.OutputOverlay");
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using via.hid;
+using via.physics;
+using via.navigation;
+using via.motion;
+using via.ik;
+using System.Runtime.CompilerServices;
+using via.os;
+using via.behaviortree.evaluator;
+using via.navigation.evaluator;
+using via.navigation.agent;
+using via.solid;
+using via.wwise;
+using via.environment;
+using via.evaluator.ccd;
+using via.port;
+using via.som;
+using via.motion.evaluator;
+using via.effect.script;
+using via.gui;
+
+namespace via.scenario
+{
+    public interface ScenarioCondition : _System.Object
+    {
+        /// <summary>
+        /// Base for scenario conditions; resolved by engine name on first use.
+        /// </summary>
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.scenario.ScenarioCondition");
+        public void awake();
+        /// <summary>
+        /// Returns whether the condition currently holds.
+        /// </summary>
+        public System.Boolean evaluate();
+    }
+}

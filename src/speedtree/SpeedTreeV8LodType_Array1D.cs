@@ -1,0 +1,47 @@
+using System;
+using via.hid;
+using via.physics;
+using via.navigation;
+using via.motion;
+using via.ik;
+using System.Runtime.CompilerServices;
+using via.os;
+using via.behaviortree.evaluator;
+using via.navigation.evaluator;
+using via.navigation.agent;
+using via.solid;
+using via.wwise;
+using via.environment;
+using via.evaluator.ccd;
+using via.port;
+using via.som;
+using via.motion.evaluator;
+using via.effect.script;
+using via.gui;
+
+namespace via.speedtree
+{
+    public interface SpeedTreeV8LodType_Array1D : _System.Array
+    {
+        /// <summary>
+        /// Wraps an engine array of SpeedTreeV8LodType values, found by the "[]" array type name.
+        /// </summary>
+        public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.speedtree.SpeedTreeV8LodType[]");
+        public void Set(System.Int32 arg0, via.speedtree.SpeedTreeV8LodType arg1);
+        public via.speedtree.SpeedTreeV8LodType Get(System.Int32 arg0);
+        /// <summary>
+        /// Takes an index like Get.
+        /// </summary>
+        public via.speedtree.SpeedTreeV8LodType Address(System.Int32 arg0);
+        public System.Object GetEnumerator();
+        public void Add(via.speedtree.SpeedTreeV8LodType arg0);
+        public void Clear();
+        public System.Boolean Contains(via.speedtree.SpeedTreeV8LodType arg0);
+        public void CopyTo(via.speedtree.SpeedTreeV8LodType_Array1D arg0, System.Int32 arg1);
+        public System.Boolean Remove(via.speedtree.SpeedTreeV8LodType arg0);
+        public System.Int32 IndexOf(via.speedtree.SpeedTreeV8LodType arg0);
+        public void Insert(System.Int32 arg0, via.speedtree.SpeedTreeV8LodType arg1);
+        public void RemoveAt(System.Int32 arg0);
+        public via.speedtree.SpeedTreeV8LodType this[System.Int32 index] { get; set; }
+    }
+}

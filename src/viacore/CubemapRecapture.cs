@@ -1,0 +1,17 @@
+using System;
+
+namespace viacore
+{
+    namespace via.render.layer
+    {
+        public interface CubemapRecapture : RenderLayer, _System.Object
+        {
+            public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.CubemapRecapture");
+            public void createFromComponent(viacore.via.render.LocalCubemap v0);
+
+            public void createFromScene();
+
+            public void update();
+        }
+    }
+}

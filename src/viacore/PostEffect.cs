@@ -1,0 +1,13 @@
+using System;
+
+namespace viacore
+{
+    namespace via.render.layer
+    {
+        public interface PostEffect : RenderLayer, _System.Object
+        {
+            public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.PostEffect");
+            public void update();
+        }
+    }
+}

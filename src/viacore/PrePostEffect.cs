@@ -1,0 +1,12 @@
+using System;
+
+namespace viacore
+{
+    namespace via.render.layer
+    {
+        public interface PrePostEffect : RenderLayer, _System.Object
+        {
+            public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.PrePostEffect");
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace viacore
+{
+    namespace via.render.layer
+    {
+        public interface PreconvolutionCubemapScene : RenderLayer, _System.Object
+        {
+            public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.PreconvolutionCubemapScene");
+            public void beginBake(viacore.via.vec3 campos);
+
+            public void saveFile(System.String name, System.Boolean hires);
+
+            public System.Boolean Done { get; }
+        }
+    }
+}
