@@ -19,7 +19,7 @@ namespace via
         /// first use of any member. The lookup runs once, on first access to the interface, and
         /// needs the engine's type database to be loaded by then.
         /// </summary>
-        public static readonly TypeDefinition REFType = TDB.Get().GetType("via.collision");
+        public static readonly TypeDefinition REFType = TDB.Get().FindType("via.collision");
 
         /// <summary>
         /// The attribute ties this wrapper to one engine method. Its value is paired with the

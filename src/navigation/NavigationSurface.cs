@@ -145,7 +145,7 @@ namespace via.navigation
         /// Reads and writes the static field with no instance object (the 0 argument), so a change
         /// affects every NavigationSurface.
         /// </summary>
-        public static System.Int32 PreStringPullingDivisionCount { get => (System.Int32)INTERNAL_PreStringPullingDivisionCount18818.GetDataBoxed(typeof(System.Int32), 0, false); set => INTERNAL_PreStringPullingDivisionCount18818.SetDataBoxed(0, value, false); }
+        public static System.Int32 PreStringPullingDivisionCount { get => (System.Int32)INTERNAL_PreStringPullingDivisionCount18818.GetDataBoxed(typeof(System.Int32), 0, false); set => INTERNAL_PreStringPullingDivisionCount18818.SetDataBoxed(0, new object[]{ value }, false); }
 
         #region Methods
         /// <summary>

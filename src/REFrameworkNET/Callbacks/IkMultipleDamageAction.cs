@@ -17,10 +17,10 @@ namespace via.motion
 		/// </summary>
 		new public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.motion.IkMultipleDamageAction");
 		public float BlendRate {get;set;}
-		public via.motion.AnimationCurve ImpactCurve {get;set;}
-		public via.motion.AnimationCurve TransitionCurve {get;set;}
-		public via.motion.AnimationCurve DampingCurve {get;set;}
-		public via.motion.AnimationCurve InterpolationCurve {get;set;}
+		public via.AnimationCurve ImpactCurve {get;set;}
+		public via.AnimationCurve TransitionCurve {get;set;}
+		public via.AnimationCurve DampingCurve {get;set;}
+		public via.AnimationCurve InterpolationCurve {get;set;}
 		public via.motion.IkMultipleDamageAction.DebugDamageTransition DebugTransitionState {get;set;}
 		public float BlendRatio {get;set;}
 		/// <summary>

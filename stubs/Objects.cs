@@ -1,0 +1,16 @@
+// Stand-in for the engine's host runtime: the host's API and context, and the engine objects that the
+// bindings name.
+namespace REFrameworkNET
+{
+    public class API { }
+
+    public class Context { }
+
+    public class ManagedObject { }
+
+    public class NativeObject { }
+
+    public static class ManagedObjectExtension { }
+
+    public static class ManagedObjectVisitorExtensions { }
+}
