@@ -11,7 +11,7 @@ namespace via
         namespace lensflare
         {
             // Cannot be instantiated directly. It inherits from via.effect.ResourceHolder.
-            public unsafe interface LensflareResourceHolder : via.effect.ResourceHolder, _System.Object
+            public unsafe interface LensflareResourceHolder : via.ResourceHolder, _System.Object
             {
                 /// <summary>
                 /// Declares no members of its own; everything usable comes from ResourceHolder.

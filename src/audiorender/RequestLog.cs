@@ -16,7 +16,7 @@ public interface RequestLog : _System.Object
     public bool Invalid { get; set; }
     public via.audiorender.RequestType Type { get; set; }
     public uint RequestId { get; set; }
-    public via.audiorender.ResourceHolder Resource { get; set; }
+    public via.ResourceHolder Resource { get; set; }
 
     /// <summary>
     /// Each indexed getter and setter takes a ulong slot index; the slots for ids, values, vectors,

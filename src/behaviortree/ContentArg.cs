@@ -11,7 +11,7 @@ public interface ContentArg : _System.Object
     /// <summary>
     /// The GameObjectRef is passed by ref, so the engine can update the caller's value.
     /// </summary>
-    public via.GameObject getGameObject(ref via.behaviortree.GameObjectRef game_object_ref);
+    public via.GameObject getGameObject(ref via.GameObjectRef game_object_ref);
     public void retryTree();
     public void setOwnerComponentPtr(via.Component component_ptr);
     public via.Component OwnerComponent { get; set; }

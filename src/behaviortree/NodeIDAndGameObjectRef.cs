@@ -10,5 +10,5 @@ public interface NodeIDAndGameObjectRef : _System.Object
     /// Property named GameObject shadows the via.GameObject type name inside this interface.
     /// </summary>
     public via.behaviortree.NodeIDRef Node { get; set; }
-    public via.behaviortree.GameObjectRef GameObject { get; set; }
+    public via.GameObjectRef GameObject { get; set; }
 }

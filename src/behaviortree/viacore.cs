@@ -71,7 +71,7 @@ namespace via.behaviortree {
     /// This is the common base for the two tree resource holders below, which both derive from it.
     /// It declares nothing beyond its runtime type.
     /// </summary>
-    public interface BehaviorTreeBaseResourceHolder : via.behaviortree.ResourceHolder {
+    public interface BehaviorTreeBaseResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.behaviortree.BehaviorTreeBaseResourceHolder");
     }
     public interface FSMv2TreeResourceHolder : via.behaviortree.BehaviorTreeBaseResourceHolder {
@@ -406,8 +406,8 @@ namespace via.behaviortree.action {
         /// <summary>
         /// Position and Color use the GUI render types declared in the via.gui.render bindings.
         /// </summary>
-        public via.gui.render.Point Position { get; set; }
-        public via.gui.render.Color Color { get; set; }
+        public via.Point Position { get; set; }
+        public via.Color Color { get; set; }
     }
 }
 namespace via.behaviortree.areamap {

@@ -11,7 +11,7 @@ namespace via.collisionlib
     /// <summary>
     /// Binding used only for its engine type. Its members come from ResourceHolder.
     /// </summary>
-    public interface HeightTextureResourceHolder : via.collisionlib.ResourceHolder, _System.Object
+    public interface HeightTextureResourceHolder : via.ResourceHolder, _System.Object
     {
         public static readonly REFrameworkNET.TypeDefinition REFType;
 

@@ -50,7 +50,7 @@ namespace via.dynamics {
         /// Triangle and VertexA–C both describe the corners, so setting either one may change what
         /// the other returns.
         /// </summary>
-        public via.dynamics.Triangle Triangle {
+        public via.Triangle Triangle {
             [MethodAttribute(657984u)]
             get;
             [MethodAttribute(657985u)]

@@ -4,7 +4,7 @@ namespace via.effect
     /// Binding for the game's effect player component; every member with a MethodAttribute calls
     /// the runtime method of that index.
     /// </summary>
-    public interface EffectPlayer : via.PlayerBase, via.Component, _System.Object
+    public interface EffectPlayer : via.effect.PlayerBase, via.Component, _System.Object
     {
         public static readonly REFrameworkNET.TypeDefinition REFType;
         
@@ -353,7 +353,7 @@ namespace via.effect
             set;
         }
 
-        public via.PlayerAction Action
+        public via.effect.PlayerAction Action
         {
             [REFrameworkNET.Attributes.MethodAttribute(4239u, (REFrameworkNET.FieldFacadeType)0)]
             get;
@@ -404,7 +404,7 @@ namespace via.effect
         /// <summary>
         /// Read only; playback is driven through Action.
         /// </summary>
-        public via.PlayerState State
+        public via.effect.PlayerState State
         {
             [REFrameworkNET.Attributes.MethodAttribute(4247u, (REFrameworkNET.FieldFacadeType)0)]
             get;
@@ -619,7 +619,7 @@ namespace via.effect
             set;
         }
 
-        public via.effect.Color Color
+        public via.Color Color
         {
             [REFrameworkNET.Attributes.MethodAttribute(4289u, (REFrameworkNET.FieldFacadeType)0)]
             get;

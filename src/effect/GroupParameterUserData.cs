@@ -3,7 +3,7 @@ namespace via.effect
     /// <summary>
     /// User data asset holding a list of group parameters.
     /// </summary>
-    public interface GroupParameterUserData : via.userdata.UserData, _System.Object
+    public interface GroupParameterUserData : via.UserData, _System.Object
     {
         public static readonly REFrameworkNET.TypeDefinition REFType;
         

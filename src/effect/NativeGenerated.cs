@@ -124,7 +124,7 @@ namespace via.effect
             set;
         }
 
-        via.effect.Color Color
+        via.Color Color
         {
             [MethodAttribute(3887, FieldFacadeType.None)]
             get;
@@ -419,7 +419,7 @@ namespace via.effect
             set;
         }
 
-        via.effect.Color Color
+        via.Color Color
         {
             [MethodAttribute(3904, FieldFacadeType.None)]
             get;

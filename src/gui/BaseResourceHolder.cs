@@ -10,7 +10,7 @@ namespace via.gui
     /// <summary>
     /// Common base for several interface resource holders below.
     /// </summary>
-    public interface BaseResourceHolder : via.render.ResourceHolder
+    public interface BaseResourceHolder : via.ResourceHolder
     {
         static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.BaseResourceHolder");
     }

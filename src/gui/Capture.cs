@@ -102,7 +102,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Size CaptureSize {
+        new public via.Size CaptureSize {
             get;
             set;
         }

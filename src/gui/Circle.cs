@@ -12,7 +12,7 @@ namespace via.gui
         new static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.gui.Circle");
 
         
-        public void copyProperties(via.PlayObject obj);
+        public void copyProperties(via.gui.PlayObject obj);
         public via.vec3 getRelativePosition(via.gui.Control control);
 
         public via.vec3 Position { get; set; }

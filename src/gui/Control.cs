@@ -3,7 +3,7 @@ namespace via.gui {
     /// Binding for the engine's via.gui.Control; every member is routed to the native method whose
     /// id sits in its MethodAttribute, so the ids must stay matched to the runtime type database.
     /// </summary>
-    public interface Control : via.TransformObject, via.PlayObject {
+    public interface Control : via.gui.TransformObject, via.gui.PlayObject {
         /// <summary>
         /// Filled once by the static constructor; the new modifier hides the REFType of the
         /// inherited interfaces so each level resolves its own engine type.
@@ -20,7 +20,7 @@ namespace via.gui {
         [REFrameworkNET.Attributes.MethodAttribute(50353u, (REFrameworkNET.FieldFacadeType)0)]
         void captureMouse();
         [REFrameworkNET.Attributes.MethodAttribute(50354u, (REFrameworkNET.FieldFacadeType)0)]
-        void copyProperties(via.PlayObject obj);
+        void copyProperties(via.gui.PlayObject obj);
         [REFrameworkNET.Attributes.MethodAttribute(50355u, (REFrameworkNET.FieldFacadeType)0)]
         via.gui.Control duplicate(string name);
         [REFrameworkNET.Attributes.MethodAttribute(50356u, (REFrameworkNET.FieldFacadeType)0)]
@@ -29,26 +29,26 @@ namespace via.gui {
         /// Called from engine code to refresh the control outside normal play.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(50357u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject_Array1D getChildren(_System.Type typeinfo);
+        via.gui.PlayObject_Array1D getChildren(_System.Type typeinfo);
         /// <summary>
         /// The typeinfo argument filters the children returned to those of that engine type.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(50358u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getHitChild(via.Point screenPos);
+        via.gui.PlayObject getHitChild(via.Point screenPos);
         /// <summary>
         /// The getHitChild overloads differ only in the hit area: a point, a circle of the given
         /// radius or an ellipse given by half its size, each optionally filtered by type.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(50359u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getHitChild(via.Point screenPos, float radius);
+        via.gui.PlayObject getHitChild(via.Point screenPos, float radius);
         [REFrameworkNET.Attributes.MethodAttribute(50360u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getHitChild(via.Point screenPos, via.Size halfSizeOfEllipse);
+        via.gui.PlayObject getHitChild(via.Point screenPos, via.Size halfSizeOfEllipse);
         [REFrameworkNET.Attributes.MethodAttribute(50361u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getHitChild(via.Point screenPos, _System.Type typeinfo);
+        via.gui.PlayObject getHitChild(via.Point screenPos, _System.Type typeinfo);
         [REFrameworkNET.Attributes.MethodAttribute(50362u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getHitChild(via.Point screenPos, via.Size halfSizeOfEllipse, _System.Type typeinfo);
+        via.gui.PlayObject getHitChild(via.Point screenPos, via.Size halfSizeOfEllipse, _System.Type typeinfo);
         [REFrameworkNET.Attributes.MethodAttribute(50363u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getHitChild(via.Point screenPos, float radius, _System.Type typeinfo);
+        via.gui.PlayObject getHitChild(via.Point screenPos, float radius, _System.Type typeinfo);
         /// <summary>
         /// Unlike getHitChild, these overloads return the hit element rather than a child play
         /// object.
@@ -60,9 +60,9 @@ namespace via.gui {
         [REFrameworkNET.Attributes.MethodAttribute(50366u, (REFrameworkNET.FieldFacadeType)0)]
         via.gui.Element getHitElement(via.Point screenPos, float radius);
         [REFrameworkNET.Attributes.MethodAttribute(50367u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getObject(string path);
+        via.gui.PlayObject getObject(string path);
         [REFrameworkNET.Attributes.MethodAttribute(50368u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getObject(string path, _System.Type typeinfo);
+        via.gui.PlayObject getObject(string path, _System.Type typeinfo);
         /// <summary>
         /// Reads one entry by index; getPlayStateNamesCount gives the bound, so indices run from 0
         /// to count minus one.

@@ -124,7 +124,7 @@ public interface Effect2D : via.gui.DrawableElement {
     /// <summary>
     /// Effect2DTexture declares a Target of this same Effect2DPlane type.
     /// </summary>
-    public via.render.layer.Overlay.Effect2DPlane Target { get; set; }
+    public viacore.via.render.layer.Overlay.Effect2DPlane Target { get; set; }
     /// <summary>
     /// Read-only; eight numbered extern slots are declared whatever this count is.
     /// </summary>

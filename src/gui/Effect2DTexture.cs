@@ -16,7 +16,7 @@ public interface Effect2DTexture : via.gui.Rect {
 
     // Properties
     public System.Boolean IgnoreAlpha { get; set; }
-    public via.render.layer.Overlay.Effect2DPlane Target { get; set; }
+    public viacore.via.render.layer.Overlay.Effect2DPlane Target { get; set; }
     /// <summary>
     /// UVType sits next to two sets of coordinates: Int16 U0/V0/U1/V1 and Rect values, and Single
     /// UVU/UVV/UVW/UVH.

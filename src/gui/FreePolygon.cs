@@ -75,7 +75,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color Color {
+        new public via.Color Color {
             get;
             set;
         }
@@ -91,7 +91,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color ColorMixed {
+        new public via.Color ColorMixed {
             get;
         }
         new public System.Boolean IgnoreAlpha {
@@ -121,7 +121,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor0 {
+        new public via.Color VariableColor0 {
             get;
             set;
         }
@@ -137,7 +137,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed0 {
+        new public via.Color VariableColorMixed0 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture0 {
@@ -152,7 +152,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor1 {
+        new public via.Color VariableColor1 {
             get;
             set;
         }
@@ -168,7 +168,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed1 {
+        new public via.Color VariableColorMixed1 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture1 {
@@ -183,7 +183,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor2 {
+        new public via.Color VariableColor2 {
             get;
             set;
         }
@@ -199,7 +199,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed2 {
+        new public via.Color VariableColorMixed2 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture2 {
@@ -214,7 +214,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor3 {
+        new public via.Color VariableColor3 {
             get;
             set;
         }
@@ -230,7 +230,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed3 {
+        new public via.Color VariableColorMixed3 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture3 {
@@ -245,7 +245,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor4 {
+        new public via.Color VariableColor4 {
             get;
             set;
         }
@@ -261,7 +261,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed4 {
+        new public via.Color VariableColorMixed4 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture4 {
@@ -276,7 +276,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor5 {
+        new public via.Color VariableColor5 {
             get;
             set;
         }
@@ -292,7 +292,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed5 {
+        new public via.Color VariableColorMixed5 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture5 {
@@ -307,7 +307,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor6 {
+        new public via.Color VariableColor6 {
             get;
             set;
         }
@@ -323,7 +323,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed6 {
+        new public via.Color VariableColorMixed6 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture6 {
@@ -338,7 +338,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColor7 {
+        new public via.Color VariableColor7 {
             get;
             set;
         }
@@ -354,7 +354,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color VariableColorMixed7 {
+        new public via.Color VariableColorMixed7 {
             get;
         }
         new public via.render.TextureResourceHolder VariableTexture7 {

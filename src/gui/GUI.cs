@@ -11,9 +11,9 @@ namespace via.gui {
         [REFrameworkNET.Attributes.MethodAttribute(50875u, (REFrameworkNET.FieldFacadeType)0)]
         via.gui.Control createControl(string controlName, string symbolName);
         [REFrameworkNET.Attributes.MethodAttribute(50876u, (REFrameworkNET.FieldFacadeType)0)]
-        void duplicateParameterBinding(via.PlayObject src, via.PlayObject dest);
+        void duplicateParameterBinding(via.gui.PlayObject src, via.gui.PlayObject dest);
         [REFrameworkNET.Attributes.MethodAttribute(50877u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject_Array1D findObjects(_System.Type typeinfo);
+        via.gui.PlayObject_Array1D findObjects(_System.Type typeinfo);
         [REFrameworkNET.Attributes.MethodAttribute(50878u, (REFrameworkNET.FieldFacadeType)0)]
         via.gui.ParameterVariable findParameterVariable(_System.Guid guid);
         [REFrameworkNET.Attributes.MethodAttribute(50879u, (REFrameworkNET.FieldFacadeType)0)]
@@ -23,9 +23,9 @@ namespace via.gui {
         /// to the control.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(50880u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getObject(string uri);
+        via.gui.PlayObject getObject(string uri);
         [REFrameworkNET.Attributes.MethodAttribute(50881u, (REFrameworkNET.FieldFacadeType)0)]
-        via.PlayObject getObject(string uri, _System.Type typeinfo);
+        via.gui.PlayObject getObject(string uri, _System.Type typeinfo);
         [REFrameworkNET.Attributes.MethodAttribute(50882u, (REFrameworkNET.FieldFacadeType)0)]
         ulong getParameterListCount();
         /// <summary>

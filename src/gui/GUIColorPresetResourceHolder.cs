@@ -10,7 +10,7 @@ namespace via.gui
     /// <summary>
     /// Color preset holder; derives from ResourceHolder directly, not BaseResourceHolder.
     /// </summary>
-    public interface GUIColorPresetResourceHolder : via.render.ResourceHolder
+    public interface GUIColorPresetResourceHolder : via.ResourceHolder
     {
         static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.GUIColorPresetResourceHolder");
     }

@@ -10,7 +10,7 @@ namespace via.gui
     /// <summary>
     /// Sound holder; derives from ResourceHolder directly, not from BaseResourceHolder.
     /// </summary>
-    public interface GUISoundResourceHolder : via.render.ResourceHolder
+    public interface GUISoundResourceHolder : via.ResourceHolder
     {
         static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.GUISoundResourceHolder");
     }

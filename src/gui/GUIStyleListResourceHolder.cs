@@ -10,7 +10,7 @@ namespace via.gui
     /// <summary>
     /// Style list holder; derives from ResourceHolder directly, not BaseResourceHolder.
     /// </summary>
-    public interface GUIStyleListResourceHolder : via.render.ResourceHolder
+    public interface GUIStyleListResourceHolder : via.ResourceHolder
     {
         static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.GUIStyleListResourceHolder");
     }

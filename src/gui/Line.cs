@@ -108,7 +108,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Size TilingSize {
+        new public via.Size TilingSize {
             get;
             set;
         }
@@ -124,7 +124,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color Color {
+        new public via.Color Color {
             get;
             set;
         }
@@ -144,7 +144,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color ColorMixed {
+        new public via.Color ColorMixed {
             get;
         }
         new public via.gui.TextureAssetType AssetType {
@@ -231,7 +231,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color RelayPointColor {
+        new public via.Color RelayPointColor {
             get;
             set;
         }
@@ -247,7 +247,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Color RelayPointColorMixed {
+        new public via.Color RelayPointColorMixed {
             get;
         }
         new public via.render.TextureResourceHolder RelayPointTexture {
@@ -314,7 +314,7 @@ namespace via.gui {
             get;
             set;
         }
-        new public via.gui.Size RelayPointSize {
+        new public via.Size RelayPointSize {
             get;
             set;
         }

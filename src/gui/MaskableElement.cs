@@ -11,7 +11,7 @@ namespace via.gui
         /// <summary>
         /// Redeclared at each level so that the call binds to that type's engine method.
         /// </summary>
-        public void copyProperties(via.PlayObject obj);
+        public void copyProperties(via.gui.PlayObject obj);
 
         public via.gui.MaskType MaskType { get; set; }
     }

@@ -35,7 +35,7 @@ namespace via.gui {
             [REFrameworkNET.Attributes.MethodAttribute(81510, REFrameworkNET.FieldFacadeType.Setter)]
             set;
         }
-        public via.gui.Size FontSize {
+        public via.Size FontSize {
             [REFrameworkNET.Attributes.MethodAttribute(81511, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(81511, REFrameworkNET.FieldFacadeType.Setter)]
@@ -81,7 +81,7 @@ namespace via.gui {
             [REFrameworkNET.Attributes.MethodAttribute(81516, REFrameworkNET.FieldFacadeType.Setter)]
             set;
         }
-        public via.gui.Color Color {
+        public via.Color Color {
             [REFrameworkNET.Attributes.MethodAttribute(81517, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(81517, REFrameworkNET.FieldFacadeType.Setter)]
@@ -105,7 +105,7 @@ namespace via.gui {
         /// <summary>
         /// Engine debug draw context held by the memo.
         /// </summary>
-        public via.debug.DebugDrawContext Context {
+        public via.gui.debug.DebugDrawContext Context {
             [REFrameworkNET.Attributes.MethodAttribute(81520, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(81520, REFrameworkNET.FieldFacadeType.Setter)]

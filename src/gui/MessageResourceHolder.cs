@@ -10,7 +10,7 @@ namespace via.gui
     /// <summary>
     /// Message holder; the element type of AdditionalMessage's list, deriving from ResourceHolder.
     /// </summary>
-    public interface MessageResourceHolder : via.render.ResourceHolder
+    public interface MessageResourceHolder : via.ResourceHolder
     {
         static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.MessageResourceHolder");
     }

@@ -10,7 +10,7 @@ namespace via.gui
     /// <summary>
     /// Outline font holder; derives from ResourceHolder directly, not BaseResourceHolder.
     /// </summary>
-    public interface OutlineFontResourceHolder : via.render.ResourceHolder
+    public interface OutlineFontResourceHolder : via.ResourceHolder
     {
         static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.OutlineFontResourceHolder");
     }

@@ -48,7 +48,7 @@ namespace via.gui
 
 
         
-        public void copyProperties(via.PlayObject obj);
+        public void copyProperties(via.gui.PlayObject obj);
         /// <summary>
         /// Getter and setter pair for the same setting, reading and writing a
         /// PersTransformParentType code.

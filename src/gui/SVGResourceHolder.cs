@@ -10,7 +10,7 @@ namespace via.gui
     /// <summary>
     /// SVG holder; derives from ResourceHolder directly, unlike SVGSequenceResourceHolder.
     /// </summary>
-    public interface SVGResourceHolder : via.render.ResourceHolder
+    public interface SVGResourceHolder : via.ResourceHolder
     {
         static readonly new TypeDefinition REFType = TDB.Get().FindType("via.gui.SVGResourceHolder");
     }

@@ -28,7 +28,7 @@ namespace via.gui {
             [REFrameworkNET.Attributes.MethodAttribute(131008, REFrameworkNET.FieldFacadeType.Setter)]
             set;
         }
-        public via.gui.Size Size {
+        public via.Size Size {
             [REFrameworkNET.Attributes.MethodAttribute(131009, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(131009, REFrameworkNET.FieldFacadeType.Setter)]
@@ -38,25 +38,25 @@ namespace via.gui {
         /// ColorTop and ColorBottom are separate fields, so each must be set on its own. Writing
         /// one leaves the other as it was.
         /// </summary>
-        public via.gui.Color ColorTop {
+        public via.Color ColorTop {
             [REFrameworkNET.Attributes.MethodAttribute(131010, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(131010, REFrameworkNET.FieldFacadeType.Setter)]
             set;
         }
-        public via.gui.Color ColorBottom {
+        public via.Color ColorBottom {
             [REFrameworkNET.Attributes.MethodAttribute(131011, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(131011, REFrameworkNET.FieldFacadeType.Setter)]
             set;
         }
-        public via.gui.Color ColorGlow {
+        public via.Color ColorGlow {
             [REFrameworkNET.Attributes.MethodAttribute(131012, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(131012, REFrameworkNET.FieldFacadeType.Setter)]
             set;
         }
-        public via.gui.Color ColorShadow {
+        public via.Color ColorShadow {
             [REFrameworkNET.Attributes.MethodAttribute(131013, REFrameworkNET.FieldFacadeType.Getter)]
             get;
             [REFrameworkNET.Attributes.MethodAttribute(131013, REFrameworkNET.FieldFacadeType.Setter)]

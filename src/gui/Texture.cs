@@ -11,7 +11,7 @@ namespace via.gui
         new static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.gui.Texture");
 
         
-        public void copyProperties(via.PlayObject obj);
+        public void copyProperties(via.gui.PlayObject obj);
         public via.render.TextureResourceHolder getTexture();
         /// <summary>
         /// Takes the result of jpg.createJpgTexture; setPngTexture below takes the result of

@@ -87,7 +87,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Uint2 ValueUint2
+        via.Uint2 ValueUint2
         {
             [REFrameworkNET.Attributes.MethodAttribute(50742u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -95,7 +95,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Uint3 ValueUint3
+        via.Uint3 ValueUint3
         {
             [REFrameworkNET.Attributes.MethodAttribute(50744u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -103,7 +103,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Uint4 ValueUint4
+        via.Uint4 ValueUint4
         {
             [REFrameworkNET.Attributes.MethodAttribute(50746u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -111,7 +111,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Int2 ValueInt2
+        via.Int2 ValueInt2
         {
             [REFrameworkNET.Attributes.MethodAttribute(50748u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -119,7 +119,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Int3 ValueInt3
+        via.Int3 ValueInt3
         {
             [REFrameworkNET.Attributes.MethodAttribute(50750u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -127,7 +127,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Int4 ValueInt4
+        via.Int4 ValueInt4
         {
             [REFrameworkNET.Attributes.MethodAttribute(50752u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -135,7 +135,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float2 ValueFloat2
+        via.Float2 ValueFloat2
         {
             [REFrameworkNET.Attributes.MethodAttribute(50754u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -143,7 +143,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float3 ValueFloat3
+        via.Float3 ValueFloat3
         {
             [REFrameworkNET.Attributes.MethodAttribute(50756u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -151,7 +151,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float4 ValueFloat4
+        via.Float4 ValueFloat4
         {
             [REFrameworkNET.Attributes.MethodAttribute(50758u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -167,7 +167,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Color ValueColor
+        via.Color ValueColor
         {
             [REFrameworkNET.Attributes.MethodAttribute(50762u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -322,7 +322,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Uint2 Uint2ValueInternal
+        via.Uint2 Uint2ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50794u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -330,7 +330,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Uint3 Uint3ValueInternal
+        via.Uint3 Uint3ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50796u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -338,7 +338,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Uint4 Uint4ValueInternal
+        via.Uint4 Uint4ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50798u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -346,7 +346,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Int2 Int2ValueInternal
+        via.Int2 Int2ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50800u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -354,7 +354,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Int3 Int3ValueInternal
+        via.Int3 Int3ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50802u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -362,7 +362,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Int4 Int4ValueInternal
+        via.Int4 Int4ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50804u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -370,7 +370,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float2 Float2ValueInternal
+        via.Float2 Float2ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50806u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -378,7 +378,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float3 Float3ValueInternal
+        via.Float3 Float3ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50808u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -386,7 +386,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float4 Float4ValueInternal
+        via.Float4 Float4ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50810u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -402,7 +402,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Color ColorValueInternal
+        via.Color ColorValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(50814u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -560,20 +560,20 @@ namespace via.gui
         /// float literal selects the radius form, and a Size selects the ellipse form.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(48647u, REFrameworkNET.FieldFacadeType.None)]
-        bool hitTest(via.gui.Point screenPos);
+        bool hitTest(via.Point screenPos);
 
         /// <summary>
         /// The ellipse is given by half its size: an ellipse 20 wide and 10 tall is passed as Size
         /// 10 by 5. Passing the full size tests an area twice as wide and twice as tall.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(48648u, REFrameworkNET.FieldFacadeType.None)]
-        bool hitTest(via.gui.Point screenPos, via.gui.Size halfSizeOfEllipse);
+        bool hitTest(via.Point screenPos, via.Size halfSizeOfEllipse);
 
         /// <summary>
         /// The radius is a single float, applied as given.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(48649u, REFrameworkNET.FieldFacadeType.None)]
-        bool hitTest(via.gui.Point screenPos, float radius);
+        bool hitTest(via.Point screenPos, float radius);
 
         /// <summary>
         /// GlobalPosition is get-only. Through this binding the position can be read here but not
@@ -723,7 +723,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float2 ValueFloat2
+        via.Float2 ValueFloat2
         {
             [REFrameworkNET.Attributes.MethodAttribute(655210u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -731,7 +731,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float3 ValueFloat3
+        via.Float3 ValueFloat3
         {
             [REFrameworkNET.Attributes.MethodAttribute(655212u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -739,7 +739,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float4 ValueFloat4
+        via.Float4 ValueFloat4
         {
             [REFrameworkNET.Attributes.MethodAttribute(655214u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -755,7 +755,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Color ValueColor
+        via.Color ValueColor
         {
             [REFrameworkNET.Attributes.MethodAttribute(655218u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -849,7 +849,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float2 Float2ValueInternal
+        via.Float2 Float2ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(655239u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -857,7 +857,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float3 Float3ValueInternal
+        via.Float3 Float3ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(655241u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -865,7 +865,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Float4 Float4ValueInternal
+        via.Float4 Float4ValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(655243u, REFrameworkNET.FieldFacadeType.None)]
             get;
@@ -881,7 +881,7 @@ namespace via.gui
             set;
         }
 
-        via.gui.Color ColorValueInternal
+        via.Color ColorValueInternal
         {
             [REFrameworkNET.Attributes.MethodAttribute(655247u, REFrameworkNET.FieldFacadeType.None)]
             get;

@@ -129,8 +129,8 @@ namespace via.hid {
         /// Same pattern as superviseControllerSupport, but the result is unboxed as
         /// via.hid.AppletResult.
         /// </summary>
-        public static via.hid.AppletResult superviseControllerSupportResult(bool resetResult) {
-            return (via.hid.AppletResult)INTERNAL_superviseControllerSupportResult654489.InvokeBoxed(typeof(via.hid.AppletResult), null, new object[] { resetResult });
+        public static via.AppletResult superviseControllerSupportResult(bool resetResult) {
+            return (via.AppletResult)INTERNAL_superviseControllerSupportResult654489.InvokeBoxed(typeof(via.AppletResult), null, new object[] { resetResult });
         }
         public static void swapNpadAssignment(via.hid.NpadId id1, via.hid.NpadId id2) {
             INTERNAL_swapNpadAssignment654490.Invoke(null, new object[] { id1,  id2 });

@@ -15,7 +15,7 @@ namespace via.hid {
         // Static Fields and methods
         public static readonly TypeDefinition REFType = TDB.Get().FindType("via.hid.HDVibrationListener");
         // Instance Fields and methods
-        public via.hid.UserIndex TargetUserIndex { get; set; }
+        public via.UserIndex TargetUserIndex { get; set; }
         public via.hid.DeviceIndex TargetDeviceIndex { get; set; }
         /// <summary>
         /// Each falloff has a min and max pair plus a largest decay rate; keep the min at or below

@@ -26,7 +26,7 @@ namespace via.hid
         public @_.void__via_hid_DeviceKindDetails__via_hid_DeviceKindDetails_ OnDeviceKindDetailsChanged { get; set; }
         public System.Boolean Connecting { get; }
         public System.String Name { get; }
-        public via.hid.UserIndex UserIndex { get; }
+        public via.UserIndex UserIndex { get; }
         public via.hid.DeviceIndex DeviceIndex { get; }
         public via.hid.DeviceType DeviceType { get; }
         public via.hid.DeviceKind DeviceKind { get; }

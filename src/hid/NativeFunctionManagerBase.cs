@@ -18,7 +18,7 @@ namespace via.hid
         }
 
         public System.Boolean Null { get; }
-        public via.hid.UserIndex UserIndex { get; }
+        public via.UserIndex UserIndex { get; }
         public via.hid.DeviceIndex DeviceIndex { get; }
     }
 }

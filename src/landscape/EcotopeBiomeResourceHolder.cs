@@ -5,7 +5,7 @@ namespace via.landscape {
     /// <summary>
     /// Resource handle for ecotope biome data, typed over the common ResourceHolder.
     /// </summary>
-    public interface EcotopeBiomeResourceHolder : via.landscape.ResourceHolder {
+    public interface EcotopeBiomeResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.EcotopeBiomeResourceHolder");
     }
 }

@@ -5,7 +5,7 @@ namespace via.landscape {
     /// <summary>
     /// Resource handle for foliage data, typed over the common ResourceHolder.
     /// </summary>
-    public interface FoliageResourceHolder : via.landscape.ResourceHolder {
+    public interface FoliageResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.FoliageResourceHolder");
     }
 }

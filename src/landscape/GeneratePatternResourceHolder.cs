@@ -5,7 +5,7 @@ namespace via.landscape {
     /// <summary>
     /// Resource handle for generate-pattern data, typed over the common ResourceHolder.
     /// </summary>
-    public interface GeneratePatternResourceHolder : via.landscape.ResourceHolder {
+    public interface GeneratePatternResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.GeneratePatternResourceHolder");
     }
 }

@@ -5,7 +5,7 @@ namespace via.landscape {
     /// <summary>
     /// Resource handle for a ground material list, typed over the common ResourceHolder.
     /// </summary>
-    public interface GroundMaterialListResourceHolder : via.landscape.ResourceHolder {
+    public interface GroundMaterialListResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.GroundMaterialListResourceHolder");
     }
 }

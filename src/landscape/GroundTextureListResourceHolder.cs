@@ -5,7 +5,7 @@ namespace via.landscape {
     /// <summary>
     /// Resource handle for a ground texture list, typed over the common ResourceHolder.
     /// </summary>
-    public interface GroundTextureListResourceHolder : via.landscape.ResourceHolder {
+    public interface GroundTextureListResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.GroundTextureListResourceHolder");
     }
 }

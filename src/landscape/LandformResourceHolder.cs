@@ -5,7 +5,7 @@ namespace via.landscape {
     /// <summary>
     /// Resource handle for landform data, typed over the common ResourceHolder.
     /// </summary>
-    public interface LandformResourceHolder : via.landscape.ResourceHolder {
+    public interface LandformResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.LandformResourceHolder");
     }
 }

@@ -5,7 +5,7 @@ namespace via.landscape {
     /// <summary>
     /// Resource handle for road data, typed over the common ResourceHolder.
     /// </summary>
-    public interface RoadResourceHolder : via.landscape.ResourceHolder {
+    public interface RoadResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.landscape.RoadResourceHolder");
     }
 }

@@ -28,7 +28,7 @@ namespace via.mlsupport
         RequestResult execute(via.mlsupport.MLExecuteParamCPU executeParam, System.Int32 networkIndex);
         System.Boolean getIsBuilded(System.Int32 networkIndex);
         System.Boolean getIsLoaded(System.Int32 networkIndex);
-        via.render.mlshape getOutputShape(System.Int32 networkIndex);
+        via.mlsupport.mlshape getOutputShape(System.Int32 networkIndex);
         void informDebugLog(System.Int32 networkIndex);
         /// <summary>
         /// Asynchronous; the outcome reaches the callback through RunArgs.Result.

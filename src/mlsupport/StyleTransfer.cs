@@ -37,8 +37,8 @@ namespace via.mlsupport
         System.UInt64 getInputTexturesCount();
         System.Boolean getIsBuilded(System.Int32 networkIndex);
         System.Boolean getIsLoaded(System.Int32 networkIndex);
-        via.render.mlshape getOutputShape(System.Int32 networkIndex);
-        via.render.mlshape getShapes(System.UInt64 index);
+        via.mlsupport.mlshape getOutputShape(System.Int32 networkIndex);
+        via.mlsupport.mlshape getShapes(System.UInt64 index);
         System.UInt64 getShapesCount();
         /// <summary>
         /// The callback receives a RunArgs whose Result carries the outcome; the returned
@@ -50,7 +50,7 @@ namespace via.mlsupport
         /// Sets the slot count that the InputTextures wrapper and getInputTextures index into.
         /// </summary>
         void setInputTexturesCount(System.UInt64 size);
-        void setShapes(System.UInt64 index, via.render.mlshape value);
+        void setShapes(System.UInt64 index, via.mlsupport.mlshape value);
         /// <summary>
         /// Sets the slot count that the Shapes wrapper and getShapes index into.
         /// </summary>
@@ -92,13 +92,13 @@ namespace via.mlsupport
             /// The name is kept as it stands because binding goes by that exact member name.
             /// </summary>
             _System.Collections.IEnumerator __n6444e0aa272a36d38da71428();
-            void Add(via.render.mlshape item);
+            void Add(via.mlsupport.mlshape item);
             void Clear();
-            System.Boolean Contains(via.render.mlshape item);
-            void CopyTo(via.render.mlshape_Array1D dst, System.Int32 arrayIndex);
-            System.Boolean Remove(via.render.mlshape item);
-            System.Int32 IndexOf(via.render.mlshape item);
-            void Insert(System.Int32 index, via.render.mlshape item);
+            System.Boolean Contains(via.mlsupport.mlshape item);
+            void CopyTo(via.mlsupport.mlshape_Array1D dst, System.Int32 arrayIndex);
+            System.Boolean Remove(via.mlsupport.mlshape item);
+            System.Int32 IndexOf(via.mlsupport.mlshape item);
+            void Insert(System.Int32 index, via.mlsupport.mlshape item);
             void RemoveAt(System.Int32 index);
             [REFrameworkNET.Attributes.Property()]
             via.mlsupport.StyleTransfer _object { get; set; }
@@ -107,7 +107,7 @@ namespace via.mlsupport
             [REFrameworkNET.Attributes.Property(RefPropertyGetter="get_IsReadOnly")]
             System.Boolean IsReadOnly { get; }
             [REFrameworkNET.Attributes.Property()]
-            via.render.mlshape this[System.Int32 index] { get; set; }
+            via.mlsupport.mlshape this[System.Int32 index] { get; set; }
         }
         /// <summary>
         /// Argument passed to the run callback.

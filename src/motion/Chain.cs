@@ -135,12 +135,12 @@ namespace via.motion {
         public bool EnabledDynamicScaling { get; set; }
         public bool EnabledLocalCalculation { get; set; }
         public GameObjectRef ReduceParentObject { get; set; }
-        public void setWindAnimation(via.curve.AnimationCurve3D curve);
+        public void setWindAnimation(via.AnimationCurve3D curve);
         /// <summary>
         /// The overload with powerRate and direction extends the single-argument form; the
         /// direction is one of the two WindDirection values.
         /// </summary>
-        public void setWindAnimation(via.curve.AnimationCurve3D curve, System.Single powerRate, via.motion.Chain.WindDirection direction);
+        public void setWindAnimation(via.AnimationCurve3D curve, System.Single powerRate, via.motion.Chain.WindDirection direction);
         public bool UseModelCollisionTbl { get; }
         public Chain.WrappedArrayContainer_Group Group { get; }
         public int ResourceGroupCount { get; }

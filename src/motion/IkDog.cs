@@ -135,7 +135,7 @@ public interface IkDog : via.motion.SecondaryAnimation, via.Component, _System.O
     /// The callback is typed as taking a u32 and a CastRayResult; RayCastCallbackID supplies u32
     /// values that name a foot and a ray kind.
     /// </summary>
-    public via._.void__u32__via_physics_CastRayResult___ CallbackEvent { get; set; }
+    public _.void__u32__via_physics_CastRayResult___ CallbackEvent { get; set; }
     /// <summary>
     /// Typed wrapper over the engine array of this enum; Get, Set and the indexer take signed Int32
     /// indices.

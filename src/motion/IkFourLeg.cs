@@ -94,7 +94,7 @@ public interface IkFourLeg : via.motion.SecondaryAnimation, via.Component, _Syst
     /// <summary>
     /// Receives a u32 and a CastRayResult; the u32 values line up with RayCastCallbackID below.
     /// </summary>
-    public via._.void__u32__via_physics_CastRayResult___ CallbackEvent { get; set; }
+    public _.void__u32__via_physics_CastRayResult___ CallbackEvent { get; set; }
     public interface RayCastCallbackID_Array1D : _System.Array, _System.Object
     {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.motion.IkFourLeg.RayCastCallbackID[]");

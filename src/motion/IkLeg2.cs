@@ -24,7 +24,7 @@ public interface IkLeg2 : via.motion.SecondaryAnimation {
     via.motion.IkLeg2.CenterStabilizing getCenterStabilizing();
     via.vec3 getContactNormal(uint foot_no);
     via.vec3 getContactPos(uint foot_no);
-    via.AxisDirection getFootDirection(uint foot_no);
+    via.motion.AxisDirection getFootDirection(uint foot_no);
     uint getFootJointNameHash(uint foot_no);
     via.motion.IkLeg2.FootLockMode getFootLockMode();
     /// <summary>
@@ -36,10 +36,10 @@ public interface IkLeg2 : via.motion.SecondaryAnimation {
     via.motion.IkLeg2.FootLockType getFootLockType();
     via.vec3 getFootPos(uint foot_no);
     via.Quaternion getFootRot(uint foot_no);
-    via.AxisDirection getFootUpAxis(uint foot_no);
-    via.AxisDirection getIdUpvector(uint foot_no);
+    via.motion.AxisDirection getFootUpAxis(uint foot_no);
+    via.motion.AxisDirection getIdUpvector(uint foot_no);
     via.motion.IkLeg2.IkCtrl getIkCtrl();
-    via.AxisDirection getIkDirection(uint foot_no);
+    via.motion.AxisDirection getIkDirection(uint foot_no);
     via.motion.IkLeg2.RayCastSkipOption getRayCastSkipOption();
     via.motion.IkLeg2.StretchDampingMode getStretchDampingMode();
     void initRayCastInterval();

@@ -42,7 +42,7 @@ public interface IkNLeg : via.motion.SecondaryAnimation, via.Component, _System.
     /// </summary>
     public void setSampleLegCount(System.UInt32 count);
     public void setSkip(System.UInt32 num, System.Boolean flag);
-    public via._.void__u32__via_physics_CastRayResult___ CallbackEvent { get; set; }
+    public _.void__u32__via_physics_CastRayResult___ CallbackEvent { get; set; }
     /// <summary>
     /// List-style view over the SampleLeg storage, with the owning component held in _object.
     /// </summary>

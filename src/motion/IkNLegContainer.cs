@@ -15,7 +15,7 @@ public interface IkNLegContainer : _System.Object {
     void clear();
     string EffectorJointName { get; set; }
     bool RayFromEffector { get; set; }
-    via.AxisDirection LegDirection { get; set; }
+    via.motion.AxisDirection LegDirection { get; set; }
     float OffsetY { get; set; }
     }
 /// <summary>

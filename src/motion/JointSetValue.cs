@@ -65,7 +65,7 @@ namespace via.motion {
             /// <summary>
             /// Cached joint handle resolved from JointName; reset it if the name changes.
             /// </summary>
-            public via.motion.Joint _TargetJoint { get; set; }
+            public via.Joint _TargetJoint { get; set; }
             public void Update(via.Transform tf);
         } // JointSetValue.JointItem
     } // JointSetValue

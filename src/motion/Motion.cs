@@ -11,7 +11,7 @@ namespace via.motion {
     /// database; it is assumed to extend via.Animation there too. The new REFType hides the
     /// inherited one so lookups use this type's own definition.
     /// </summary>
-    public interface Motion : via.Animation {
+    public interface Motion : via.motion.Animation {
         /// <summary>
         /// FindType runs once, on first use of the interface; if the name is missing, every member
         /// lookup below starts from that failed result.

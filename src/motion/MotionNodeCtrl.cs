@@ -72,7 +72,7 @@ namespace via.motion {
         public System.Byte PhysicsGroupFlags { get; }
         public System.Boolean OutputMirrored { get; }
         public System.Boolean Empty { get; }
-        public via.WrapMode MotionWrapMode { get; }
+        public via.motion.WrapMode MotionWrapMode { get; }
         /// <summary>
         /// Fills dest starting at startIndex and returns an int that the caller needs in order to
         /// continue the scan; the category overload restricts the search.

@@ -199,7 +199,7 @@ namespace via.motion.tree {
         /// Layer is the one settable property here; the frame, index and count properties are read
         /// only.
         /// </summary>
-        public via.motion.tree.TreeLayer Layer { get; set; }
+        public via.motion.TreeLayer Layer { get; set; }
         public via.sfix Frame { get; }
         public via.sfix BlendEndFrame { get; }
         /// <summary>

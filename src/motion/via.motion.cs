@@ -394,7 +394,7 @@ namespace via.motion
     /// This component switches joint detail levels through the Enabled flag. The group data itself
     /// lives in a resource holder.
     /// </summary>
-    public interface JointLODGroup : via.Structure, via.Component
+    public interface JointLODGroup : via.motion.Structure, via.Component
     {
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.motion.JointLODGroup");
         

@@ -81,7 +81,7 @@ namespace via.motion
             public string LeftClavicleJointName { get; set; }
             public vec3 HeadPosition { get; }
             public vec3 NeckPosition { get; }
-            public via.motion.Joint HeadJoint { get; }
+            public via.Joint HeadJoint { get; }
             public float RightClavicleLength { get; }
             public float LeftClavicleLength { get; }
             public int Iterations { get; set; }
@@ -148,10 +148,10 @@ namespace via.motion
             public vec3 HumerusPosition { get; }
             public vec3 RadiusPosition { get; }
             public vec3 WristPosition { get; }
-            public via.motion.Joint ClavicleJoint { get; }
-            public via.motion.Joint HumerusJoint { get; }
-            public via.motion.Joint RadiusJoint { get; }
-            public via.motion.Joint WristJoint { get; }
+            public via.Joint ClavicleJoint { get; }
+            public via.Joint HumerusJoint { get; }
+            public via.Joint RadiusJoint { get; }
+            public via.Joint WristJoint { get; }
             public float HumerusLength { get; }
             public float RadiusLength { get; }
             public float WristLength { get; }
@@ -232,10 +232,10 @@ namespace via.motion
             public vec3 BaseSpinePosition { get; }
             public vec3 RightFemurPosition { get; }
             public vec3 LeftFemurPosition { get; }
-            public via.motion.Joint HipsJoint { get; }
-            public via.motion.Joint BaseSpineJoint { get; }
-            public via.motion.Joint RightFemurJoint { get; }
-            public via.motion.Joint LeftFemurJoint { get; }
+            public via.Joint HipsJoint { get; }
+            public via.Joint BaseSpineJoint { get; }
+            public via.Joint RightFemurJoint { get; }
+            public via.Joint LeftFemurJoint { get; }
             public float BaseSpineLength { get; }
             public float RightFemurLength { get; }
             public float LeftFemurLength { get; }
@@ -270,9 +270,9 @@ namespace via.motion
             public vec3 FemurPosition { get; }
             public vec3 TibiaPosition { get; }
             public vec3 AnklePosition { get; }
-            public via.motion.Joint FemurJoint { get; }
-            public via.motion.Joint TibiaJoint { get; }
-            public via.motion.Joint AnkleJoint { get; }
+            public via.Joint FemurJoint { get; }
+            public via.Joint TibiaJoint { get; }
+            public via.Joint AnkleJoint { get; }
             public float TibiaLength { get; }
             public float AnkleLength { get; }
             public bool EnableFemurLimit { get; set; }
@@ -308,11 +308,11 @@ namespace via.motion
             public vec3 LeftClaviclePosition { get; }
             public vec3 RightHumerusPosition { get; }
             public vec3 LeftHumerusPosition { get; }
-            public via.motion.Joint BaseSpineJoint { get; }
-            public via.motion.Joint RightClavicleJoint { get; }
-            public via.motion.Joint LeftClavicleJoint { get; }
-            public via.motion.Joint RightHumerusJoint { get; }
-            public via.motion.Joint LeftHumerusJoint { get; }
+            public via.Joint BaseSpineJoint { get; }
+            public via.Joint RightClavicleJoint { get; }
+            public via.Joint LeftClavicleJoint { get; }
+            public via.Joint RightHumerusJoint { get; }
+            public via.Joint LeftHumerusJoint { get; }
             public float ClavicleLength { get; }
             public float RightClavicleLength { get; }
             public float LeftClavicleLength { get; }
@@ -404,8 +404,8 @@ namespace via.motion
             public via.motion.IkBodyRig.SpineChain.WrappedArrayContainer_TwistRatio TwistRatio { get; }
             public bool AutoGenerateTwistRatios { get; set; }
             public float PullRatiosStrength { get; set; }
-            public via.motion.Joint BaseSpineJoint { get; }
-            public via.motion.Joint EndSpineJoint { get; }
+            public via.Joint BaseSpineJoint { get; }
+            public via.Joint EndSpineJoint { get; }
             public vec3 BaseSpinePosition { get; }
             public vec3 EndSpinePosition { get; }
             public float RightClavicleLength { get; }
@@ -690,7 +690,7 @@ namespace via.motion
             public float PitchMin { get; set; }
             public float PitchMax { get; set; }
             public vec3 TargetOffset { get; set; }
-            public via.motion.Joint JointPtr { get; set; }
+            public via.Joint JointPtr { get; set; }
             public bool Valid { get; set; }
 
             static EyeJointParam()
@@ -710,7 +710,7 @@ namespace via.motion
             public float PitchCoefficient { get; set; }
             public float DelayCoefficient { get; set; }
             public float Speed { get; set; }
-            public via.motion.Joint JointPtr { get; set; }
+            public via.Joint JointPtr { get; set; }
             public Quaternion AddRotation { get; set; }
             public Quaternion PreAddRotation { get; set; }
             public bool Valid { get; set; }

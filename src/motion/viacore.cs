@@ -22,7 +22,7 @@ namespace via.motion {
         void setMode(via.motion.DevelopRetarget.Mode mode);
         void setRTargetSetting(System.UInt32 idx, via.motion.DevelopRetarget.ArmTargetSetting data);
         void setRTargetSettingCount(System.UInt32 count);
-        void update(via.expression.ExpressionUpdate update);
+        void update(via.motion.ExpressionUpdate update);
         via.GameObject TargetGameObject { get; set; }
         via.GameObjectRef TargetGameObjectRef { get; set; }
         via.motion.DevelopRetargetResourceHolder TargetDevelopRetargetAsset { get; set; }

@@ -271,7 +271,7 @@ namespace via.navigation {
     /// This REFType has no `new`, unlike its siblings. The resource holders below add no members,
     /// only their own type lookup.
     /// </summary>
-    public interface AIMapBaseResourceHolder : via.navigation.ResourceHolder {
+    public interface AIMapBaseResourceHolder : via.ResourceHolder {
         public static readonly REFrameworkNET.TypeDefinition REFType;
         static AIMapBaseResourceHolder() {
             REFType = REFrameworkNET.TDB.Get().FindType("via.navigation.AIMapBaseResourceHolder");
@@ -292,7 +292,7 @@ namespace via.navigation {
     }
 }
 namespace via.navigation {
-    public interface NavigationFilterSettingResourceHolder : via.navigation.ResourceHolder {
+    public interface NavigationFilterSettingResourceHolder : via.ResourceHolder {
         new public static readonly REFrameworkNET.TypeDefinition REFType;
         static NavigationFilterSettingResourceHolder() {
             REFType = REFrameworkNET.TDB.Get().FindType("via.navigation.NavigationFilterSettingResourceHolder");
@@ -300,7 +300,7 @@ namespace via.navigation {
     }
 }
 namespace via.navigation {
-    public interface AIMapAttributeResourceHolder : via.navigation.ResourceHolder {
+    public interface AIMapAttributeResourceHolder : via.ResourceHolder {
         new public static readonly REFrameworkNET.TypeDefinition REFType;
         static AIMapAttributeResourceHolder() {
             REFType = REFrameworkNET.TDB.Get().FindType("via.navigation.AIMapAttributeResourceHolder");
@@ -383,7 +383,7 @@ namespace via.navigation.map {
         /// pos is passed by ref, so the engine can write a position back into the caller's
         /// variable. Read pos only after checking the returned bool.
         /// </summary>
-        bool findIntersection(ref via.vec3 pos, via.geometry.LineSegment ls);
+        bool findIntersection(ref via.vec3 pos, via.LineSegment ls);
         /// <summary>
         /// Use getGlobalVertexCount as the bound for getGlobalVertex, and getVertexCount as the
         /// bound for getVertex. The two counts come from separate calls.
@@ -397,11 +397,11 @@ namespace via.navigation.map {
         /// </summary>
         bool hasAttribute(string name);
         bool isSame(via.navigation.map.NodeInfo info_ptr);
-        via.geometry.LineSegment queryClosestLinkBoundaryEdge(via.vec3 pos);
+        via.LineSegment queryClosestLinkBoundaryEdge(via.vec3 pos);
         /// <summary>
         /// The edge number is uint. The instance count is available as LinkBoundaryEdgeCount.
         /// </summary>
-        via.geometry.LineSegment queryLinkBoundaryEdge(uint no);
+        via.LineSegment queryLinkBoundaryEdge(uint no);
         via.navigation.map.NodeInfoList queryLinkToNodes();
         via.navigation.map.LinkInfoList queryLinks();
         void setAttribute(string name, bool flg);
@@ -604,7 +604,7 @@ namespace via.navigation.map {
         /// is_valid_edge is written back through ref. Check it before using the returned segment.
         /// getPortalEdgeInfo carries the same pair of values as one object.
         /// </summary>
-        via.geometry.LineSegment getPortalEdge(System.UInt32 index, ref System.Boolean is_valid_edge);
+        via.LineSegment getPortalEdge(System.UInt32 index, ref System.Boolean is_valid_edge);
         via.navigation.map.NodeInfo getPortalNode(uint index);
         via.vec3 getPortalPos(uint index);
         via.navigation.map.NodeInfo queryCurrentPortalNode();
@@ -679,7 +679,7 @@ namespace via.navigation.map {
 
         public interface PortalEdgeInfo : _System.Object {
             public static readonly REFrameworkNET.TypeDefinition REFType;
-            via.geometry.LineSegment PortalEdge { get; set; }
+            via.LineSegment PortalEdge { get; set; }
             bool IsValid { get; set; }
 
             static PortalEdgeInfo() {

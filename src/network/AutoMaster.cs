@@ -14,7 +14,7 @@ namespace via.network {
         /// </summary>
         string ActualName { get; }
         string NetworkName { get; set; }
-        via.network.GameObjectRef ProtocolOwner { get; set; }
+        via.GameObjectRef ProtocolOwner { get; set; }
         bool Duplicate { get; }
         via.network.AutoMasterBase.Mode SyncMode { get; set; }
         /// <summary>

@@ -347,35 +347,35 @@ namespace via.network
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcInitializeSessionCompleted { get; set; }
+        public @_.void___ OnNtcInitializeSessionCompleted { get; set; }
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcMatchCompleted { get; set; }
+        public @_.void___ OnNtcMatchCompleted { get; set; }
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcTrySetSearchKey { get; set; }
+        public @_.void___ OnNtcTrySetSearchKey { get; set; }
         /// <summary>
         /// Delegate type: via.void__bool_()
         /// </summary>
-        public via.@_.void__bool_ OnNtcSetSearchKeyCompleted { get; set; }
+        public @_.void__bool_ OnNtcSetSearchKeyCompleted { get; set; }
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcSearchReady { get; set; }
+        public @_.void___ OnNtcSearchReady { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32_()
         /// </summary>
-        public via.@_.void__s32_ OnNtcJoinMember { get; set; }
+        public @_.void__s32_ OnNtcJoinMember { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32_()
         /// </summary>
-        public via.@_.void__s32_ OnNtcViolationMember { get; set; }
+        public @_.void__s32_ OnNtcViolationMember { get; set; }
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcTimeout { get; set; }
+        public @_.void___ OnNtcTimeout { get; set; }
 
         /// <summary>
         /// Empty static constructor, so type initialization runs no custom code beyond the static

@@ -93,7 +93,7 @@ namespace via.network
         new void updateRollback();
         System.String ActualName { get; }
         System.String NetworkName { get; set; }
-        via.network.GameObjectRef ProtocolOwner { get; set; }
+        via.GameObjectRef ProtocolOwner { get; set; }
         bool UseRpcFastPass { get; }
         bool UseReceiveThread { get; set; }
         bool Initialized { get; }
@@ -111,7 +111,7 @@ namespace via.network
         /// <summary>
         /// Delegate type: via.void__via_network_BattleInput_Error_()
         /// </summary>
-        public via.@_.void__via_network_BattleInput_Error_ OnNtcSyncError { get; set; }
+        public @_.void__via_network_BattleInput_Error_ OnNtcSyncError { get; set; }
         /// <summary>
         /// Paired limits for input delay and prediction depth; their units are the engine's frames.
         /// </summary>

@@ -38,10 +38,10 @@ namespace via.network
         /// <summary>
         /// Delegate type: via.void__bool_()
         /// </summary>
-        public via.@_.void__bool_ OnAnsCheckSucceed { get; set; }
+        public @_.void__bool_ OnAnsCheckSucceed { get; set; }
         /// <summary>
         /// Delegate type: via.void__via_network_Error___()
         /// </summary>
-        public via.@_.void__via_network_Error___ OnAnsCheckFail { get; set; }
+        public @_.void__via_network_Error___ OnAnsCheckFail { get; set; }
     } // end of interface MultiplayCheckerPsn
 }

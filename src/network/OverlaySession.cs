@@ -116,18 +116,18 @@ namespace via.network
         /// <summary>
         /// Delegate type: via.void__via_network_utility_Request____s32__via_network_session_MemberInfo____via_network_session_Info___()
         /// </summary>
-        public via.@_.void__via_network_utility_Request____s32__via_network_session_MemberInfo____via_network_session_Info___ OnAnsSessionCreateSucceed { get; set; }
+        public @_.void__via_network_utility_Request____s32__via_network_session_MemberInfo____via_network_session_Info___ OnAnsSessionCreateSucceed { get; set; }
         /// <summary>
         /// Delegate type: via.void__via_network_utility_Request____via_network_Error___()
         /// </summary>
-        public via.@_.void__via_network_utility_Request____via_network_Error___ OnAnsSessionCreateFail { get; set; }
+        public @_.void__via_network_utility_Request____via_network_Error___ OnAnsSessionCreateFail { get; set; }
         /// <summary>
         /// Delegate type: via.void__via_network_utility_Request____s32__via_network_session_MemberInfo____via_network_session_Info___()
         /// </summary>
-        public via.@_.void__via_network_utility_Request____s32__via_network_session_MemberInfo____via_network_session_Info___ OnAnsSessionJoinSucceed { get; set; }
+        public @_.void__via_network_utility_Request____s32__via_network_session_MemberInfo____via_network_session_Info___ OnAnsSessionJoinSucceed { get; set; }
         /// <summary>
         /// Delegate type: via.void__via_network_utility_Request____via_network_Error___()
         /// </summary>
-        public via.@_.void__via_network_utility_Request____via_network_Error___ OnAnsSessionJoinFail { get; set; }
+        public @_.void__via_network_utility_Request____via_network_Error___ OnAnsSessionJoinFail { get; set; }
     } // end of interface OverlaySession
 }

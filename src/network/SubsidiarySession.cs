@@ -126,7 +126,7 @@ namespace via.network
         new void sendPreJoinMessage(Int32 member_index, System.Object message);
         new void sendPreJoinMessageToHost(System.Object message);
         UInt32 SubsidiarySessionIndex { get; set; }
-        via.network.GameObjectRef ProtocolOwner { get; set; }
+        via.GameObjectRef ProtocolOwner { get; set; }
         via.network.AutoMasterBase.Mode SyncMode { get; set; }
         System.Byte Priority { get; set; }
         /// <summary>
@@ -158,54 +158,54 @@ namespace via.network
         /// <summary>
         /// Delegate type: via.void__via_network_Error___()
         /// </summary>
-        public via.@_.void__via_network_Error___ OnNtcSessionFinalize { get; set; }
+        public @_.void__via_network_Error___ OnNtcSessionFinalize { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo___ OnNtcSessionMemberJoin { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo___ OnNtcSessionMemberJoin { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo___ OnNtcSessionMemberLeave { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo___ OnNtcSessionMemberLeave { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo____via_network_session_Info___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionHostChange { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionHostChange { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo____via_network_session_Info___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionCreate { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionCreate { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo____via_network_session_Info___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionJoin { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionJoin { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo____via_network_session_Info___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionPreJoin { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo____via_network_session_Info___ OnNtcSessionPreJoin { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo____via_clr_ManagedObject___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo____via_clr_ManagedObject___ OnNtcSessionMemberPreJoin { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo____via_clr_ManagedObject___ OnNtcSessionMemberPreJoin { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_network_session_MemberInfo___()
         /// </summary>
-        public via.@_.void__s32__via_network_session_MemberInfo___ OnNtcSessionMemberPreJoinLeave { get; set; }
+        public @_.void__s32__via_network_session_MemberInfo___ OnNtcSessionMemberPreJoinLeave { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__via_clr_ManagedObject___()
         /// </summary>
-        public via.@_.void__s32__via_clr_ManagedObject___ OnNtcReceivePreJoinMessage { get; set; }
+        public @_.void__s32__via_clr_ManagedObject___ OnNtcReceivePreJoinMessage { get; set; }
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcSessionPreJoinTimeout { get; set; }
+        public @_.void___ OnNtcSessionPreJoinTimeout { get; set; }
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcSessionWaitForResetMemberSlot { get; set; }
+        public @_.void___ OnNtcSessionWaitForResetMemberSlot { get; set; }
         /// <summary>
         /// Delegate type: via.void___()
         /// </summary>
-        public via.@_.void___ OnNtcSessionNoHost { get; set; }
+        public @_.void___ OnNtcSessionNoHost { get; set; }
     } // end of interface SubsidiarySession
 }

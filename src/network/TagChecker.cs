@@ -20,10 +20,10 @@ namespace via.network
         /// <summary>
         /// Delegate type: via.void__s32__u32__via_network_utility_UniqueId___()
         /// </summary>
-        public via.@_.void__s32__u32__via_network_utility_UniqueId___ OnNtcCheckSucceed { get; set; }
+        public @_.void__s32__u32__via_network_utility_UniqueId___ OnNtcCheckSucceed { get; set; }
         /// <summary>
         /// Delegate type: via.void__s32__u32__via_network_utility_UniqueId___()
         /// </summary>
-        public via.@_.void__s32__u32__via_network_utility_UniqueId___ OnNtcCheckFail { get; set; }
+        public @_.void__s32__u32__via_network_utility_UniqueId___ OnNtcCheckFail { get; set; }
     } // end of interface TagChecker
 }

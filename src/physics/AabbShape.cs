@@ -30,6 +30,6 @@ namespace via.physics {
         /// Aabb is read and written through the engine object, so a set changes the live shape
         /// rather than a local copy.
         /// </summary>
-        public via.physics.AABB Aabb { get; set; }
+        public via.AABB Aabb { get; set; }
     }
 }

@@ -9,8 +9,8 @@ namespace via.physics
 	{
 		public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.AreaShape");
 		void copy(via.physics.Shape source);
-		void set(via.physics.Area source);
-		via.physics.Area Area {get; set;}
+		void set(via.Area source);
+		via.Area Area {get; set;}
 		float Height {get; set;}
 		float Bottom {get; set;}
 		via.Float2 P0 {get; set;}

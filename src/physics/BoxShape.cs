@@ -9,8 +9,8 @@ namespace via.physics
 	{
 		public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.BoxShape");
 		void copy(via.physics.Shape source);
-		void set(via.physics.OBB source);
-		via.physics.OBB Box {get; set;}
+		void set(via.OBB source);
+		via.OBB Box {get; set;}
 		vec3 Extent {get; set;}
 		mat4 Coord {get; set;}
 	}

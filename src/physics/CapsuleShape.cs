@@ -9,7 +9,7 @@ namespace via.physics
 	{
 		public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.CapsuleShape");
 		void copy(via.physics.Shape source);
-		via.physics.Capsule Capsule {get; set;}
+		via.Capsule Capsule {get; set;}
 		vec3 PosA {get; set;}
 		vec3 PosB {get; set;}
 		float Radius {get; set;}

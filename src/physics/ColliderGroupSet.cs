@@ -44,7 +44,7 @@ namespace via.physics {
         /// </summary>
         public via.physics.ColliderGroupSet.WrappedArrayContainer_Groups Groups { get; }
         public uint NumGroups { get; }
-        public via.physics.AABB BoundingAabb { get; }
+        public via.AABB BoundingAabb { get; }
 
         /// <summary>
         /// A list view over Groups; _object holds the owning ColliderGroupSet.
@@ -158,7 +158,7 @@ namespace via.physics {
             /// </summary>
             public via.physics.ColliderGroupSet.Group.WrappedArrayContainer_ColliderInfos ColliderInfos { get; }
             public uint NumColliderInfos { get; }
-            public via.physics.AABB BoundingAabb { get; }
+            public via.AABB BoundingAabb { get; }
 
             /// <summary>
             /// A list view over this group's ColliderInfos; _object holds the owning Group.

@@ -31,7 +31,7 @@ namespace via.physics {
         void updateNotify();
         void updatePose();
         void updatePose(uint index);
-        public via.physics.AABB BoundingAabb { get; }
+        public via.AABB BoundingAabb { get; }
         public bool Ready { get; }
         public bool Static { get; set; }
         public via.physics.ColliderSetResourceHolder Resource { get; set; }

@@ -17,7 +17,7 @@ namespace via.physics {
         /// </summary>
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.physics.Colliders");
         void applyWorldOffset(via.vec3 offset);
-        via.physics.AABB calculateBoundingAabb();
+        via.AABB calculateBoundingAabb();
         void disable();
         /// <summary>
         /// getCollider and getColliders both take a uint index and return a Collider; they are
@@ -47,7 +47,7 @@ namespace via.physics {
         /// NumColliders is read-only; change the count through setCollidersCount.
         /// </summary>
         public uint NumColliders { get; }
-        public via.physics.AABB BoundingAabb { get; }
+        public via.AABB BoundingAabb { get; }
     }
 
     public unsafe interface Colliders_Array1D : _System.Array, _System.Object { // <via.physics.Colliders>

@@ -9,7 +9,7 @@ namespace via.physics
 	{
 		public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.ContinuousCapsuleShape");
 		void copy(via.physics.Shape source);
-		via.physics.Capsule PreviousCapsule {get;}
-		via.physics.Capsule Capsule {get; set;}
+		via.Capsule PreviousCapsule {get;}
+		via.Capsule Capsule {get; set;}
 	}
 }

@@ -9,7 +9,7 @@ namespace via.physics
 	{
 		public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.ContinuousSphereShape");
 		void copy(via.physics.Shape source);
-		via.physics.Sphere PreviousSphere {get;}
-		via.physics.Sphere Sphere {get; set;}
+		via.Sphere PreviousSphere {get;}
+		via.Sphere Sphere {get; set;}
 	}
 }

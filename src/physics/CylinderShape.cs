@@ -21,7 +21,7 @@ namespace via.physics {
         /// Cylinder, PosA, PosB and Radius are separate views of one engine shape; each set goes
         /// straight to the engine.
         /// </summary>
-        public via.physics.Cylinder Cylinder { get; set; }
+        public via.Cylinder Cylinder { get; set; }
         public via.vec3 PosA { get; set; }
         public via.vec3 PosB { get; set; }
         public float Radius { get; set; }

@@ -19,18 +19,18 @@ namespace via.physics
 			public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.HeightFieldShape.WrappedArrayContainer_TriangleArray");
 			object GetEnumerator();
 			_System.Collections.IEnumerator __n6444e0aa272a36d38da71428();
-			void Add(via.physics.Triangle item);
+			void Add(via.Triangle item);
 			void Clear();
-			bool Contains(via.physics.Triangle item);
-			void CopyTo(via.physics.Triangle_Array1D dst, int arrayIndex);
-			bool Remove(via.physics.Triangle item);
-			int IndexOf(via.physics.Triangle item);
-			void Insert(int index, via.physics.Triangle item);
+			bool Contains(via.Triangle item);
+			void CopyTo(via.Triangle_Array1D dst, int arrayIndex);
+			bool Remove(via.Triangle item);
+			int IndexOf(via.Triangle item);
+			void Insert(int index, via.Triangle item);
 			void RemoveAt(int index);
 			via.physics.HeightFieldShape _object {get; set;}
 			int Count {get;}
 			bool IsReadOnly {get;}
-			via.physics.Triangle this[int index] {get; set;}
+			via.Triangle this[int index] {get; set;}
 		}
 		public interface WrappedArrayContainer_TriangleMaskBitsArray : _System.Object
 		{
@@ -54,11 +54,11 @@ namespace via.physics
 		void copy(via.physics.Shape source);
 		via.physics.MaterialInfo getMaterialInfo(uint index);
 		via.physics.MaterialInfo getMaterialInfo(via.physics.ShapeKey shapeKey);
-		via.physics.Triangle getTriangle(via.physics.ShapeKey shapeKey);
+		via.Triangle getTriangle(via.physics.ShapeKey shapeKey);
 		/// <summary>
 		/// Array getters take an index from 0 to the matching Count minus 1.
 		/// </summary>
-		via.physics.Triangle getTriangleArray(uint index);
+		via.Triangle getTriangleArray(uint index);
 		uint getTriangleArrayCount();
 		uint getTriangleMaskBits(via.physics.ShapeKey shapeKey);
 		uint getTriangleMaskBitsArray(uint index);

@@ -41,18 +41,18 @@ namespace via.physics
 			public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.MeshShape.WrappedArrayContainer_TriangleArray");
 			object GetEnumerator();
 			_System.Collections.IEnumerator __n6444e0aa272a36d38da71428();
-			void Add(via.physics.Triangle item);
+			void Add(via.Triangle item);
 			void Clear();
-			bool Contains(via.physics.Triangle item);
-			void CopyTo(via.physics.Triangle_Array1D dst, int arrayIndex);
-			bool Remove(via.physics.Triangle item);
-			int IndexOf(via.physics.Triangle item);
-			void Insert(int index, via.physics.Triangle item);
+			bool Contains(via.Triangle item);
+			void CopyTo(via.Triangle_Array1D dst, int arrayIndex);
+			bool Remove(via.Triangle item);
+			int IndexOf(via.Triangle item);
+			void Insert(int index, via.Triangle item);
 			void RemoveAt(int index);
 			via.physics.MeshShape _object {get; set;}
 			int Count {get;}
 			bool IsReadOnly {get;}
-			via.physics.Triangle this[int index] {get; set;}
+			via.Triangle this[int index] {get; set;}
 		}
 		public interface WrappedArrayContainer_MaterialInfoArray : _System.Object
 		{
@@ -97,9 +97,9 @@ namespace via.physics
 		/// calling the getter for that kind.
 		/// </summary>
 		via.physics.ShapeKey getAdjacentTriangle(via.physics.ShapeKey shapeKey, int index);
-		via.physics.OBB getBox(via.physics.ShapeKey shapeKey);
+		via.OBB getBox(via.physics.ShapeKey shapeKey);
 		uint getBoxMaskBits(via.physics.ShapeKey shapeKey);
-		via.physics.Capsule getCapsule(via.physics.ShapeKey shapeKey);
+		via.Capsule getCapsule(via.physics.ShapeKey shapeKey);
 		uint getCapsuleMaskBits(via.physics.ShapeKey shapeKey);
 		int getMaterialIndex(via.physics.ShapeKey shapeKey);
 		/// <summary>
@@ -117,11 +117,11 @@ namespace via.physics
 		bool getPartEnableds(int index);
 		ulong getPartEnabledsCount();
 		int getPartNo(via.physics.ShapeKey shapeKey);
-		via.physics.Sphere getSphere(via.physics.ShapeKey shapeKey);
+		via.Sphere getSphere(via.physics.ShapeKey shapeKey);
 		uint getSphereMaskBits(via.physics.ShapeKey shapeKey);
-		via.physics.Triangle getTriangle(uint shapeKey);
-		via.physics.Triangle getTriangle(via.physics.ShapeKey shapeKey);
-		via.physics.Triangle getTriangleArray(uint index);
+		via.Triangle getTriangle(uint shapeKey);
+		via.Triangle getTriangle(via.physics.ShapeKey shapeKey);
+		via.Triangle getTriangleArray(uint index);
 		uint getTriangleArrayCount();
 		uint getTriangleMaskBits(uint shapeKey);
 		uint getTriangleMaskBits(via.physics.ShapeKey shapeKey);

@@ -30,7 +30,7 @@ namespace via.physics {
         void addIgnoreTag(string nameStr);
         void addIgnoreTag(uint nameHash);
         void applyWorldOffset(via.vec3 offset);
-        via.physics.AABB calculateBoundingAabb();
+        via.AABB calculateBoundingAabb();
         void clearIgnoreTags();
         /// <summary>
         /// findRequestSet, findRequestSetId and findRequestSetIndex each take a resourceId and a

@@ -31,7 +31,7 @@ namespace via.physics {
         /// </summary>
         via.physics.SkinningMeshColliderSet.SkinningMeshInfo getSkinningMeshInfos(ulong index);
         ulong getSkinningMeshInfosCount();
-        via.physics.Triangle getTriangle(int index);
+        via.Triangle getTriangle(int index);
         void setSkinningMeshInfos(ulong index, via.physics.SkinningMeshColliderSet.SkinningMeshInfo value);
         /// <summary>
         /// setSkinningMeshInfosCount resizes the info list; setSkinningMeshInfos fills one slot.
@@ -47,7 +47,7 @@ namespace via.physics {
         /// </summary>
         public int NumTasks { get; set; }
         public via.physics.SkinningMeshColliderSet.WrappedArrayContainer_SkinningMeshInfos SkinningMeshInfos { get; }
-        public via.physics.AABB BoundingAabb { get; }
+        public via.AABB BoundingAabb { get; }
 
         /// <summary>
         /// Binds "SkinningMeshInfo[]", the target type for CopyTo.

@@ -23,8 +23,8 @@ namespace via.physics {
         /// getTriangle and getTriangleMaskBits take either a raw uint key or a ShapeKey struct for
         /// the same lookup.
         /// </summary>
-        via.physics.Triangle getTriangle(uint shape_key);
-        via.physics.Triangle getTriangle(via.physics.ShapeKey shapeKey);
+        via.Triangle getTriangle(uint shape_key);
+        via.Triangle getTriangle(via.physics.ShapeKey shapeKey);
         uint getTriangleMaskBits(uint shape_key);
         uint getTriangleMaskBits(via.physics.ShapeKey shapeKey);
         /// <summary>

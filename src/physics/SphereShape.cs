@@ -9,8 +9,8 @@ namespace via.physics
 	{
 		public static readonly TypeDefinition REFType = TDB.Get().FindType("via.physics.SphereShape");
 		void copy(via.physics.Shape source);
-		void set(via.physics.Sphere source);
-		via.physics.Sphere Sphere {get; set;}
+		void set(via.Sphere source);
+		via.Sphere Sphere {get; set;}
 		vec3 Center {get; set;}
 		float Radius {get; set;}
 	}

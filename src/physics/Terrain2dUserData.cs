@@ -9,10 +9,10 @@ namespace via.physics {
     /// <summary>
     /// User data entry for 2D terrain. It carries a settable Name next to a read-only NameHash.
     /// </summary>
-    public unsafe interface Terrain2dUserData : via.userdata.UserData {
+    public unsafe interface Terrain2dUserData : via.UserData {
 		public static readonly REFrameworkNET.TypeDefinition REFType = TDB.Get().FindType(@"via.physics.Terrain2dUserData");
         string Name { get; set; }
         uint NameHash { get; }
-        via.userdata.UserData ParentUserData { get; }
+        via.UserData ParentUserData { get; }
     }
 }

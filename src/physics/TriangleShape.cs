@@ -29,7 +29,7 @@ namespace via.physics {
         /// Triangle and VertexA, VertexB and VertexC give two views of the same engine shape, one
         /// whole and one per corner.
         /// </summary>
-        public via.physics.Triangle Triangle { get; set; }
+        public via.Triangle Triangle { get; set; }
         public via.vec3 VertexA { get; set; }
         public via.vec3 VertexB { get; set; }
         public via.vec3 VertexC { get; set; }

@@ -443,7 +443,7 @@ namespace via.physics {
 		/// </summary>
 		void setRay(via.vec3 start, via.vec3 end);
 		void setRay(via.vec3 ray_origin, via.vec3 ray_direction, float ray_distance);
-		via.physics.Ray Ray { get;  }
+		via.Ray Ray { get;  }
 		float RayDistance { get;  }
 		/// <summary>
 		/// These are the raw option bits behind the enable and disable calls above. Setting this
@@ -575,7 +575,7 @@ namespace via.physics {
 		/// <summary>
 		/// Only primitives within this box, and allowed by FilterInfo, are returned.
 		/// </summary>
-		via.physics.AABB Area { get; set; }
+		via.AABB Area { get; set; }
 		via.physics.FilterInfo FilterInfo { get; set; }
 	}
 
@@ -587,7 +587,7 @@ namespace via.physics {
 		/// bounded by its own count, not by the total.
 		/// </summary>
 		void clear();
-		via.physics.OBB getBox(uint index);
+		via.OBB getBox(uint index);
 		via.physics.Collidable getBoxCollidable(uint index);
 		/// <summary>
 		/// This returns the mask bits of the matched primitive, which can differ from the MaskBits
@@ -595,15 +595,15 @@ namespace via.physics {
 		/// </summary>
 		uint getBoxMaskBits(uint index);
 		via.physics.MaterialInfo getBoxMaterialInfo(uint index);
-		via.physics.Capsule getCapsule(uint index);
+		via.Capsule getCapsule(uint index);
 		via.physics.Collidable getCapsuleCollidable(uint index);
 		uint getCapsuleMaskBits(uint index);
 		via.physics.MaterialInfo getCapsuleMaterialInfo(uint index);
-		via.physics.Sphere getSphere(uint index);
+		via.Sphere getSphere(uint index);
 		via.physics.Collidable getSphereCollidable(uint index);
 		uint getSphereMaskBits(uint index);
 		via.physics.MaterialInfo getSphereMaterialInfo(uint index);
-		via.physics.Triangle getTriangle(uint index);
+		via.Triangle getTriangle(uint index);
 		via.physics.Collidable getTriangleCollidable(uint index);
 		uint getTriangleMaskBits(uint index);
 		via.physics.MaterialInfo getTriangleMaterialInfo(uint index);

@@ -122,11 +122,11 @@ namespace via.puppet {
         /// AutoInstantiate and instantiate() use this prefab. Instance exposes the resulting
         /// object.
         /// </summary>
-        via.prefab.PrefabResourceHolder PrefabResource { get; set; }
+        via.PrefabResourceHolder PrefabResource { get; set; }
         bool AutoInstantiate { get; set; }
         string FolderPath { get; set; }
-        via.prefab.Prefab MasterPrefab { get; set; }
-        via.prefab.Prefab CurrentPrefab { get; }
+        via.Prefab MasterPrefab { get; set; }
+        via.Prefab CurrentPrefab { get; }
         via.GameObject Instance { get; }
         /// <summary>
         /// Notification callbacks. Each delegate type name encodes its parameter list.

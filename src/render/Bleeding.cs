@@ -13,7 +13,7 @@ public interface Bleeding : via.Component {
     public bool Enabled { get; set; }
     public int ReductionLevel { get; set; }
     public float Dispersion { get; set; }
-    public via.render.Color Color { get; set; }
+    public via.Color Color { get; set; }
     public float EdgeContrast { get; set; }
     public float EdgeKernel { get; set; }
     public float BlendRatio { get; set; }

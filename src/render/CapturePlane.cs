@@ -7,7 +7,7 @@ namespace via.render {
     /// <summary>
     /// Capture plane component with capture and reset actions.
     /// </summary>
-    public interface CapturePlane : via.render.Component  {
+    public interface CapturePlane : via.Component  {
         public new static readonly REFrameworkNET.TypeDefinition REFType = null;
         public void capture();
         public void reset();

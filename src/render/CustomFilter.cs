@@ -10,7 +10,7 @@ namespace via.render {
     /// A component holding an ordered chain of filter shaders plus the intermediate targets they
     /// share.
     /// </summary>
-    public interface CustomFilter : via.render.Component  {
+    public interface CustomFilter : via.Component  {
         public new static readonly REFrameworkNET.TypeDefinition REFType = null;
         /// <summary>
         /// Index is UInt64 and is expected below FilterShaderCount.

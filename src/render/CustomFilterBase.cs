@@ -10,7 +10,7 @@ namespace via.render {
     /// Shared base for the before-transparent and before-tonemap filter components; it has the same
     /// members as CustomFilter without StencilValue.
     /// </summary>
-    public interface CustomFilterBase : via.render.Component  {
+    public interface CustomFilterBase : via.Component  {
         public new static readonly REFrameworkNET.TypeDefinition REFType = null;
         public via.render.FilterShader getFilterShader(System.UInt64 index);
         public via.render.IntermediateTarget getIntermediateTarget(System.UInt64 index);

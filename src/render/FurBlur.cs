@@ -7,7 +7,7 @@ namespace via.render {
     /// <summary>
     /// Settings for the fur blur component.
     /// </summary>
-    public interface FurBlur : via.render.Component  {
+    public interface FurBlur : via.Component  {
         public new static readonly REFrameworkNET.TypeDefinition REFType = null;
         /// <summary>
         /// Takes a via.Size argument.

@@ -7,7 +7,7 @@ namespace via.render {
     /// <summary>
     /// Settings for the god ray post effect component.
     /// </summary>
-    public interface GodRay : via.render.Component  {
+    public interface GodRay : via.Component  {
         public new static readonly REFrameworkNET.TypeDefinition REFType = null;
         public System.Boolean Enabled { get; set; }
         public System.Boolean CompareOldFrame { get; set; }

@@ -17,7 +17,7 @@ public interface LensFlare : via.Component {
     /// <summary>
     /// Takes a rectangle from the engine's own Rect type.
     /// </summary>
-    public void reset(via.render.Rect rect);
+    public void reset(via.Rect rect);
     public void setLensFlare(bool value);
     public bool Enabled { get; set; }
     public bool AnamorphicLens { get; set; }
@@ -27,11 +27,11 @@ public interface LensFlare : via.Component {
     /// <summary>
     /// Offsets are in UV space, as the Float2 type and names indicate.
     /// </summary>
-    public via.render.Float2 LensFlareOffsetUV { get; set; }
+    public via.Float2 LensFlareOffsetUV { get; set; }
     public float ChromaticAberrationOffset { get; set; }
     public float HaloWidth { get; set; }
     public float AnamorphicLensThreshold { get; set; }
-    public via.render.Float2 AnamorphicLensOffsetUV { get; set; }
+    public via.Float2 AnamorphicLensOffsetUV { get; set; }
     public int AnamorphicLensDrawNum { get; set; }
     public int LoopNum { get; set; }
     public float BloomThreshold { get; set; }
@@ -39,7 +39,7 @@ public interface LensFlare : via.Component {
     public float OutputRatio { get; set; }
     public float ReductionTexBlendRatio { get; set; }
     public float StepUVRate { get; set; }
-    public via.render.Color Color { get; set; }
+    public via.Color Color { get; set; }
     public int DebugDrawIndex { get; set; }
     public bool DebugDraw { get; set; }
 }

@@ -10,7 +10,7 @@ namespace via.render {
     /// Typed view of the engine's via.render.Outline component; members resolve against the engine
     /// type found by name in the static constructor.
     /// </summary>
-    public interface Outline : via.render.Component {
+    public interface Outline : via.Component {
         /// <summary>
         /// Values must match the engine enum's integers, since they cross into the engine as int.
         /// </summary>

@@ -1176,9 +1176,9 @@ namespace via.render
         /// <summary>
         /// Returns a whole via.render.Uint4 value through a single boxed call. It is read-only.
         /// </summary>
-        public static via.render.Uint4 ParticlePerPixelLightingAllocationNum { 
+        public static via.Uint4 ParticlePerPixelLightingAllocationNum { 
 
-            get { return (via.render.Uint4)INTERNAL_ParticlePerPixelLightingAllocationNum643894.InvokeBoxed(typeof(via.render.Uint4), null, null); }
+            get { return (via.Uint4)INTERNAL_ParticlePerPixelLightingAllocationNum643894.InvokeBoxed(typeof(via.Uint4), null, null); }
 
         }
         private static readonly REFrameworkNET.Method INTERNAL_ParticlePerPixelLightingAllocationNum643894 = 
@@ -1187,9 +1187,9 @@ namespace via.render
         /// <summary>
         /// Read-only via.render.Uint2, fetched in one call.
         /// </summary>
-        public static via.render.Uint2 ParticlePerPixelLightingDivisionNum { 
+        public static via.Uint2 ParticlePerPixelLightingDivisionNum { 
 
-            get { return (via.render.Uint2)INTERNAL_ParticlePerPixelLightingDivisionNum643895.InvokeBoxed(typeof(via.render.Uint2), null, null); }
+            get { return (via.Uint2)INTERNAL_ParticlePerPixelLightingDivisionNum643895.InvokeBoxed(typeof(via.Uint2), null, null); }
 
         }
         private static readonly REFrameworkNET.Method INTERNAL_ParticlePerPixelLightingDivisionNum643895 = 
@@ -1207,9 +1207,9 @@ namespace via.render
         private static readonly REFrameworkNET.Method INTERNAL_ParticlePerPixelLightingTextureAtlasSize643896 = 
             REFType.GetMethod("get_ParticlePerPixelLightingTextureAtlasSize()");
         
-        public static via.render.Uint2 ParticlePerPixelLightingTextureSize { 
+        public static via.Uint2 ParticlePerPixelLightingTextureSize { 
 
-            get { return (via.render.Uint2)INTERNAL_ParticlePerPixelLightingTextureSize643897.InvokeBoxed(typeof(via.render.Uint2), null, null); }
+            get { return (via.Uint2)INTERNAL_ParticlePerPixelLightingTextureSize643897.InvokeBoxed(typeof(via.Uint2), null, null); }
 
         }
         private static readonly REFrameworkNET.Method INTERNAL_ParticlePerPixelLightingTextureSize643897 = 
@@ -1483,9 +1483,9 @@ namespace via.render
         /// <summary>
         /// The camera position is returned as a via.render.vec3 value through a single boxed call.
         /// </summary>
-        public static via.render.vec3 VFXRayTracingCamPos { 
+        public static via.vec3 VFXRayTracingCamPos { 
 
-            get { return (via.render.vec3)INTERNAL_VFXRayTracingCamPos643933.InvokeBoxed(typeof(via.render.vec3), null, null); }
+            get { return (via.vec3)INTERNAL_VFXRayTracingCamPos643933.InvokeBoxed(typeof(via.vec3), null, null); }
 
         }
         private static readonly REFrameworkNET.Method INTERNAL_VFXRayTracingCamPos643933 = 

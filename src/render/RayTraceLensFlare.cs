@@ -7,7 +7,7 @@ namespace via.render {
     /// <summary>
     /// Ray-traced lens flare component with lens model, grid density and aperture settings.
     /// </summary>
-    public interface RayTraceLensFlare : via.render.Component  {
+    public interface RayTraceLensFlare : via.Component  {
         public new static readonly REFrameworkNET.TypeDefinition REFType = null;
         /// <summary>
         /// Engine spelling kept on purpose; members are matched by name.

@@ -90,8 +90,8 @@ namespace via.render
         via.render.RenderConfig.Quality TextureQuality {get;set;}
         uint TextureLoadLevelBias {get;set;}
         uint StreamingTextureLoadLevelBias {get;set;}
-        via.SamplerQuality SamplerQuality {get;set;}
-        via.SamplerQuality SecondarySamplerQuality {get;set;}
+        via.render.SamplerQuality SamplerQuality {get;set;}
+        via.render.SamplerQuality SecondarySamplerQuality {get;set;}
         via.render.RenderConfig.Quality AOSetting {get;set;}
         via.render.RenderConfig.OptionSetting SSRSetting {get;set;}
         via.render.RenderConfig.OptionSetting SSSSSetting {get;set;}
@@ -102,7 +102,7 @@ namespace via.render
         bool FilmGrainEnable {get;set;}
         float EffectVolume {get;set;}
         float EffectRayTracingVolume {get;set;}
-        via.ColorSpace ColorSpace {get;set;}
+        via.render.ColorSpace ColorSpace {get;set;}
         via.render.RenderConfig.VRSType VRSSetting {get;set;}
         bool PerPrimitiveVRSEnable {get;set;}
         via.render.RenderConfig.Quality RayTracingQuality {get;set;}

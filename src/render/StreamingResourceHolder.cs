@@ -20,7 +20,7 @@ using via.gui;
 
 namespace via.render
 {
-    public interface StreamingResourceHolder : via.render.ResourceHolder
+    public interface StreamingResourceHolder : via.ResourceHolder
     {
         /// <summary>
         /// Adds no members; only the engine type lookup.

@@ -9,7 +9,7 @@ namespace via.render {
     /// <summary>
     /// Wave-optics lens flare component with flare type, target object lists and aperture settings.
     /// </summary>
-    public interface WaveOpticalLensFlare : via.render.Component  {
+    public interface WaveOpticalLensFlare : via.Component  {
         public new static readonly REFrameworkNET.TypeDefinition REFType = null;
         /// <summary>
         /// Integer values match the engine enum and are passed as int.

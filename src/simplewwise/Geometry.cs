@@ -27,7 +27,7 @@ namespace via.simplewwise
         void setMaterial(Material material);
 
         // setTriangle(System.Int32, via.wwiselib.Triangle, System.UInt32)
-        void setTriangle(int idx, via.wwiselib.Triangle triangle, uint material);
+        void setTriangle(int idx, via.Triangle triangle, uint material);
 
         // TriangleNum { System.Int32 get; set; }
         int TriangleNum { get; set; }

@@ -4,10 +4,10 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface Composite : RenderLayer, _System.Object
+        public interface Composite : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.Composite");
-            public viacore.via.render.Camera Camera { get; set; }
+            public global::via.Camera Camera { get; set; }
         }
     }
 }

@@ -4,7 +4,7 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface CubemapCapture : RenderLayer, _System.Object
+        public interface CubemapCapture : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.CubemapCapture");
             public enum BASIS : int
@@ -86,7 +86,7 @@ namespace viacore
 
             public void done();
 
-            public void requestWrite(viacore.via.vec3 virePoint, viacore.via.render.layer.CubemapCapture.BAKEOPTION option);
+            public void requestWrite(global::via.vec3 virePoint, viacore.via.render.layer.CubemapCapture.BAKEOPTION option);
 
             public void resize();
 
@@ -102,7 +102,7 @@ namespace viacore
 
             public System.UInt32 BasisOffset { get; }
 
-            public viacore.via.vec3 CapturePoint { get; }
+            public global::via.vec3 CapturePoint { get; }
 
             public System.Single Size { get; set; }
         }

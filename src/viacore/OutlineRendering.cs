@@ -4,10 +4,10 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface OutlineRendering : RenderLayer, _System.Object
+        public interface OutlineRendering : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.OutlineRendering");
-            public void calcSelectObjectAddressHash(viacore.via.GameObject objectPtr);
+            public void calcSelectObjectAddressHash(global::via.GameObject objectPtr);
 
             public void countupSelectObjectNum();
 

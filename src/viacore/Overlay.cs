@@ -4,7 +4,7 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface Overlay : RenderLayer, _System.Object
+        public interface Overlay : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.Overlay");
             public enum UITargetType : int
@@ -186,7 +186,7 @@ namespace viacore
 
             public void requestCopyUIPostTexture();
 
-            public void set2DEffectBufferSize(viacore.via.render.Size size);
+            public void set2DEffectBufferSize(global::via.Size size);
 
             public void setPostCopiedTexScale(System.Single scale);
 
@@ -194,7 +194,7 @@ namespace viacore
 
             public void setUseStencilUITarget(System.Boolean value);
 
-            public viacore.via.render.Size Size { get; }
+            public global::via.Size Size { get; }
 
             public System.Boolean OverlayDistortionEnable { get; }
 
@@ -212,7 +212,7 @@ namespace viacore
 
             public System.Boolean NecessaryUIBuffer { get; set; }
 
-            public viacore.via.Rect UIRegion { get; set; }
+            public global::via.Rect UIRegion { get; set; }
         }
     }
 }

@@ -4,7 +4,7 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface ParticleLighting : ParticleLightingBase, RenderLayer, _System.Object
+        public interface ParticleLighting : ParticleLightingBase, global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.ParticleLighting");
             public enum Segment : int
@@ -44,7 +44,7 @@ namespace viacore
                 public viacore.via.render.layer.ParticleLighting.Segment this[System.Int32 index] { get; set; }
             }
 
-            public viacore.via.render.Size Size { get; }
+            public global::via.Size Size { get; }
         }
     }
 }

@@ -4,10 +4,10 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface ParticleLightingBase : RenderLayer, _System.Object
+        public interface ParticleLightingBase : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.ParticleLightingBase");
-            public viacore.via.Scene Scene { get; }
+            public global::via.Scene Scene { get; }
         }
     }
 }

@@ -4,7 +4,7 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface PostEffect : RenderLayer, _System.Object
+        public interface PostEffect : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.PostEffect");
             public void update();

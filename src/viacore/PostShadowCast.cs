@@ -4,7 +4,7 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface PostShadowCast : RenderLayer, _System.Object
+        public interface PostShadowCast : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.PostShadowCast");
             public enum PostShadowCastSegment : int

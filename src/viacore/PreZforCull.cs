@@ -4,7 +4,7 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface PreZforCull : RenderLayer, _System.Object
+        public interface PreZforCull : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.PreZforCull");
             private static readonly REFrameworkNET.Field INTERNAL_Segment_Setup129830 = REFType.GetField("Segment_Setup");

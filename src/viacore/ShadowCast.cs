@@ -4,7 +4,7 @@ namespace viacore
 {
     namespace via.render.layer
     {
-        public interface ShadowCast : RenderLayer, _System.Object
+        public interface ShadowCast : global::via.render.RenderLayer, _System.Object
         {
             public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.render.layer.ShadowCast");
             public enum ShadowCastSegment : int

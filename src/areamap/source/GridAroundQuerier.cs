@@ -10,7 +10,7 @@ namespace via.areamap.source {
 	/// Each source interface binds one engine source; generateSource fills candidates using the
 	/// state carried by the AreaQueryArg passed in.
 	/// </summary>
-	public unsafe interface GridAroundQuerier : via.areamap.source.AreaSource {
+	public unsafe interface GridAroundQuerier : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static GridAroundQuerier() {
 			// FindType runs once, at first use of the interface; the name must match the engine
@@ -35,7 +35,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface KnownItemsSource : via.areamap.source.AreaSource {
+	public unsafe interface KnownItemsSource : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static KnownItemsSource() {
 			REFType = TDB.Get().FindType("via.areamap.source.KnownItemsSource");
@@ -49,7 +49,7 @@ namespace via.areamap.source {
 	/// The area grid takes a signed Depth, while the region and adjacent grids below take an
 	/// unsigned one.
 	/// </summary>
-	public unsafe interface GridInsideCurrentArea : via.areamap.source.AreaSource {
+	public unsafe interface GridInsideCurrentArea : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static GridInsideCurrentArea() {
 			REFType = TDB.Get().FindType("via.areamap.source.GridInsideCurrentArea");
@@ -66,7 +66,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface GridInsideCurrentRegion : via.areamap.source.AreaSource {
+	public unsafe interface GridInsideCurrentRegion : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static GridInsideCurrentRegion() {
 			REFType = TDB.Get().FindType("via.areamap.source.GridInsideCurrentRegion");
@@ -85,7 +85,7 @@ namespace via.areamap.source {
 	/// <summary>
 	/// ItemTag is a plain string, matched by the engine; nothing here checks or normalizes it.
 	/// </summary>
-	public unsafe interface KnownItemsWithTag : via.areamap.source.AreaSource {
+	public unsafe interface KnownItemsWithTag : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static KnownItemsWithTag() {
 			REFType = TDB.Get().FindType("via.areamap.source.KnownItemsWithTag");
@@ -96,7 +96,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface AllItemsWithTag : via.areamap.source.AreaSource {
+	public unsafe interface AllItemsWithTag : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static AllItemsWithTag() {
 			REFType = TDB.Get().FindType("via.areamap.source.AllItemsWithTag");
@@ -110,7 +110,7 @@ namespace via.areamap.source {
 	/// <summary>
 	/// RegionsFromArea and RegionsFromAllAreas both take a signed Depth, unlike AdjacentRegions.
 	/// </summary>
-	public unsafe interface RegionsFromArea : via.areamap.source.AreaSource {
+	public unsafe interface RegionsFromArea : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static RegionsFromArea() {
 			REFType = TDB.Get().FindType("via.areamap.source.RegionsFromArea");
@@ -121,7 +121,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface RegionsWithTag : via.areamap.source.AreaSource {
+	public unsafe interface RegionsWithTag : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static RegionsWithTag() {
 			REFType = TDB.Get().FindType("via.areamap.source.RegionsWithTag");
@@ -133,7 +133,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface AdjacentRegions : via.areamap.source.AreaSource {
+	public unsafe interface AdjacentRegions : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static AdjacentRegions() {
 			REFType = TDB.Get().FindType("via.areamap.source.AdjacentRegions");
@@ -151,7 +151,7 @@ namespace via.areamap.source {
 	/// <summary>
 	/// The tested-region and tested-area grids have no Depth, only spacing and height offset.
 	/// </summary>
-	public unsafe interface GridInsideTestedRegion : via.areamap.source.AreaSource {
+	public unsafe interface GridInsideTestedRegion : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static GridInsideTestedRegion() {
 			REFType = TDB.Get().FindType("via.areamap.source.GridInsideTestedRegion");
@@ -163,7 +163,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface GridInsideAdjacentRegion : via.areamap.source.AreaSource {
+	public unsafe interface GridInsideAdjacentRegion : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static GridInsideAdjacentRegion() {
 			REFType = TDB.Get().FindType("via.areamap.source.GridInsideAdjacentRegion");
@@ -176,7 +176,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface RegionsFromAllAreas : via.areamap.source.AreaSource {
+	public unsafe interface RegionsFromAllAreas : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static RegionsFromAllAreas() {
 			REFType = TDB.Get().FindType("via.areamap.source.RegionsFromAllAreas");
@@ -187,7 +187,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface GridInsideTestedArea : via.areamap.source.AreaSource {
+	public unsafe interface GridInsideTestedArea : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static GridInsideTestedArea() {
 			REFType = TDB.Get().FindType("via.areamap.source.GridInsideTestedArea");
@@ -202,7 +202,7 @@ namespace via.areamap.source {
 	/// <summary>
 	/// Property-based sources mirror the tag-based ones, with PropertyName in place of ItemTag.
 	/// </summary>
-	public unsafe interface AllItemsWithProperty : via.areamap.source.AreaSource {
+	public unsafe interface AllItemsWithProperty : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static AllItemsWithProperty() {
 			REFType = TDB.Get().FindType("via.areamap.source.AllItemsWithProperty");
@@ -216,7 +216,7 @@ namespace via.areamap.source {
 	/// <summary>
 	/// Depth is unsigned here, while RegionsWithProperty takes a signed one.
 	/// </summary>
-	public unsafe interface CurrentRegionItemsWithProperty : via.areamap.source.AreaSource {
+	public unsafe interface CurrentRegionItemsWithProperty : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static CurrentRegionItemsWithProperty() {
 			REFType = TDB.Get().FindType("via.areamap.source.CurrentRegionItemsWithProperty");
@@ -228,7 +228,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface CurrentRegionItemsWithTag : via.areamap.source.AreaSource {
+	public unsafe interface CurrentRegionItemsWithTag : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static CurrentRegionItemsWithTag() {
 			REFType = TDB.Get().FindType("via.areamap.source.CurrentRegionItemsWithTag");
@@ -240,7 +240,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface KnownItemsWithProperty : via.areamap.source.AreaSource {
+	public unsafe interface KnownItemsWithProperty : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static KnownItemsWithProperty() {
 			REFType = TDB.Get().FindType("via.areamap.source.KnownItemsWithProperty");
@@ -251,7 +251,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface RegionsWithProperty : via.areamap.source.AreaSource {
+	public unsafe interface RegionsWithProperty : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static RegionsWithProperty() {
 			REFType = TDB.Get().FindType("via.areamap.source.RegionsWithProperty");
@@ -266,7 +266,7 @@ namespace via.areamap.source {
 	/// <summary>
 	/// Unsigned Depth, the same as the other region-bound grid sources.
 	/// </summary>
-	public unsafe interface GridInsideRegionSubRegions : via.areamap.source.AreaSource {
+	public unsafe interface GridInsideRegionSubRegions : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static GridInsideRegionSubRegions() {
 			REFType = TDB.Get().FindType("via.areamap.source.GridInsideRegionSubRegions");
@@ -279,7 +279,7 @@ namespace via.areamap.source {
 	}
 
 
-	public unsafe interface TestedRegionItemsWithTag : via.areamap.source.AreaSource {
+	public unsafe interface TestedRegionItemsWithTag : via.areamap.AreaSource {
 		public static readonly TypeDefinition REFType;
 		static TestedRegionItemsWithTag() {
 			REFType = TDB.Get().FindType("via.areamap.source.TestedRegionItemsWithTag");

@@ -9,7 +9,7 @@ namespace via.areamap.test {
 	/// Filters candidates by view angle; the angle's unit and whether it is full or half width are
 	/// not set here.
 	/// </summary>
-	public unsafe interface BasicFoV : via.areamap.test.AreaTest {
+	public unsafe interface BasicFoV : via.areamap.AreaTest {
 		public static readonly TypeDefinition REFType;
 		static BasicFoV() {
 			REFType = TDB.Get().FindType("via.areamap.test.BasicFoV");

@@ -21,7 +21,7 @@ using via.gui;
 
 namespace via.areamap.test
 {
-    public interface CollisionAABB : via.areamap.test.AreaTest
+    public interface CollisionAABB : via.areamap.AreaTest
     {
         /// <summary>
         /// The type description is looked up by its full engine name the first time this interface
@@ -29,12 +29,12 @@ namespace via.areamap.test
         /// REFType sees.
         /// </summary>
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.areamap.test.CollisionAABB");
-        public void runTest(via.areamap.test.AreaQueryArg arg);
+        public void runTest(via.areamap.AreaQueryArg arg);
         public System.String ItemTag { get; set; }
         /// <summary>
         /// Read-only here: the mode is fixed by the engine type and cannot be set through this
         /// interface.
         /// </summary>
-        public via.areamap.test.AreaTest.Mode Mode { get; }
+        public via.areamap.AreaTest.Mode Mode { get; }
     }
 }

@@ -21,14 +21,14 @@ using via.gui;
 
 namespace via.areamap.test
 {
-    public interface DistanceFromNameRegion : via.areamap.test.AreaTest
+    public interface DistanceFromNameRegion : via.areamap.AreaTest
     {
         /// <summary>
         /// Resolved once by exact engine name when this interface is first used.
         /// </summary>
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.areamap.test.DistanceFromNameRegion");
         public via.areamap.test.DistanceFromNameRegion.Condition getCondition();
-        public void runTest(via.areamap.test.AreaQueryArg arg);
+        public void runTest(via.areamap.AreaQueryArg arg);
         /// <summary>
         /// The parameter name is kept as the engine reports it; the value passed is a Condition
         /// enum.

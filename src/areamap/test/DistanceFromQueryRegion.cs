@@ -21,14 +21,14 @@ using via.gui;
 
 namespace via.areamap.test
 {
-    public interface DistanceFromQueryRegion : via.areamap.test.AreaTest
+    public interface DistanceFromQueryRegion : via.areamap.AreaTest
     {
         /// <summary>
         /// Resolved once by exact engine name when this interface is first used.
         /// </summary>
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.areamap.test.DistanceFromQueryRegion");
         public via.areamap.test.DistanceFromQueryRegion.Condition getCondition();
-        public void runTest(via.areamap.test.AreaQueryArg arg);
+        public void runTest(via.areamap.AreaQueryArg arg);
         public void setCondition(via.areamap.test.DistanceFromQueryRegion.Condition length_f);
         
         /// <summary>

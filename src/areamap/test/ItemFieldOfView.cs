@@ -8,7 +8,7 @@ namespace via.areamap.test {
 	/// <summary>
 	/// View-cone test from items with ItemTag: ViewAngle and MaxDistance together bound the cone.
 	/// </summary>
-	public unsafe interface ItemFieldOfView : via.areamap.test.AreaTest {
+	public unsafe interface ItemFieldOfView : via.areamap.AreaTest {
 		public static readonly TypeDefinition REFType;
 		static ItemFieldOfView() {
 			REFType = TDB.Get().FindType("via.areamap.test.ItemFieldOfView");

@@ -9,7 +9,7 @@ namespace via.areamap.test {
 	/// Like RaycastToSelf, but the ray runs from items matching ItemTag; MaxDistance bounds the
 	/// cast.
 	/// </summary>
-	public unsafe interface RaycastFromItem : via.areamap.test.AreaTest {
+	public unsafe interface RaycastFromItem : via.areamap.AreaTest {
 		public static readonly TypeDefinition REFType;
 		static RaycastFromItem() {
 			REFType = TDB.Get().FindType("via.areamap.test.RaycastFromItem");

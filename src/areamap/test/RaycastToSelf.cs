@@ -9,7 +9,7 @@ namespace via.areamap.test {
 	/// Raycast test toward the querier; HeightCastOffset shifts the ray origin vertically before
 	/// casting.
 	/// </summary>
-	public unsafe interface RaycastToSelf : via.areamap.test.AreaTest {
+	public unsafe interface RaycastToSelf : via.areamap.AreaTest {
 		public static readonly TypeDefinition REFType;
 		static RaycastToSelf() {
 			REFType = TDB.Get().FindType("via.areamap.test.RaycastToSelf");

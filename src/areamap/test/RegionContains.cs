@@ -9,7 +9,7 @@ namespace via.areamap.test {
 	/// Tests whether regions contain items with ItemTag; Mode can be read only, with no setter
 	/// bound.
 	/// </summary>
-	public unsafe interface RegionContains : via.areamap.test.AreaTest {
+	public unsafe interface RegionContains : via.areamap.AreaTest {
 		public static readonly TypeDefinition REFType;
 		static RegionContains() {
 			REFType = TDB.Get().FindType("via.areamap.test.RegionContains");
@@ -17,7 +17,7 @@ namespace via.areamap.test {
 		void runTest(via.areamap.AreaQueryArg arg);
 
 		string ItemTag { get; set; }
-		via.areamap.test.AreaTest.Mode Mode { get; }
+		via.areamap.AreaTest.Mode Mode { get; }
 	}
 
 

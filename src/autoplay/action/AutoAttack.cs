@@ -1,7 +1,7 @@
 namespace via.autoplay.action;
-public interface AutoAttack : via.autoplay.action.Action, _System.Object {
+public interface AutoAttack : via.autoplay.Action, _System.Object {
     public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.autoplay.action.AutoAttack");
-    public void end(via.autoplay.action.ActionArg arg);
+    public void end(via.autoplay.ActionArg arg);
     /// <summary>
     /// TurningSpeed and Unit are reached through getter and setter methods, not properties.
     /// </summary>
@@ -9,8 +9,8 @@ public interface AutoAttack : via.autoplay.action.Action, _System.Object {
     public via.autoplay.action.AutoAttack.Unit getUnit();
     public void setTurningSpeed(via.autoplay.action.AutoAttack.TurningSpeed ts);
     public void setUnit(via.autoplay.action.AutoAttack.Unit u);
-    public void start(via.autoplay.action.ActionArg arg);
-    public void update(via.autoplay.action.ActionArg arg);
+    public void start(via.autoplay.ActionArg arg);
+    public void update(via.autoplay.ActionArg arg);
     public string PlayerGameObjectName { get; set; }
     public string TargetGameObjectName { get; set; }
     public string CameraGameObjectName { get; set; }

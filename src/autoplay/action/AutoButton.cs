@@ -1,7 +1,7 @@
 namespace via.autoplay.action;
-public interface AutoButton : via.autoplay.action.Action, _System.Object {
+public interface AutoButton : via.autoplay.Action, _System.Object {
     public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.autoplay.action.AutoButton");
-    public void end(via.autoplay.action.ActionArg arg);
+    public void end(via.autoplay.ActionArg arg);
     /// <summary>
     /// index is uint. Use getActionButtonsCount and setActionButtonsCount to read or resize the
     /// list before indexing.
@@ -17,8 +17,8 @@ public interface AutoButton : via.autoplay.action.Action, _System.Object {
     public void setActionButtonsCount(uint cnt);
     public void setActivation(via.autoplay.action.AutoButton.Activation a);
     public void setUnit(via.autoplay.action.AutoButton.Unit u);
-    public void start(via.autoplay.action.ActionArg arg);
-    public void update(via.autoplay.action.ActionArg arg);
+    public void start(via.autoplay.ActionArg arg);
+    public void update(via.autoplay.ActionArg arg);
     /// <summary>
     /// ActionDuration, PressLength and PressDelay are read in the unit chosen by Unit. For example,
     /// under Frames, PressLength 10 means ten frames.

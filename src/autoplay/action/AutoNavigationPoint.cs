@@ -1,14 +1,14 @@
 namespace via.autoplay.action;
-public interface AutoNavigationPoint : via.autoplay.action.Action, _System.Object {
+public interface AutoNavigationPoint : via.autoplay.Action, _System.Object {
     public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.autoplay.action.AutoNavigationPoint");
     /// <summary>
     /// check, move and update are separate entry points of the action.
     /// </summary>
-    public void check(via.autoplay.action.ActionArg arg);
-    public void end(via.autoplay.action.ActionArg arg);
-    public void move(via.autoplay.action.ActionArg arg);
-    public void start(via.autoplay.action.ActionArg arg);
-    public void update(via.autoplay.action.ActionArg arg);
+    public void check(via.autoplay.ActionArg arg);
+    public void end(via.autoplay.ActionArg arg);
+    public void move(via.autoplay.ActionArg arg);
+    public void start(via.autoplay.ActionArg arg);
+    public void update(via.autoplay.ActionArg arg);
     /// <summary>
     /// TargetPosition is the destination point. GameObjectName and CameraGameObjectName are looked
     /// up by name.

@@ -1,15 +1,15 @@
 namespace via.autoplay.action;
-public interface AutoPlayTimer : via.autoplay.action.Action, _System.Object {
+public interface AutoPlayTimer : via.autoplay.Action, _System.Object {
     public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.autoplay.action.AutoPlayTimer");
-    public void end(via.autoplay.action.ActionArg arg);
+    public void end(via.autoplay.ActionArg arg);
     /// <summary>
     /// Unit selects whether Time counts in seconds or frames. For example, Time 2 means two seconds
     /// under Second and two frames under Frame.
     /// </summary>
     public via.autoplay.action.AutoPlayTimer.Unit getUnit();
     public void setUnit(via.autoplay.action.AutoPlayTimer.Unit u);
-    public void start(via.autoplay.action.ActionArg arg);
-    public void update(via.autoplay.action.ActionArg arg);
+    public void start(via.autoplay.ActionArg arg);
+    public void update(via.autoplay.ActionArg arg);
     /// <summary>
     /// The meaning of Time depends on the current Unit.
     /// </summary>

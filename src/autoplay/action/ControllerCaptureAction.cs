@@ -1,22 +1,22 @@
 namespace via.autoplay.action;
-public interface ControllerCaptureAction : via.autoplay.action.Action, _System.Object {
+public interface ControllerCaptureAction : via.autoplay.Action, _System.Object {
     public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.autoplay.action.ControllerCaptureAction");
-    public void end(via.autoplay.action.ActionArg arg);
+    public void end(via.autoplay.ActionArg arg);
     /// <summary>
     /// index is uint. The count is read with getDataCount and resized with setDataCount, so resize
     /// before writing past the current end.
     /// </summary>
     public via.autoplay.action.ControllerCaptureItem getData(uint index);
     public uint getDataCount();
-    public string message(via.autoplay.action.ActionArg arg);
+    public string message(via.autoplay.ActionArg arg);
     /// <summary>
     /// This takes and returns an int button value and pairs with AutoPlay.PadEnterType.Reverse.
     /// </summary>
     public int padDecideReverse(int button);
     public void setData(uint index, via.autoplay.action.ControllerCaptureItem core_ptr);
     public void setDataCount(uint cnt);
-    public void start(via.autoplay.action.ActionArg arg);
-    public void update(via.autoplay.action.ActionArg arg);
+    public void start(via.autoplay.ActionArg arg);
+    public void update(via.autoplay.ActionArg arg);
     /// <summary>
     /// LastTimeStamp uses the same float scale as ControllerCaptureItem.TimeStamp.
     /// </summary>

@@ -1,10 +1,10 @@
 namespace via.autoplay.action;
-public interface MemoryprofileRestartAction : via.autoplay.action.Action, _System.Object {
+public interface MemoryprofileRestartAction : via.autoplay.Action, _System.Object {
     /// <summary>
     /// This action declares no settings beyond its lifecycle methods.
     /// </summary>
     public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType(@"via.autoplay.action.MemoryprofileRestartAction");
-    public void end(via.autoplay.action.ActionArg arg);
-    public void start(via.autoplay.action.ActionArg arg);
-    public void update(via.autoplay.action.ActionArg arg);
+    public void end(via.autoplay.ActionArg arg);
+    public void start(via.autoplay.ActionArg arg);
+    public void update(via.autoplay.ActionArg arg);
 }

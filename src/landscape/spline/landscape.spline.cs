@@ -21,9 +21,9 @@ namespace via.landscape.spline {
         public uint getMeshPattern(uint index);
         public uint getMeshPatternCount();
         public _System.Guid getPointId(uint index);
-        public via.landscape.spline.Triangle getTriangle(uint index);
+        public via.Triangle getTriangle(uint index);
         public uint getTriangleCount();
-        public via.landscape.spline.SplineMeshTypeResourceHolder meshType();
+        public via.landscape.SplineMeshTypeResourceHolder meshType();
         public void setHandleLength(uint index, float value);
         public void setMeshPattern(uint index, uint meshTypeIndex);
         /// <summary>
@@ -40,7 +40,7 @@ namespace via.landscape.spline {
         public uint SplatIndex { get; set; }
         public uint RandomSeed { get; set; }
         public via.landscape.spline.HeightBakeType BakeType { get; set; }
-        public via.landscape.spline.SplineMeshTypeResourceHolder MeshType { get; set; }
+        public via.landscape.SplineMeshTypeResourceHolder MeshType { get; set; }
         /// <summary>
         /// Wrapper around the segment's mesh pattern array. Its _object points back at the owning
         /// segment.
@@ -60,23 +60,23 @@ namespace via.landscape.spline {
             /// Name kept exactly as the engine exposes it; renaming it breaks the binding.
             /// </summary>
             new public _System.Collections.IEnumerator __n6444e0aa272a36d38da71428();
-            new public void Add(via.landscape.spline.Triangle item);
+            new public void Add(via.Triangle item);
             new public void Clear();
-            new public bool Contains(via.landscape.spline.Triangle item);
+            new public bool Contains(via.Triangle item);
             /// <summary>
             /// Copies into a Triangle_Array1D starting at arrayIndex, so the destination needs room
             /// from arrayIndex up to arrayIndex plus Count.
             /// </summary>
-            new public void CopyTo(via.landscape.spline.Triangle_Array1D dst, int arrayIndex);
-            new public bool Remove(via.landscape.spline.Triangle item);
-            new public int IndexOf(via.landscape.spline.Triangle item);
-            new public void Insert(int index, via.landscape.spline.Triangle item);
+            new public void CopyTo(via.Triangle_Array1D dst, int arrayIndex);
+            new public bool Remove(via.Triangle item);
+            new public int IndexOf(via.Triangle item);
+            new public void Insert(int index, via.Triangle item);
             new public void RemoveAt(int index);
             // Property
             new public via.landscape.spline.SplineSegment _object { get; set; }
             new public int Count { get; }
             new public bool IsReadOnly { get; }
-            new public via.landscape.spline.Triangle this[int index] { get; set; }
+            new public via.Triangle this[int index] { get; set; }
         }
 
         public interface WrappedArrayContainer_MeshPattern : _System.Object {
@@ -167,7 +167,7 @@ namespace via.landscape.spline {
         public void rebuildEditedCollision();
         // Property
         public bool Editing { get; set; }
-        public via.landscape.spline.RoadResourceHolder Resource { get; set; }
+        public via.landscape.RoadResourceHolder Resource { get; set; }
         public bool AlwaysUseAsset { get; set; }
         public bool DrawMesh { get; set; }
         public bool DebugDrawSpline { get; set; }

@@ -61,7 +61,7 @@ namespace via.network.native {
         /// one user index.
         /// </summary>
         public System.Boolean save();
-        public System.Boolean save(via.user.UserIndex user_index);
+        public System.Boolean save(via.UserIndex user_index);
         public System.Boolean setEventId(System.String event_id);
 
         public static readonly REFrameworkNET.TypeDefinition REFType = REFrameworkNET.TDB.Get().FindType("via.network.native.NswPlayReport"); // via.network.native.NswPlayReport

@@ -50,7 +50,7 @@ namespace via.network.utility {
             INTERNAL_setTitleMagic630289.Invoke(null, new object[] { no });
         }
         bool Valid { get; }
-        via.network.utility.ServiceType ServiceType { get; set; }
+        via.network.ServiceType ServiceType { get; set; }
         via.network.utility.SessionId.WrappedArrayContainer_Data Data { get; }
         string Str { get; set; }
         System.UInt64 U64 { get; set; }

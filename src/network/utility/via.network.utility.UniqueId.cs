@@ -26,7 +26,7 @@ namespace via.network.utility {
         void setDataBuf(ulong i, byte d);
         void setDataBufCount(ulong s);
         System.Boolean Valid { get; }
-        via.network.utility.ServiceType ServiceType { get; }
+        via.network.ServiceType ServiceType { get; }
         /// <summary>
         /// Hash is only 64 bits, so two different ids can share one. Confirm a match with equals.
         /// </summary>

@@ -20,8 +20,8 @@ namespace via.nnfc.nfp {
 		#endregion
 		
 		#region Properties
-		via.nnfc.nfp.NpadId NpadId { get; set; }
-		via.nnfc.nfp.NpadId ConnectedNpadId { get; }
+		via.nnfc.NpadId NpadId { get; set; }
+		via.nnfc.NpadId ConnectedNpadId { get; }
 		via.nnfc.nfp.NFPResourceHolder NfpResource { get; set; }
 		System.Boolean Detection { get; set; }
 		System.Boolean DeviceGroup { get; }

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using REFrameworkNET;
 using REFrameworkNET.Attributes;
 namespace via.render.layer{
-public interface ParticleLightingAtlas : via.render.layer.ParticleLightingBase
+public interface ParticleLightingAtlas : viacore.via.render.layer.ParticleLightingBase
 {
 	/// <summary>
 	/// Resolved once by full engine type name when the type initializes; if the name is absent from

@@ -11,7 +11,7 @@ public interface StochasticTransparent : via.render.RenderLayer
 	/// </summary>
 	public new static TypeDefinition REFType = TDB.Get().FindType(@"via.render.layer.StochasticTransparent");
  	Size Size {get;}
- 	via.render.Scene Scene {get;}
+ 	via.Scene Scene {get;}
  	bool Ready {get;}
 
 	#region Subtypes
