@@ -1,0 +1,5 @@
+namespace via.clr;
+
+public enum TypeFlag
+{
+}

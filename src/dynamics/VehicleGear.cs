@@ -1,0 +1,6 @@
+namespace via.dynamics
+{
+    public enum VehicleGear
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace via.gui
+{
+    public enum ResolutionAdjustAnchor
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace via.hid
+{
+    public enum KeyboardKey
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+
+namespace via.render.layer
+{
+    public enum GBufferLayout
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace via.simplewwise
+{
+    public enum RequestType
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace via.sound {
+    public enum SoundCurveType {
+    }
+}

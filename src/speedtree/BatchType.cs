@@ -1,0 +1,8 @@
+using System;
+
+namespace via.speedtree
+{
+    public enum BatchType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace via.storage {
+
+public enum ChunkInstalledDevice {
+}
+
+} // namespace via.storage

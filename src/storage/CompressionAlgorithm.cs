@@ -1,0 +1,6 @@
+namespace via.storage {
+
+public enum CompressionAlgorithm {
+}
+
+} // namespace via.storage

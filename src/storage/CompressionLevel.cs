@@ -1,0 +1,6 @@
+namespace via.storage {
+
+public enum CompressionLevel {
+}
+
+} // namespace via.storage

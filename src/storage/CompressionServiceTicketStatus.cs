@@ -1,0 +1,6 @@
+namespace via.storage {
+
+public enum CompressionServiceTicketStatus {
+}
+
+} // namespace via.storage

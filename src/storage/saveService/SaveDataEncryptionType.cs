@@ -1,0 +1,4 @@
+namespace via.storage.saveService;
+
+public enum SaveDataEncryptionType {
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace viacore
+{
+    namespace via.render.layer
+    {
+        public enum ShadowCastStrategy
+        {
+        }
+    }
+}
