@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static REFrameworkNET.Utility;
 
 namespace via {
 namespace render {

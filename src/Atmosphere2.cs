@@ -1,5 +1,4 @@
 using System;
-using static REFrameworkNET.Utility;
 
 namespace via {
 namespace render {

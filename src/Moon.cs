@@ -1,4 +1,3 @@
-using static REFrameworkNET.Utility;
 
 namespace via {
 namespace render {

@@ -1,5 +1,6 @@
 using System;
 using REFrameworkNET;
+using Attributes = REFrameworkNET.Attributes;
 
 namespace via
 {

@@ -5,10 +5,7 @@ using REFrameworkNET.Callbacks;
 using via;
 using via.hid;
 using via.hid.camera;
-using via.hid.gamePlayer;
 using via.hid.hmd;
-using via.hid.hmd.Morpheus;
-using via.hid.textInput;
 
 namespace @_
 {

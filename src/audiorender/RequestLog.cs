@@ -1,7 +1,6 @@
 namespace via.audiorender;
 
 using via;
-using via.audio;
 using System;
 
 [REFrameworkNET.Attributes.NativeClass("via.audiorender.RequestLog", typeof(RequestLog))]

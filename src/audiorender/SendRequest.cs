@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using REFrameworkNET.Attributes;
-using via.audiorender.fx.distortion;
+using static via.audiorender.fx.distortion;
 
 namespace via.audiorender {
     /// <summary>

@@ -1,7 +1,6 @@
 namespace via.audiorender;
 
 using via;
-using via.audio;
 using System;
 
 /// <summary>

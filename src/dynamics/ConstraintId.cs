@@ -15,5 +15,5 @@ namespace via.dynamics
         /// <summary>
         /// Getter and setter share one index because both map the same field, unlike a method pair.
         /// </summary>
-        System.Int32 Value { [MethodAttribute(189130u, FieldFacadeType.Getter)] get; [MethodAttribute(189130u, FieldFacadeType.Setter)] set; } }
+        global::System.Int32 Value { [MethodAttribute(189130u, FieldFacadeType.Getter)] get; [MethodAttribute(189130u, FieldFacadeType.Setter)] set; } }
 }

@@ -17,17 +17,17 @@ namespace via.dynamics
         /// reordering fields means renumbering them.
         /// </summary>
         Float3 Position { [MethodAttribute(4880u, FieldFacadeType.Getter)] get; [MethodAttribute(4880u, FieldFacadeType.Setter)] set; }
-        System.Single Distance { [MethodAttribute(4881u, FieldFacadeType.Getter)] get; [MethodAttribute(4881u, FieldFacadeType.Setter)] set; }
+        global::System.Single Distance { [MethodAttribute(4881u, FieldFacadeType.Getter)] get; [MethodAttribute(4881u, FieldFacadeType.Setter)] set; }
         Float3 Normal { [MethodAttribute(4882u, FieldFacadeType.Getter)] get; [MethodAttribute(4882u, FieldFacadeType.Setter)] set; }
-        System.Single TimeOfImpact { [MethodAttribute(4883u, FieldFacadeType.Getter)] get; [MethodAttribute(4883u, FieldFacadeType.Setter)] set; }
+        global::System.Single TimeOfImpact { [MethodAttribute(4883u, FieldFacadeType.Getter)] get; [MethodAttribute(4883u, FieldFacadeType.Setter)] set; }
         /// <summary>
         /// ShapeKeyA and ShapeKeyB identify the shape on each side of the contact.
         /// </summary>
         ShapeKey ShapeKeyA { [MethodAttribute(4884u, FieldFacadeType.Getter)] get; [MethodAttribute(4884u, FieldFacadeType.Setter)] set; }
         ShapeKey ShapeKeyB { [MethodAttribute(4885u, FieldFacadeType.Getter)] get; [MethodAttribute(4885u, FieldFacadeType.Setter)] set; }
-        System.UInt32 SystemUpdateFrame { [MethodAttribute(4886u, FieldFacadeType.Getter)] get; [MethodAttribute(4886u, FieldFacadeType.Setter)] set; }
+        global::System.UInt32 SystemUpdateFrame { [MethodAttribute(4886u, FieldFacadeType.Getter)] get; [MethodAttribute(4886u, FieldFacadeType.Setter)] set; }
         /// <summary>
         /// The padding field is bound like the others so the whole layout can be read and written.
         /// </summary>
-        System.UInt32 padding { [MethodAttribute(4887u, FieldFacadeType.Getter)] get; [MethodAttribute(4887u, FieldFacadeType.Setter)] set; } }
+        global::System.UInt32 padding { [MethodAttribute(4887u, FieldFacadeType.Getter)] get; [MethodAttribute(4887u, FieldFacadeType.Setter)] set; } }
 }

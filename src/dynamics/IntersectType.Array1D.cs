@@ -12,11 +12,11 @@ namespace via.dynamics
     public interface IntersectType_Array1D : _System.Array {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.IntersectType[]");
         [MethodAttribute(817180u, FieldFacadeType.None)]
-        void Set(System.Int32 arg0, IntersectType arg1);
+        void Set(global::System.Int32 arg0, IntersectType arg1);
         [MethodAttribute(817181u, FieldFacadeType.None)]
-        IntersectType Get(System.Int32 arg0);
+        IntersectType Get(global::System.Int32 arg0);
         [MethodAttribute(817182u, FieldFacadeType.None)]
-        IntersectType Address(System.Int32 arg0);
+        IntersectType Address(global::System.Int32 arg0);
         [MethodAttribute(817183u, FieldFacadeType.None)]
         Object GetEnumerator();
         [MethodAttribute(817184u, FieldFacadeType.None)]
@@ -24,20 +24,20 @@ namespace via.dynamics
         [MethodAttribute(817185u, FieldFacadeType.None)]
         void Clear();
         [MethodAttribute(817186u, FieldFacadeType.None)]
-        System.Boolean Contains(IntersectType arg0);
+        global::System.Boolean Contains(IntersectType arg0);
         [MethodAttribute(817187u, FieldFacadeType.None)]
-        void CopyTo(IntersectType_Array1D arg0, System.Int32 arg1);
+        void CopyTo(IntersectType_Array1D arg0, global::System.Int32 arg1);
         [MethodAttribute(817188u, FieldFacadeType.None)]
-        System.Boolean Remove(IntersectType arg0);
+        global::System.Boolean Remove(IntersectType arg0);
         /// <summary>
         /// The indices skip 817189 and 817190, which the indexer accessors take.
         /// </summary>
         [MethodAttribute(817191u, FieldFacadeType.None)]
-        System.Int32 IndexOf(IntersectType arg0);
+        global::System.Int32 IndexOf(IntersectType arg0);
         [MethodAttribute(817192u, FieldFacadeType.None)]
-        void Insert(System.Int32 arg0, IntersectType arg1);
+        void Insert(global::System.Int32 arg0, IntersectType arg1);
         [MethodAttribute(817193u, FieldFacadeType.None)]
-        void RemoveAt(System.Int32 arg0);
+        void RemoveAt(global::System.Int32 arg0);
         /// <summary>
         /// Indexer read and write go through separate methods from Get and Set.
         /// </summary>

@@ -11,5 +11,5 @@ namespace via.dynamics
     /// </summary>
     public interface MaterialId : _System.ValueType {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.MaterialId");
-        System.UInt32 Value { [MethodAttribute(4937u, FieldFacadeType.Getter)] get; [MethodAttribute(4937u, FieldFacadeType.Setter)] set; } }
+        global::System.UInt32 Value { [MethodAttribute(4937u, FieldFacadeType.Getter)] get; [MethodAttribute(4937u, FieldFacadeType.Setter)] set; } }
 }

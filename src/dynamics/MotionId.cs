@@ -12,5 +12,5 @@ namespace via.dynamics
     /// </summary>
     public interface MotionId : _System.ValueType {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.MotionId");
-        System.UInt32 Value { [MethodAttribute(4909u, FieldFacadeType.Getter)] get; [MethodAttribute(4909u, FieldFacadeType.Setter)] set; } }
+        global::System.UInt32 Value { [MethodAttribute(4909u, FieldFacadeType.Getter)] get; [MethodAttribute(4909u, FieldFacadeType.Setter)] set; } }
 }

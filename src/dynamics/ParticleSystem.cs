@@ -1,12 +1,12 @@
 namespace via.dynamics;
 
-using System;
-using System.Linq;
-using System.Reflection.Emit;
-using System.Runtime.CompilerServices;
+using global::System;
+using global::System.Linq;
+using global::System.Reflection.Emit;
+using global::System.Runtime.CompilerServices;
 using REFrameworkNET;
 using REFrameworkNET.Attributes;
-using System.Reflection;
+using global::System.Reflection;
 
 // `via.dynamics.ParticleSystem`
 public interface ParticleSystem : _System.Object

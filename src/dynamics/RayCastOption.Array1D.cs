@@ -13,11 +13,11 @@ namespace via.dynamics
     public interface RayCastOption_Array1D : _System.Array {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.RayCastOption[]");
         [MethodAttribute(817118u, FieldFacadeType.None)]
-        void Set(System.Int32 arg0, RayCastOption arg1);
+        void Set(global::System.Int32 arg0, RayCastOption arg1);
         [MethodAttribute(817119u, FieldFacadeType.None)]
-        RayCastOption Get(System.Int32 arg0);
+        RayCastOption Get(global::System.Int32 arg0);
         [MethodAttribute(817120u, FieldFacadeType.None)]
-        RayCastOption Address(System.Int32 arg0);
+        RayCastOption Address(global::System.Int32 arg0);
         [MethodAttribute(817121u, FieldFacadeType.None)]
         Object GetEnumerator();
         [MethodAttribute(817122u, FieldFacadeType.None)]
@@ -25,20 +25,20 @@ namespace via.dynamics
         [MethodAttribute(817123u, FieldFacadeType.None)]
         void Clear();
         [MethodAttribute(817124u, FieldFacadeType.None)]
-        System.Boolean Contains(RayCastOption arg0);
+        global::System.Boolean Contains(RayCastOption arg0);
         [MethodAttribute(817125u, FieldFacadeType.None)]
-        void CopyTo(RayCastOption_Array1D arg0, System.Int32 arg1);
+        void CopyTo(RayCastOption_Array1D arg0, global::System.Int32 arg1);
         [MethodAttribute(817126u, FieldFacadeType.None)]
-        System.Boolean Remove(RayCastOption arg0);
+        global::System.Boolean Remove(RayCastOption arg0);
         /// <summary>
         /// The indices skip 817127 and 817128, which are reserved for the indexer accessors.
         /// </summary>
         [MethodAttribute(817129u, FieldFacadeType.None)]
-        System.Int32 IndexOf(RayCastOption arg0);
+        global::System.Int32 IndexOf(RayCastOption arg0);
         [MethodAttribute(817130u, FieldFacadeType.None)]
-        void Insert(System.Int32 arg0, RayCastOption arg1);
+        void Insert(global::System.Int32 arg0, RayCastOption arg1);
         [MethodAttribute(817131u, FieldFacadeType.None)]
-        void RemoveAt(System.Int32 arg0);
+        void RemoveAt(global::System.Int32 arg0);
         /// <summary>
         /// Indexer getter and setter are distinct engine methods from Get and Set.
         /// </summary>

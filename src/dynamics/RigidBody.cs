@@ -17,9 +17,9 @@ namespace via.dynamics
         /// <summary>
         /// Dynamic, KeyFramed and Static are read-only here; no setter is bound for them.
         /// </summary>
-        System.Boolean Dynamic { [MethodAttribute(657621u, FieldFacadeType.None)] get; }
-        System.Boolean KeyFramed { [MethodAttribute(657622u, FieldFacadeType.None)] get; }
-        System.Boolean Static { [MethodAttribute(657623u, FieldFacadeType.None)] get; }
+        global::System.Boolean Dynamic { [MethodAttribute(657621u, FieldFacadeType.None)] get; }
+        global::System.Boolean KeyFramed { [MethodAttribute(657622u, FieldFacadeType.None)] get; }
+        global::System.Boolean Static { [MethodAttribute(657623u, FieldFacadeType.None)] get; }
         /// <summary>
         /// Writable properties use consecutive indices, getter first and setter next, for example
         /// 657624 and 657625 for Shape.
@@ -29,8 +29,8 @@ namespace via.dynamics
         Quaternion Rotation { [MethodAttribute(657628u, FieldFacadeType.None)] get; [MethodAttribute(657629u, FieldFacadeType.None)] set; }
         vec3 LinearVelocity { [MethodAttribute(657630u, FieldFacadeType.None)] get; [MethodAttribute(657631u, FieldFacadeType.None)] set; }
         vec3 AngularVelocity { [MethodAttribute(657632u, FieldFacadeType.None)] get; [MethodAttribute(657633u, FieldFacadeType.None)] set; }
-        System.Single LinearDamping { [MethodAttribute(657634u, FieldFacadeType.None)] get; [MethodAttribute(657635u, FieldFacadeType.None)] set; }
-        System.Single AngularDamping { [MethodAttribute(657636u, FieldFacadeType.None)] get; [MethodAttribute(657637u, FieldFacadeType.None)] set; }
+        global::System.Single LinearDamping { [MethodAttribute(657634u, FieldFacadeType.None)] get; [MethodAttribute(657635u, FieldFacadeType.None)] set; }
+        global::System.Single AngularDamping { [MethodAttribute(657636u, FieldFacadeType.None)] get; [MethodAttribute(657637u, FieldFacadeType.None)] set; }
         Component Component { [MethodAttribute(657638u, FieldFacadeType.None)] get; [MethodAttribute(657639u, FieldFacadeType.None)] set; }
         /// <summary>
         /// Settings read when a body is built, nested in RigidBody so that it resolves under the
@@ -59,23 +59,23 @@ namespace via.dynamics
 vec3 Position { get; set; }
 Quaternion Rotation { get; set; }
 Shape Shape { get; set; }
-System.Boolean IsStatic { get; set; }
-System.Single Density { get; set; }
-System.Single Mass { get; set; }
-System.Single InertiaTensorScale { get; set; }
-System.Single Restitution { get; set; }
-System.Single StaticFriction { get; set; }
-System.Single KineticFriction { get; set; }
-System.Single LinearDamping { get; set; }
-System.Single AngularDamping { get; set; }
-System.Single LinearSleepThreshold { get; set; }
-System.Single AngularSleepThreshold { get; set; }
-System.Single LinearExtraDampingThreshold { get; set; }
-System.Single AngularExtraDampingThreshold { get; set; }
-System.Single LinearExtraDamping { get; set; }
-System.Single AngularExtraDamping { get; set; }
-System.Single MaxLinearVelocity { get; set; }
-System.Single MaxAngularVelocity { get; set; }
-System.Single WakeupLinearDistance { get; set; }
-System.Single WakeupAngularDistance { get; set; } } }
+global::System.Boolean IsStatic { get; set; }
+global::System.Single Density { get; set; }
+global::System.Single Mass { get; set; }
+global::System.Single InertiaTensorScale { get; set; }
+global::System.Single Restitution { get; set; }
+global::System.Single StaticFriction { get; set; }
+global::System.Single KineticFriction { get; set; }
+global::System.Single LinearDamping { get; set; }
+global::System.Single AngularDamping { get; set; }
+global::System.Single LinearSleepThreshold { get; set; }
+global::System.Single AngularSleepThreshold { get; set; }
+global::System.Single LinearExtraDampingThreshold { get; set; }
+global::System.Single AngularExtraDampingThreshold { get; set; }
+global::System.Single LinearExtraDamping { get; set; }
+global::System.Single AngularExtraDamping { get; set; }
+global::System.Single MaxLinearVelocity { get; set; }
+global::System.Single MaxAngularVelocity { get; set; }
+global::System.Single WakeupLinearDistance { get; set; }
+global::System.Single WakeupAngularDistance { get; set; } } }
 }

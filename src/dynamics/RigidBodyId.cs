@@ -12,5 +12,5 @@ namespace via.dynamics
     /// </summary>
     public interface RigidBodyId : _System.ValueType {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.RigidBodyId");
-        System.UInt32 Value { [MethodAttribute(4878u, FieldFacadeType.Getter)] get; [MethodAttribute(4878u, FieldFacadeType.Setter)] set; } }
+        global::System.UInt32 Value { [MethodAttribute(4878u, FieldFacadeType.Getter)] get; [MethodAttribute(4878u, FieldFacadeType.Setter)] set; } }
 }

@@ -13,15 +13,15 @@ namespace via.dynamics
     public interface RigidBodyState_Array1D : _System.Array {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.RigidBodyState[]");
         [MethodAttribute(19776u, FieldFacadeType.None)]
-        void Set(System.Int32 arg0, RigidBodyState arg1);
+        void Set(global::System.Int32 arg0, RigidBodyState arg1);
         /// <summary>
         /// Get returns the element at the index; Address is bound separately and uses its own
         /// index.
         /// </summary>
         [MethodAttribute(19777u, FieldFacadeType.None)]
-        RigidBodyState Get(System.Int32 arg0);
+        RigidBodyState Get(global::System.Int32 arg0);
         [MethodAttribute(19778u, FieldFacadeType.None)]
-        RigidBodyState Address(System.Int32 arg0);
+        RigidBodyState Address(global::System.Int32 arg0);
         [MethodAttribute(19779u, FieldFacadeType.None)]
         Object GetEnumerator();
         [MethodAttribute(19780u, FieldFacadeType.None)]
@@ -29,24 +29,24 @@ namespace via.dynamics
         [MethodAttribute(19781u, FieldFacadeType.None)]
         void Clear();
         [MethodAttribute(19782u, FieldFacadeType.None)]
-        System.Boolean Contains(RigidBodyState arg0);
+        global::System.Boolean Contains(RigidBodyState arg0);
         /// <summary>
         /// The second argument of CopyTo is an Int32 index into the target array.
         /// </summary>
         [MethodAttribute(19783u, FieldFacadeType.None)]
-        void CopyTo(RigidBodyState_Array1D arg0, System.Int32 arg1);
+        void CopyTo(RigidBodyState_Array1D arg0, global::System.Int32 arg1);
         [MethodAttribute(19784u, FieldFacadeType.None)]
-        System.Boolean Remove(RigidBodyState arg0);
+        global::System.Boolean Remove(RigidBodyState arg0);
         /// <summary>
         /// The indices skip 19785 and 19786 because those two belong to the indexer getter and
         /// setter.
         /// </summary>
         [MethodAttribute(19787u, FieldFacadeType.None)]
-        System.Int32 IndexOf(RigidBodyState arg0);
+        global::System.Int32 IndexOf(RigidBodyState arg0);
         [MethodAttribute(19788u, FieldFacadeType.None)]
-        void Insert(System.Int32 arg0, RigidBodyState arg1);
+        void Insert(global::System.Int32 arg0, RigidBodyState arg1);
         [MethodAttribute(19789u, FieldFacadeType.None)]
-        void RemoveAt(System.Int32 arg0);
+        void RemoveAt(global::System.Int32 arg0);
         /// <summary>
         /// Indexer reads and writes through their own indices, separate from the Get and Set
         /// indices.

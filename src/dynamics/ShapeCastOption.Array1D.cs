@@ -13,11 +13,11 @@ namespace via.dynamics
     public interface ShapeCastOption_Array1D : _System.Array {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.ShapeCastOption[]");
         [MethodAttribute(817149u, FieldFacadeType.None)]
-        void Set(System.Int32 arg0, ShapeCastOption arg1);
+        void Set(global::System.Int32 arg0, ShapeCastOption arg1);
         [MethodAttribute(817150u, FieldFacadeType.None)]
-        ShapeCastOption Get(System.Int32 arg0);
+        ShapeCastOption Get(global::System.Int32 arg0);
         [MethodAttribute(817151u, FieldFacadeType.None)]
-        ShapeCastOption Address(System.Int32 arg0);
+        ShapeCastOption Address(global::System.Int32 arg0);
         [MethodAttribute(817152u, FieldFacadeType.None)]
         Object GetEnumerator();
         [MethodAttribute(817153u, FieldFacadeType.None)]
@@ -25,20 +25,20 @@ namespace via.dynamics
         [MethodAttribute(817154u, FieldFacadeType.None)]
         void Clear();
         [MethodAttribute(817155u, FieldFacadeType.None)]
-        System.Boolean Contains(ShapeCastOption arg0);
+        global::System.Boolean Contains(ShapeCastOption arg0);
         [MethodAttribute(817156u, FieldFacadeType.None)]
-        void CopyTo(ShapeCastOption_Array1D arg0, System.Int32 arg1);
+        void CopyTo(ShapeCastOption_Array1D arg0, global::System.Int32 arg1);
         [MethodAttribute(817157u, FieldFacadeType.None)]
-        System.Boolean Remove(ShapeCastOption arg0);
+        global::System.Boolean Remove(ShapeCastOption arg0);
         /// <summary>
         /// The indices skip 817158 and 817159, which are used by the indexer get and set below.
         /// </summary>
         [MethodAttribute(817160u, FieldFacadeType.None)]
-        System.Int32 IndexOf(ShapeCastOption arg0);
+        global::System.Int32 IndexOf(ShapeCastOption arg0);
         [MethodAttribute(817161u, FieldFacadeType.None)]
-        void Insert(System.Int32 arg0, ShapeCastOption arg1);
+        void Insert(global::System.Int32 arg0, ShapeCastOption arg1);
         [MethodAttribute(817162u, FieldFacadeType.None)]
-        void RemoveAt(System.Int32 arg0);
+        void RemoveAt(global::System.Int32 arg0);
         /// <summary>
         /// The indexer uses its own pair of method indices, not those of Get and Set.
         /// </summary>

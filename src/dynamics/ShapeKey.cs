@@ -11,5 +11,5 @@ namespace via.dynamics
     /// </summary>
     public interface ShapeKey : _System.ValueType {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.ShapeKey");
-        System.UInt32 Value { [MethodAttribute(4879u, FieldFacadeType.Getter)] get; [MethodAttribute(4879u, FieldFacadeType.Setter)] set; } }
+        global::System.UInt32 Value { [MethodAttribute(4879u, FieldFacadeType.Getter)] get; [MethodAttribute(4879u, FieldFacadeType.Setter)] set; } }
 }

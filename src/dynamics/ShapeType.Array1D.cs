@@ -13,11 +13,11 @@ namespace via.dynamics
     public interface ShapeType_Array1D : _System.Array {
         static new readonly TypeDefinition REFType = TDB.Get().FindType(@"via.dynamics.ShapeType[]");
         [MethodAttribute(817087u, FieldFacadeType.None)]
-        void Set(System.Int32 arg0, ShapeType arg1);
+        void Set(global::System.Int32 arg0, ShapeType arg1);
         [MethodAttribute(817088u, FieldFacadeType.None)]
-        ShapeType Get(System.Int32 arg0);
+        ShapeType Get(global::System.Int32 arg0);
         [MethodAttribute(817089u, FieldFacadeType.None)]
-        ShapeType Address(System.Int32 arg0);
+        ShapeType Address(global::System.Int32 arg0);
         [MethodAttribute(817090u, FieldFacadeType.None)]
         Object GetEnumerator();
         [MethodAttribute(817091u, FieldFacadeType.None)]
@@ -25,20 +25,20 @@ namespace via.dynamics
         [MethodAttribute(817092u, FieldFacadeType.None)]
         void Clear();
         [MethodAttribute(817093u, FieldFacadeType.None)]
-        System.Boolean Contains(ShapeType arg0);
+        global::System.Boolean Contains(ShapeType arg0);
         [MethodAttribute(817094u, FieldFacadeType.None)]
-        void CopyTo(ShapeType_Array1D arg0, System.Int32 arg1);
+        void CopyTo(ShapeType_Array1D arg0, global::System.Int32 arg1);
         [MethodAttribute(817095u, FieldFacadeType.None)]
-        System.Boolean Remove(ShapeType arg0);
+        global::System.Boolean Remove(ShapeType arg0);
         /// <summary>
         /// The indices skip 817096 and 817097, which the indexer accessors use.
         /// </summary>
         [MethodAttribute(817098u, FieldFacadeType.None)]
-        System.Int32 IndexOf(ShapeType arg0);
+        global::System.Int32 IndexOf(ShapeType arg0);
         [MethodAttribute(817099u, FieldFacadeType.None)]
-        void Insert(System.Int32 arg0, ShapeType arg1);
+        void Insert(global::System.Int32 arg0, ShapeType arg1);
         [MethodAttribute(817100u, FieldFacadeType.None)]
-        void RemoveAt(System.Int32 arg0);
+        void RemoveAt(global::System.Int32 arg0);
         /// <summary>
         /// The indexer calls its own methods, not Get and Set, even though it reads and writes the
         /// same elements.

@@ -3,13 +3,10 @@ using System;
 using REFrameworkNET;
 using REFrameworkNET.Attributes;
 using via;
-using via.dde;
 using via.gui;
 using via.render;
 using via.navigation;
-using via.os;
 using via.physics;
-using via.version;
 
 namespace via.motion {
     /// <summary>

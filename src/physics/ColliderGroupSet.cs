@@ -7,8 +7,6 @@ using REFrameworkNET.Managed;
 using via;
 using via.physics;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface ColliderGroupSet : via.physics.CollidableBase, via.Component, _System.Object

@@ -7,8 +7,6 @@ using via;
 using via.physics;
 using via.render;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface ColliderSet : via.physics.CollidableBase, via.Component, _System.Object

@@ -6,8 +6,6 @@ using REFrameworkNET.Managed;
 using via;
 using via.physics;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface ColliderSetUserData : via.UserData, _System.Object

@@ -6,8 +6,6 @@ using REFrameworkNET.Managed;
 using via;
 using via.physics;
 using via.render;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface Colliders : via.physics.CollidableBase, via.Component, _System.Object

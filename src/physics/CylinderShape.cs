@@ -6,8 +6,6 @@ using REFrameworkNET.Managed;
 using via;
 using via.physics;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface CylinderShape : via.physics.ConvexShape, via.physics.Shape, _System.Object

@@ -5,7 +5,6 @@ using REFrameworkNET.Callbacks;
 using REFrameworkNET.Managed;
 using via;
 using via.physics;
-using via.strings;
 
 namespace via.physics {
     public interface DeformableMeshShape : via.physics.Shape, _System.Object

@@ -5,12 +5,9 @@ using REFrameworkNET.Attributes;
 using REFrameworkNET.Callbacks;
 using REFrameworkNET.Managed;
 using via;
-using via.effect.script;
 using via.physics;
 using via.render;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface SkinningMeshColliderSet : via.physics.CollidableBase, via.Component, _System.Object

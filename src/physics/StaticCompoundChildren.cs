@@ -4,10 +4,7 @@ using REFrameworkNET.Attributes;
 using REFrameworkNET.Callbacks;
 using REFrameworkNET.Managed;
 using via;
-using via.effect.script;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface StaticCompoundChildren : via.Component, _System.Object

@@ -4,17 +4,13 @@ using REFrameworkNET.Attributes;
 using REFrameworkNET.Callbacks;
 using REFrameworkNET.Managed;
 using via;
-using via.aet;
 using via.effect;
-using via.effect.script;
 using via.gui;
 using via.hid;
 using via.physics;
 using via.render;
 using via.render.layer;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface TriangleShape : via.physics.ConvexShape, via.physics.Shape, _System.Object

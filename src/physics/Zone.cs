@@ -6,8 +6,6 @@ using REFrameworkNET.Managed;
 using via;
 using via.physics;
 using via.sound;
-using via.strings;
-using via.wwise;
 
 namespace via.physics {
     public interface Zone : via.Behavior, via.Component, _System.Object

@@ -12,7 +12,6 @@ using _double = System.Double;
 using _byte = System.Byte;
 
 using _bool = System.Boolean;
-using _void = System.Void;
 using _string = System.String;
 
 using System.Runtime.CompilerServices;

@@ -1,6 +1,5 @@
 using System;
 using via;
-using via.math;
 
 namespace via.sound {
     /// <summary>

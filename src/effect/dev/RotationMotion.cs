@@ -3,7 +3,6 @@ using REFrameworkNET;
 using REFrameworkNET.Attributes;
 using REFrameworkNET.Callbacks;
 using REFrameworkNET.Managed;
-using static viacore.Plugin;
 
 namespace via.effect.dev
 {

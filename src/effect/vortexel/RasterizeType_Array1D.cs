@@ -4,7 +4,6 @@ using REFrameworkNET;
 using REFrameworkNET.Attributes;
 using REFrameworkNET.Callbacks;
 using REFrameworkNET.Managed;
-using static viacore.Plugin;
 
 namespace via.effect.vortexel
 {

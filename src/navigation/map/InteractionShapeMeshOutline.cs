@@ -1,6 +1,5 @@
 using REFrameworkNET;
 using REFrameworkNET.Attributes;
-using AltalioModding;
 using REFrameworkNET.Behaviors;
 
 namespace via.navigation.map {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using REFrameworkNET;
 using REFrameworkNET.Attributes;
-using AltalioModding;
 using REFrameworkNET.Behaviors;
 
 namespace via.navigation.map {

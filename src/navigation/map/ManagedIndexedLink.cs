@@ -1,7 +1,6 @@
 using System;
 using REFrameworkNET;
 using REFrameworkNET.Attributes;
-using AltalioModding;
 using REFrameworkNET.Behaviors;
 
 namespace via.navigation.map {
