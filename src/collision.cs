@@ -10,7 +10,7 @@ namespace via
     /// static wrappers around the engine type's methods and is never implemented. It derives from
     /// _System.Object so it sits in the same type hierarchy as the other generated bindings.
     /// </summary>
-    public interface collision : _System.Object
+    public partial interface collision : _System.Object
     {
         /// <summary>
         /// This must stay the first static field. Static initializers run in textual order, and
