@@ -61,7 +61,7 @@ namespace via.render
         via.vec2 NormalWindowResolution {get;set;}
         int FullScreenDisplayMode {get;set;}
         bool FullScreenMode {get;set;}
-        via.WindowMode WindowMode {get;set;}
+        via.render.WindowMode WindowMode {get;set;}
         bool VSync {get;set;}
         via.render.RenderConfig.FramerateType FramerateSetting {get;set;}
         /// <summary>

@@ -27,7 +27,7 @@ namespace via.network.utility {
         int Phase { get; }
         long PastTime { get; }
         bool Fatal { get; }
-        via.network.utility.Error FatalError { get; }
+        via.network.Error FatalError { get; }
         bool Answer { get; }
         bool Finish { get; }
 
