@@ -6,10 +6,6 @@ namespace REFrameworkNET
 
     public class Context { }
 
-    public class ManagedObject { }
-
-    public class NativeObject { }
-
     public static class ManagedObjectExtension { }
 
     public static class ManagedObjectVisitorExtensions { }

@@ -11,11 +11,33 @@ namespace REFrameworkNET
     {
         private static readonly TDB instance = new TDB();
         private readonly ConcurrentDictionary<string, TypeDefinition> types = new ConcurrentDictionary<string, TypeDefinition>();
+        private readonly ConcurrentDictionary<uint, Method> methods = new ConcurrentDictionary<uint, Method>();
 
         public static TDB Get() => instance;
 
         /// <summary>The engine type of that name, made on the first ask and kept.</summary>
         public TypeDefinition FindType(string name) => types.GetOrAdd(name, n => new TypeDefinition(n));
+
+        /// <summary>The engine method of that id, made on the first ask and kept.</summary>
+        public Method GetMethod(uint id) => methods.GetOrAdd(id, i => new Method(null, $"method {i}"));
+
+        /// <summary>
+        /// The engine's name of a bound type: namespace and nested names joined by dots, an array
+        /// wrapper X_Array1D as X[] and X_Array2D as X[,]; the _ namespace of the delegate bindings
+        /// and the viacore wrapper are not part of it, and _System is the engine's System.
+        /// </summary>
+        public static string EngineName(Type type)
+        {
+            if (type.IsArray) return EngineName(type.GetElementType()) + "[" + new string(',', type.GetArrayRank() - 1) + "]";
+            var name = type.FullName.Replace('+', '.');
+            if (name.StartsWith("_.")) name = name.Substring(2);
+            else if (name.StartsWith("viacore.")) name = name.Substring(8);
+            else if (name.StartsWith("_System.")) name = name.Substring(1);
+            var ranks = "";
+            for (; name.EndsWith("_Array1D") || name.EndsWith("_Array2D"); name = name.Substring(0, name.Length - 8))
+                ranks = (name.EndsWith("_Array1D") ? "[]" : "[,]") + ranks;
+            return name + ranks;
+        }
     }
 
     /// <summary>An engine type: its name, and its method and field handles.</summary>
@@ -58,20 +80,20 @@ namespace REFrameworkNET
         /// <summary>The native body: from the instance (null for a static call) and the arguments to the result.</summary>
         public Func<object, object[], object> Native { get; set; }
 
-        public object InvokeBoxed(Type type, object obj, params object[] args) => Run(obj, args);
+        public object InvokeBoxed(Type type, object obj, params object[] args) => NativeObject.Box(type, Run(obj, args));
 
-        public T InvokeBoxed<T>(object obj, params object[] args) => (T)Run(obj, args);
+        public T InvokeBoxed<T>(object obj, params object[] args) => (T)NativeObject.Box(typeof(T), Run(obj, args));
 
         public object Invoke(object obj, params object[] args) => Run(obj, args);
 
         private object Run(object obj, object[] args)
         {
             if (Native == null)
-                throw new MissingMethodException($"{DeclaringType.FullName}: no native body for {Signature}");
+                throw new MissingMethodException($"{this}: no native body");
             return Native(obj, args ?? Array.Empty<object>());
         }
 
-        public override string ToString() => $"{DeclaringType.FullName}::{Signature}";
+        public override string ToString() => DeclaringType == null ? Signature : $"{DeclaringType.FullName}::{Signature}";
     }
 
     /// <summary>A static engine field: it holds what was last written to it.</summary>
