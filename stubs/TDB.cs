@@ -24,10 +24,12 @@ namespace REFrameworkNET
         /// <summary>
         /// The engine's name of a bound type: namespace and nested names joined by dots, an array
         /// wrapper X_Array1D as X[] and X_Array2D as X[,]; the _ namespace of the delegate bindings
-        /// and the viacore wrapper are not part of it, and _System is the engine's System.
+        /// and the viacore wrapper are not part of it, and _System is the engine's System. A
+        /// by-reference parameter is named as its type, as the bindings' signatures write it.
         /// </summary>
         public static string EngineName(Type type)
         {
+            if (type.IsByRef) return EngineName(type.GetElementType());
             if (type.IsArray) return EngineName(type.GetElementType()) + "[" + new string(',', type.GetArrayRank() - 1) + "]";
             var name = type.FullName.Replace('+', '.');
             if (name.StartsWith("_.")) name = name.Substring(2);
