@@ -1,7 +1,6 @@
 // Stand-in for the engine's host runtime: the engine object, seen through a binding interface, and
 // the host's dispatch of each member call to the engine method that the member names.
 using System;
-using System.Linq;
 using System.Reflection;
 using REFrameworkNET.Attributes;
 
@@ -49,8 +48,7 @@ namespace REFrameworkNET
                 var id = member.GetCustomAttribute<MethodAttribute>();
                 if (id != null) return TDB.Get().GetMethod(id.Id);
                 var type = (TypeDefinition)member.DeclaringType.GetField("REFType", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-                var parameters = member.GetParameters().Select(p => TDB.EngineName(p.ParameterType));
-                return type.GetMethod($"{member.Name}({string.Join(", ", parameters)})");
+                return type.GetMethod(TDB.Signature(member.Name, member.GetParameters()));
             }
         }
     }

@@ -3,6 +3,8 @@
 // method handle its native body; nothing here answers on its own.
 using System;
 using System.Collections.Concurrent;
+using System.Linq;
+using System.Reflection;
 
 namespace REFrameworkNET
 {
@@ -40,6 +42,10 @@ namespace REFrameworkNET
                 ranks = (name.EndsWith("_Array1D") ? "[]" : "[,]") + ranks;
             return name + ranks;
         }
+
+        /// <summary>A method's signature as the bindings write it: its name and its parameters' engine names.</summary>
+        public static string Signature(string name, ParameterInfo[] parameters) =>
+            $"{name}({string.Join(", ", parameters.Select(p => EngineName(p.ParameterType)))})";
     }
 
     /// <summary>An engine type: its name, and its method and field handles.</summary>

@@ -39,7 +39,7 @@ namespace via.Tests
                     var arguments = m.GetParameters().Select((p, i) => Sample(p.ParameterType, i + 1)).ToArray();
                     var result = Sample(m.ReturnType, 100);
                     object[] seen = null;
-                    var returned = Run(REFType(binding).GetMethod(Signature(m.Name, m.GetParameters())), (obj, a) => { seen = a; return result; },
+                    var returned = Run(REFType(binding).GetMethod(TDB.Signature(m.Name, m.GetParameters())), (obj, a) => { seen = a; return result; },
                         () => m.Invoke(null, arguments));
                     Assert.Equal(arguments, seen);
                     if (m.ReturnType != typeof(void)) Assert.Equal(result, returned);
@@ -58,7 +58,7 @@ namespace via.Tests
                     Assert.Equal(value, Run(type.GetMethod($"get_{p.Name}()"), (obj, a) => stored, () =>
                     {
                         if (p.SetMethod != null)
-                            Run(type.GetMethod(Signature("set_" + p.Name, p.SetMethod.GetParameters())), (obj, a) => stored = a[0], () => { p.SetValue(null, value); return null; });
+                            Run(type.GetMethod(TDB.Signature("set_" + p.Name, p.SetMethod.GetParameters())), (obj, a) => stored = a[0], () => { p.SetValue(null, value); return null; });
                         return p.GetMethod != null ? p.GetValue(null) : stored;
                     }));
                 }))));
@@ -80,9 +80,6 @@ namespace via.Tests
         /// <summary>The names of the engine fields the binding holds handles of.</summary>
         private static HashSet<string> FieldNames(Type binding) => binding.GetFields(Declared)
             .Where(f => f.FieldType == typeof(Field)).Select(f => ((Field)f.GetValue(null))?.Name).ToHashSet();
-
-        private static string Signature(string name, ParameterInfo[] parameters) =>
-            $"{name}({string.Join(", ", parameters.Select(p => TDB.EngineName(p.ParameterType)))})";
 
         /// <summary>Runs the call with the engine method given that body, and takes the body away after.</summary>
         private static object Run(Method method, Func<object, object[], object> body, Func<object> call)
