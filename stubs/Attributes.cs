@@ -71,7 +71,12 @@ namespace REFrameworkNET.Attributes
 
     public class NativeNameAttribute : Attribute
     {
-        public NativeNameAttribute(string name) { }
+        public NativeNameAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
     }
 
     public class TypeDefinitionAttribute : Attribute

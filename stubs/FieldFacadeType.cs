@@ -1,4 +1,4 @@
-// Stand-in for the engine's host runtime: how a bound member reaches its native method, in every
+// Stand-in for the engine's host runtime: how a bound member reaches its native method or field, in every
 // spelling the bindings write.
 namespace REFrameworkNET
 {

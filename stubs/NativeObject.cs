@@ -1,6 +1,8 @@
 // Stand-in for the engine's host runtime: the engine object, seen through a binding interface, and
-// the host's dispatch of each member call to the engine method that the member names.
+// the host's dispatch of each member call to the engine method or field that the member names.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using REFrameworkNET.Attributes;
 
@@ -15,6 +17,9 @@ namespace REFrameworkNET
         }
 
         public TypeDefinition Type { get; }
+
+        /// <summary>What this object holds in its fields, by field id or by field name; the engine's part may put a value in.</summary>
+        public Dictionary<object, object> Fields { get; } = new Dictionary<object, object>();
 
         /// <summary>This object seen through the binding interface T.</summary>
         public T As<T>() => (T)As(typeof(T));
@@ -33,22 +38,45 @@ namespace REFrameworkNET
         public override string ToString() => $"{Type.FullName} object";
 
         /// <summary>
-        /// The host's dispatch: a member that carries a method id reaches the engine method of that id;
-        /// one that carries none reaches the method of its signature on its interface's REFType.
+        /// The host's dispatch: a field facade or a property with a native name reads or writes that
+        /// field of this object; an indexer routed to engine methods, and a member that carries no
+        /// method id, reach the method of that signature on the interface's REFType; any other member
+        /// reaches the engine method of its id.
         /// </summary>
         public class View : DispatchProxy
         {
             internal NativeObject Target;
 
-            protected override object Invoke(MethodInfo member, object[] args) =>
-                Box(member.ReturnType, Resolve(member).Invoke(Target, args));
-
-            private static Method Resolve(MethodInfo member)
+            protected override object Invoke(MethodInfo member, object[] args)
             {
                 var id = member.GetCustomAttribute<MethodAttribute>();
-                if (id != null) return TDB.Get().GetMethod(id.Id);
+                var property = member.DeclaringType.GetProperties().FirstOrDefault(p => p.GetMethod == member || p.SetMethod == member);
+                var name = property?.GetCustomAttribute<NativeNameAttribute>()?.Name;
+                if (id != null && id.Type != FieldFacadeType.None)
+                    return Field(id.Id, id.Type == FieldFacadeType.Setter, member, args);
+                if (name != null)
+                    return Field(name, member == property.SetMethod, member, args);
+                return Box(member.ReturnType, Resolve(member, id, property).Invoke(Target, args));
+            }
+
+            private object Field(object key, bool write, MethodInfo member, object[] args)
+            {
+                if (write)
+                {
+                    Target.Fields[key] = args[args.Length - 1];
+                    return null;
+                }
+                if (Target.Fields.TryGetValue(key, out var value)) return Box(member.ReturnType, value);
+                return member.ReturnType.IsValueType ? Activator.CreateInstance(member.ReturnType) : null;
+            }
+
+            private static Method Resolve(MethodInfo member, MethodAttribute id, PropertyInfo property)
+            {
+                var route = property?.GetIndexParameters().Length > 0 ? property.GetCustomAttribute<PropertyAttribute>() : null;
+                var name = route == null ? null : member == property.GetMethod ? route.RefPropertyGetter : route.RefPropertySetter;
+                if (id != null && name == null) return TDB.Get().GetMethod(id.Id);
                 var type = (TypeDefinition)member.DeclaringType.GetField("REFType", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-                return type.GetMethod(TDB.Signature(member.Name, member.GetParameters()));
+                return type.GetMethod(TDB.Signature(name ?? member.Name, member.GetParameters()));
             }
         }
     }
