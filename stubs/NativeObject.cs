@@ -50,10 +50,10 @@ namespace REFrameworkNET
             protected override object Invoke(MethodInfo member, object[] args)
             {
                 var id = member.GetCustomAttribute<MethodAttribute>();
-                var property = member.DeclaringType.GetProperties().FirstOrDefault(p => p.GetMethod == member || p.SetMethod == member);
-                var name = property?.GetCustomAttribute<NativeNameAttribute>()?.Name;
                 if (id != null && id.Type != FieldFacadeType.None)
                     return Field(id.Id, id.Type == FieldFacadeType.Setter, member, args);
+                var property = member.DeclaringType.GetProperties().FirstOrDefault(p => p.GetMethod == member || p.SetMethod == member);
+                var name = property?.GetCustomAttribute<NativeNameAttribute>()?.Name;
                 if (name != null)
                     return Field(name, member == property.SetMethod, member, args);
                 return Box(member.ReturnType, Resolve(member, id, property).Invoke(Target, args));
@@ -66,8 +66,7 @@ namespace REFrameworkNET
                     Target.Fields[key] = args[args.Length - 1];
                     return null;
                 }
-                if (Target.Fields.TryGetValue(key, out var value)) return Box(member.ReturnType, value);
-                return member.ReturnType.IsValueType ? Activator.CreateInstance(member.ReturnType) : null;
+                return Box(member.ReturnType, Target.Fields.TryGetValue(key, out var value) ? value : REFrameworkNET.Field.Default(member.ReturnType));
             }
 
             private static Method Resolve(MethodInfo member, MethodAttribute id, PropertyInfo property)

@@ -123,9 +123,11 @@ namespace REFrameworkNET
         /// <summary>What was last written, or the default of the asked type before that.</summary>
         public object GetDataBoxed(Type type, ulong obj, bool isStatic)
         {
-            if (written) return data;
-            return type.IsValueType ? Activator.CreateInstance(type) : null;
+            return written ? data : Default(type);
         }
+
+        /// <summary>What a field of that type holds before any write.</summary>
+        internal static object Default(Type type) => type.IsValueType ? Activator.CreateInstance(type) : null;
 
         public T GetDataBoxed<T>() => written ? (T)data : default;
 
