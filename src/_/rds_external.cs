@@ -124,7 +124,10 @@ namespace @_ {
         /// </summary>
         public static void generateHash(ref System.UInt16 pp, System.UInt64 count, ref System.UInt32 hash) {
             // Invoke takes object copies of pp, count and hash.
-            INTERNAL_generateHash631336.Invoke(null, new object[] { pp, count, hash });
+            object[] args = new object[] { pp, count, hash };
+            INTERNAL_generateHash631336.Invoke(null, args);
+            pp = Convert.ToUInt16(args[0]);
+            hash = Convert.ToUInt32(args[2]);
         }
 
         private static readonly REFrameworkNET.Method INTERNAL_generateHash631336;
