@@ -759,13 +759,15 @@ namespace via.audiorender {
 	}
         
         /// <summary>
-        /// Engine results written to the out slots go only into the temporary argument array, so
-        /// callers cannot observe the cursor sample or request id through this wrapper.
+        /// Engine results written to the out slots of the temporary argument array are copied back
+        /// to the ref arguments after the call.
         /// </summary>
         public static void getCursorSampleAndRequestId(uint source_id, ref int cursor_sample, ref uint request_id) {
-		// The ref arguments are boxed into a fresh array and never read back, so cursor_sample and
-		// request_id keep their incoming values after the call.
-		INTERNAL_getCursorSampleAndRequestId639118.Invoke(null, new System.Object[]{source_id, (System.Int32)cursor_sample, (System.UInt32)request_id});
+		// The ref arguments are boxed into a fresh array and read back once the call returns.
+		System.Object[] args = new System.Object[]{source_id, (System.Int32)cursor_sample, (System.UInt32)request_id};
+		INTERNAL_getCursorSampleAndRequestId639118.Invoke(null, args);
+		cursor_sample = (int)args[1];
+		request_id = (uint)args[2];
 	}
         
         /// <summary>
