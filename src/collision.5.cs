@@ -68,7 +68,7 @@ namespace via {
         /// flag.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185590u, (REFrameworkNET.FieldFacadeType)0)]
-        public static bool intersect(via.Line line, via.Rect3D rect3D, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185590.InvokeBoxed(typeof(bool), null, new object[] { line, rect3D, hpos, HitToi, FlgEnableBackCulling }); }
+        public static bool intersect(via.Line line, via.Rect3D rect3D, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { var args = new object[] { line, rect3D, hpos, HitToi, FlgEnableBackCulling }; var ret = (bool)INTERNAL_intersect185590.InvokeBoxed(typeof(bool), null, args); hpos = (via.vec3)args[2]; HitToi = (float)args[3]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185591u, (REFrameworkNET.FieldFacadeType)0)]
         public static bool intersect(via.Ray ray, via.Sphere s0) { return (bool)INTERNAL_intersect185591.InvokeBoxed(typeof(bool), null, new object[] { ray, s0 }); }
         [REFrameworkNET.Attributes.MethodAttribute(185592u, (REFrameworkNET.FieldFacadeType)0)]
@@ -229,13 +229,13 @@ namespace via {
         /// array.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185647u, (REFrameworkNET.FieldFacadeType)0)]
-        public static void distance3(via.Plane plane, via.vec3 p0, via.vec3 p1, via.vec3 p2, ref via.vec3 result) { INTERNAL_distance3185647.Invoke(null, new object[] { plane, p0, p1, p2, result }); }
+        public static void distance3(via.Plane plane, via.vec3 p0, via.vec3 p1, via.vec3 p2, ref via.vec3 result) { var args = new object[] { plane, p0, p1, p2, result }; INTERNAL_distance3185647.Invoke(null, args); result = (via.vec3)args[4]; }
         /// <summary>
         /// Four-point variant that fills a vec4, so each of p0 to p3 maps to one component slot of
         /// the result in order.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185648u, (REFrameworkNET.FieldFacadeType)0)]
-        public static void distance4(via.Plane plane, via.vec3 p0, via.vec3 p1, via.vec3 p2, via.vec3 p3, ref via.vec4 result) { INTERNAL_distance4185648.Invoke(null, new object[] { plane, p0, p1, p2, p3, result }); }
+        public static void distance4(via.Plane plane, via.vec3 p0, via.vec3 p1, via.vec3 p2, via.vec3 p3, ref via.vec4 result) { var args = new object[] { plane, p0, p1, p2, p3, result }; INTERNAL_distance4185648.Invoke(null, args); result = (via.vec4)args[5]; }
         /// <summary>
         /// PlaneXZ overload, kept separate from the general Plane one and bound under its own id.
         /// </summary>
