@@ -75,7 +75,10 @@ namespace via {
 			// Invoke is used instead of InvokeBoxed because there is no return value to unbox.
 			// out0 and out1 are placed in the array as boxed copies, so the array slots are what
 			// the native side receives.
-			INTERNAL_resolveBezierTwoCtrlPoint10173.Invoke(null, new object[]{out0, out1, p0, p1, p2, amount});
+			object[] args = new object[]{out0, out1, p0, p1, p2, amount};
+			INTERNAL_resolveBezierTwoCtrlPoint10173.Invoke(null, args);
+			out0 = (vec3)args[0];
+			out1 = (vec3)args[1];
 		}
 		/// <summary>
 		/// bspline takes three points plus an amount, one fewer input than bezier. Passing a fourth
