@@ -937,12 +937,20 @@ namespace via {
             /// The output vector is handed over inside the argument array, in first position, ahead
             /// of the two inputs.
             /// </summary>
-            public static void calcVec3Dot(ref via.vec3 out_, via.vec3 vec0, via.vec3 vec1) => INTERNAL_calcVec3Dot659542.Invoke(null, new object[] {out_, vec0, vec1});
+            public static void calcVec3Dot(ref via.vec3 out_, via.vec3 vec0, via.vec3 vec1) {
+                object[] args = new object[] {out_, vec0, vec1};
+                INTERNAL_calcVec3Dot659542.Invoke(null, args);
+                out_ = (via.vec3)args[0];
+            }
             public static via.vec3 calcVec3Dot(via.vec3 vec0, via.vec3 vec1) => (via.vec3)INTERNAL_calcVec3Dot659543.InvokeBoxed(typeof(via.vec3), null, new object[] {vec0, vec1});
             /// <summary>
             /// Like the previous overload, with a UInt32 index passed last.
             /// </summary>
-            public static void calcVec3Dot(ref via.vec3 out_, via.vec3 vec0, via.vec3 vec1, UInt32 id) => INTERNAL_calcVec3Dot659544.Invoke(null, new object[] {out_, vec0, vec1, id});
+            public static void calcVec3Dot(ref via.vec3 out_, via.vec3 vec0, via.vec3 vec1, UInt32 id) {
+                object[] args = new object[] {out_, vec0, vec1, id};
+                INTERNAL_calcVec3Dot659544.Invoke(null, args);
+                out_ = (via.vec3)args[0];
+            }
             public static Single calcVec3DotScalar(via.vec3 vec0, via.vec3 vec1) => (Single)INTERNAL_calcVec3DotScalar659545.InvokeBoxed(typeof(Single), null, new object[] {vec0, vec1});
             public static via.vec3 calcVec3DotByMatrixLine3(via.vec3 vec, via.mat4 mat) => (via.vec3)INTERNAL_calcVec3DotByMatrixLine3659546.InvokeBoxed(typeof(via.vec3), null, new object[] {vec, mat});
             public static via.vec3 calcVec3CrossXZ(via.vec3 v0, via.vec3 v1) => (via.vec3)INTERNAL_calcVec3CrossXZ659547.InvokeBoxed(typeof(via.vec3), null, new object[] {v0, v1});
@@ -958,17 +966,31 @@ namespace via {
             /// count, not the names, picks the engine overload.
             /// </summary>
             public static void calcVec3Info(via.vec3 SrcVec, ref via.vec3 DestLenR4, ref via.vec3 DestLenSq4, ref via.vec3 DestVecN) {
-                INTERNAL_calcVec3Info659555.Invoke(null, new object[] {SrcVec, DestLenR4, DestLenSq4, DestVecN});
+                object[] args = new object[] {SrcVec, DestLenR4, DestLenSq4, DestVecN};
+                INTERNAL_calcVec3Info659555.Invoke(null, args);
+                DestLenR4 = (via.vec3)args[1];
+                DestLenSq4 = (via.vec3)args[2];
+                DestVecN = (via.vec3)args[3];
             }
             public static void calcVec3Info(via.vec3 SrcVec, ref via.vec3 DestLen4, ref via.vec3 DestLenR4, ref via.vec3 DestLenSq4, ref via.vec3 DestVecN) {
-                INTERNAL_calcVec3Info659556.Invoke(null, new object[] {SrcVec, DestLen4, DestLenR4, DestLenSq4, DestVecN});
+                object[] args = new object[] {SrcVec, DestLen4, DestLenR4, DestLenSq4, DestVecN};
+                INTERNAL_calcVec3Info659556.Invoke(null, args);
+                DestLen4 = (via.vec3)args[1];
+                DestLenR4 = (via.vec3)args[2];
+                DestLenSq4 = (via.vec3)args[3];
+                DestVecN = (via.vec3)args[4];
             }
             /// <summary>
             /// Differs from calcVec3Info by a final LenZeroOutputLenN argument, which the name ties
             /// to the zero-length case.
             /// </summary>
             public static void calcVec3InfoSafe(via.vec3 SrcVec, ref via.vec3 DestLen4, ref via.vec3 DestLenR4, ref via.vec3 DestLenSq4, ref via.vec3 DestVecN, via.vec3 LenZeroOutputLenN) {
-                INTERNAL_calcVec3InfoSafe659557.Invoke(null, new object[] {SrcVec, DestLen4, DestLenR4, DestLenSq4, DestVecN, LenZeroOutputLenN});
+                object[] args = new object[] {SrcVec, DestLen4, DestLenR4, DestLenSq4, DestVecN, LenZeroOutputLenN};
+                INTERNAL_calcVec3InfoSafe659557.Invoke(null, args);
+                DestLen4 = (via.vec3)args[1];
+                DestLenR4 = (via.vec3)args[2];
+                DestLenSq4 = (via.vec3)args[3];
+                DestVecN = (via.vec3)args[4];
             }
             /// <summary>
             /// Returns a vec4, unlike the other calcVec3MtxTransform variants, which return vec3.
@@ -1056,8 +1078,16 @@ namespace via {
             /// <summary>
             /// Output-vector form: the result target is passed first, as in calcVec3Dot.
             /// </summary>
-            public static void calcVec4Dot(ref via.vec4 out_, via.vec4 vec0, via.vec4 vec1) => INTERNAL_calcVec4Dot659618.Invoke(null, new object[] {out_, vec0, vec1});
-            public static void calcVec4Dot(ref via.vec4 out_, via.vec4 vec0, via.vec4 vec1, UInt32 id) => INTERNAL_calcVec4Dot659619.Invoke(null, new object[] {out_, vec0, vec1, id});
+            public static void calcVec4Dot(ref via.vec4 out_, via.vec4 vec0, via.vec4 vec1) {
+                object[] args = new object[] {out_, vec0, vec1};
+                INTERNAL_calcVec4Dot659618.Invoke(null, args);
+                out_ = (via.vec4)args[0];
+            }
+            public static void calcVec4Dot(ref via.vec4 out_, via.vec4 vec0, via.vec4 vec1, UInt32 id) {
+                object[] args = new object[] {out_, vec0, vec1, id};
+                INTERNAL_calcVec4Dot659619.Invoke(null, args);
+                out_ = (via.vec4)args[0];
+            }
             public static Single calcVec4DotScalar(via.vec4 vec0, via.vec4 vec1) => (Single)INTERNAL_calcVec4DotScalar659620.InvokeBoxed(typeof(Single), null, new object[] {vec0, vec1});
             public static via.vec4 calcVec4LengthSq(via.vec4 vec) => (via.vec4)INTERNAL_calcVec4LengthSq659621.InvokeBoxed(typeof(via.vec4), null, new object[] {vec});
             public static via.vec4 calcVec4Length(via.vec4 vec) => (via.vec4)INTERNAL_calcVec4Length659622.InvokeBoxed(typeof(via.vec4), null, new object[] {vec});
@@ -1070,7 +1100,12 @@ namespace via {
             /// vec4 variant.
             /// </summary>
             public static void calcVec4Info(via.vec4 SrcVec, ref via.vec4 DestLen4, ref via.vec4 DestLenR4, ref via.vec4 DestLenSq4, ref via.vec4 DestVecN) {
-                INTERNAL_calcVec4Info659627.Invoke(null, new object[] {SrcVec, DestLen4, DestLenR4, DestLenSq4, DestVecN});
+                object[] args = new object[] {SrcVec, DestLen4, DestLenR4, DestLenSq4, DestVecN};
+                INTERNAL_calcVec4Info659627.Invoke(null, args);
+                DestLen4 = (via.vec4)args[1];
+                DestLenR4 = (via.vec4)args[2];
+                DestLenSq4 = (via.vec4)args[3];
+                DestVecN = (via.vec4)args[4];
             }
             public static UInt32 cmpVec4AllEQ(via.vec4 v0, via.vec4 v1) => (UInt32)INTERNAL_cmpVec4AllEQ659628.InvokeBoxed(typeof(UInt32), null, new object[] {v0, v1});
             public static UInt32 cmpVec4AllNE(via.vec4 v0, via.vec4 v1) => (UInt32)INTERNAL_cmpVec4AllNE659629.InvokeBoxed(typeof(UInt32), null, new object[] {v0, v1});
