@@ -430,7 +430,7 @@ public interface IkLeg : SecondaryAnimation
         LeftDetail = 9,
         RightDetail = 10,
         LeftHealDetail = 13,
-        RightHealDetail = 30,
+        RightHealDetail = 14,
     }
 
     /// <summary>
