@@ -571,24 +571,23 @@ public interface IkLegSpine : SecondaryAnimation
         ForeLeftBase = 516,
         ForeRightBase = 520,
         /// <summary>
-        /// HeadBase through TailBase reuse the leg bit values: HeadBase is 513, the same as
-        /// BackLeftBase. Enum.ToString and switch statements therefore cannot tell these pairs
-        /// apart.
+        /// HeadBase through TailBase combine Base with the spine part bits: HeadBase is 528,
+        /// which is 512 | 16.
         /// </summary>
-        HeadBase = 513,
-        ChestBase = 514,
-        HipBase = 516,
-        TailBase = 520,
+        HeadBase = 528,
+        ChestBase = 544,
+        HipBase = 576,
+        TailBase = 640,
         SpineV = 1024,
         SpineH = 2048,
         /// <summary>
-        /// All four SpineV members equal 1040, which is 1024 | 16. Comparing against any one of
-        /// them matches the others.
+        /// Each SpineV member is 1024 combined with its part bit, so HeadSpineV is 1040, which is
+        /// 1024 | 16.
         /// </summary>
         HeadSpineV = 1040,
-        ChestSpineV = 1040,
-        HipSpineV = 1040,
-        TailSpineV = 1040,
+        ChestSpineV = 1056,
+        HipSpineV = 1088,
+        TailSpineV = 1152,
         /// <summary>
         /// HipToHead is 2048 | 16 and HipToTail is 2048 | 128, so both use SpineH with the Head and
         /// Tail part bits.
