@@ -102,25 +102,25 @@ namespace via.motion {
         public static via.vec3 makeEulerByOrder(via.Quaternion quat, via.motion.EulerOrder order) => (via.vec3)(object)INTERNAL_makeEulerByOrder650934.InvokeBoxed(typeof(via.vec3), (object)null, new object[]{quat, order});
         public static via.vec3 makeEulerByOrder(via.mat4 mat, via.motion.EulerOrder order) => (via.vec3)(object)INTERNAL_makeEulerByOrder650935.InvokeBoxed(typeof(via.vec3), (object)null, new object[]{mat, order});
         /// <summary>
-        /// outRot is copied into the argument array by value, so the engine never writes back to
-        /// the caller's variable. Only the returned bool comes back.
+        /// outRot is copied into the argument array, and the engine's result is copied back to
+        /// the caller's variable along with the returned bool.
         /// </summary>
-        public static bool tryMakeRotationArc(ref via.Quaternion outRot, via.vec3 s1, via.vec3 s2) => (bool)(object)INTERNAL_tryMakeRotationArc650936.InvokeBoxed(typeof(bool), (object)null, new object[]{outRot, s1, s2});
+        public static bool tryMakeRotationArc(ref via.Quaternion outRot, via.vec3 s1, via.vec3 s2) { var args = new object[]{outRot, s1, s2}; var ret = (bool)(object)INTERNAL_tryMakeRotationArc650936.InvokeBoxed(typeof(bool), (object)null, args); outRot = (via.Quaternion)args[0]; return ret; }
         /// <summary>
-        /// q is boxed into the argument array, so the caller's quaternion stays the same after the
-        /// call. The ref modifier has no effect on the result.
+        /// q is boxed into the argument array, and the corrected value is copied back to the
+        /// caller's quaternion after the call.
         /// </summary>
-        public static void correctQuaternion(ref via.Quaternion q) => INTERNAL_correctQuaternion650937.Invoke((object)null, new object[]{q});
+        public static void correctQuaternion(ref via.Quaternion q) { var args = new object[]{q}; INTERNAL_correctQuaternion650937.Invoke((object)null, args); q = (via.Quaternion)args[0]; }
         public static float distanceTwoPoints(via.mat4 m0, via.mat4 m1) => (float)(object)INTERNAL_distanceTwoPoints650938.InvokeBoxed(typeof(float), (object)null, new object[]{m0, m1});
         public static float distanceTwoPoints(via.mat4 m, via.vec3 v) => (float)(object)INTERNAL_distanceTwoPoints650939.InvokeBoxed(typeof(float), (object)null, new object[]{m, v});
         public static float rsqrtFast(float x) => (float)(object)INTERNAL_rsqrtFast650940.InvokeBoxed(typeof(float), (object)null, new object[]{x});
         public static via.vec3 normalizeSafe(via.vec3 v) => (via.vec3)(object)INTERNAL_normalizeSafe650941.InvokeBoxed(typeof(via.vec3), (object)null, new object[]{v});
         public static via.vec3 normalizeFast(via.vec3 v) => (via.vec3)(object)INTERNAL_normalizeFast650942.InvokeBoxed(typeof(via.vec3), (object)null, new object[]{v});
         /// <summary>
-        /// The matrix is copied into the argument array. Anything the engine writes to that copy is
-        /// not returned to mat.
+        /// The matrix is copied into the argument array. What the engine writes to that copy is
+        /// copied back to mat.
         /// </summary>
-        public static void normalizedSafe(ref via.mat4 mat) => INTERNAL_normalizedSafe650943.Invoke((object)null, new object[]{mat});
+        public static void normalizedSafe(ref via.mat4 mat) { var args = new object[]{mat}; INTERNAL_normalizedSafe650943.Invoke((object)null, args); mat = (via.mat4)args[0]; }
         /// <summary>
         /// The ref on mat does not carry changes back. Use the returned matrix; the variable passed
         /// in keeps its old value.
@@ -144,19 +144,19 @@ namespace via.motion {
         public static _System.Single_Array1D jaggedArrayCalculate(int outsize, _System.Int32_Array1D matrixIndexTbl, _System.Single_Array1D matrixValueTbl, _System.Single_Array1D inputValueTbl, _System.Int32_Array1D outputIdxTbl) => (_System.Single_Array1D)(object)INTERNAL_jaggedArrayCalculate650952.InvokeBoxed(typeof(_System.Single_Array1D), (object)null, new object[]{outsize, matrixIndexTbl, matrixValueTbl, inputValueTbl, outputIdxTbl});
         public static via.vec3 safeAxiallyNormalizedVector(via.vec3 src, via.vec3 axis) => (via.vec3)(object)INTERNAL_safeAxiallyNormalizedVector650953.InvokeBoxed(typeof(via.vec3), (object)null, new object[]{src, axis});
         /// <summary>
-        /// src is boxed by value, so the caller does not see the engine's update to it.
+        /// src is boxed by value, and the engine's update to it is copied back to the caller.
         /// </summary>
-        public static void addQuaternion(ref via.Quaternion src, via.Quaternion add) => INTERNAL_addQuaternion650954.Invoke((object)null, new object[]{src, add});
+        public static void addQuaternion(ref via.Quaternion src, via.Quaternion add) { var args = new object[]{src, add}; INTERNAL_addQuaternion650954.Invoke((object)null, args); src = (via.Quaternion)args[0]; }
         /// <summary>
-        /// pitch and yaw go in as copies, so the values computed by the engine are not written back
+        /// pitch and yaw go in as copies, and the values computed by the engine are written back
         /// to the caller's floats.
         /// </summary>
-        public static void calcEuler(via.vec3 d, ref float pitch, ref float yaw) => INTERNAL_calcEuler650955.Invoke((object)null, new object[]{d, pitch, yaw});
+        public static void calcEuler(via.vec3 d, ref float pitch, ref float yaw) { var args = new object[]{d, pitch, yaw}; INTERNAL_calcEuler650955.Invoke((object)null, args); pitch = (float)args[1]; yaw = (float)args[2]; }
         /// <summary>
         /// This works the same as calcEuler. The ref floats are passed by value into the argument
-        /// array and do not receive the results.
+        /// array and receive the results from it afterwards.
         /// </summary>
-        public static void makeEuler_AsinfYaw(via.vec3 d, ref float pitch, ref float yaw) => INTERNAL_makeEuler_AsinfYaw650956.Invoke((object)null, new object[]{d, pitch, yaw});
+        public static void makeEuler_AsinfYaw(via.vec3 d, ref float pitch, ref float yaw) { var args = new object[]{d, pitch, yaw}; INTERNAL_makeEuler_AsinfYaw650956.Invoke((object)null, args); pitch = (float)args[1]; yaw = (float)args[2]; }
 
         /// <summary>
         /// Field access uses offset 0 with isValueType false, which fits a static field read
