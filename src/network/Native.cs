@@ -110,7 +110,7 @@ private static REFrameworkNET.Method INTERNAL_msgPresenceWaitSetPresence649509;
 /// <summary>
 /// The ref flag is placed into the argument array by value.
 /// </summary>
-public static bool msgPresenceWaitSetPresence(via.UserIndex user_index, ref System.Boolean result) { return (bool)INTERNAL_msgPresenceWaitSetPresence649509.InvokeBoxed(typeof(bool), null, new object[]{user_index, result}); }
+public static bool msgPresenceWaitSetPresence(via.UserIndex user_index, ref System.Boolean result) { var args = new object[]{user_index, result}; var ret = (bool)INTERNAL_msgPresenceWaitSetPresence649509.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_msgPrivacy649510;
 
 public static bool msgPrivacy() { return (bool)INTERNAL_msgPrivacy649510.InvokeBoxed(typeof(bool), null, null); }
@@ -471,7 +471,7 @@ private static REFrameworkNET.Method INTERNAL_nswTime649609;
 public static bool nswTime() { return (bool)INTERNAL_nswTime649609.InvokeBoxed(typeof(bool), null, null); }
 private static REFrameworkNET.Method INTERNAL_nswTimeGetTicks649610;
 
-public static bool nswTimeGetTicks(ref System.Int64 ticks) { return (bool)INTERNAL_nswTimeGetTicks649610.InvokeBoxed(typeof(bool), null, new object[]{ticks}); }
+public static bool nswTimeGetTicks(ref System.Int64 ticks) { var args = new object[]{ticks}; var ret = (bool)INTERNAL_nswTimeGetTicks649610.InvokeBoxed(typeof(bool), null, args); ticks = (System.Int64)args[0]; return ret; }
 private static REFrameworkNET.Method INTERNAL_ps5AuthCode649611;
 
 public static bool ps5AuthCode() { return (bool)INTERNAL_ps5AuthCode649611.InvokeBoxed(typeof(bool), null, null); }
@@ -568,7 +568,7 @@ private static REFrameworkNET.Method INTERNAL_stAuthSessionTicketWaitGetTicket64
 /// This call returns the ticket string and takes two ref flags. Both flags are placed into the
 /// argument array by value.
 /// </summary>
-public static string stAuthSessionTicketWaitGetTicket(via.UserIndex user_index, ref System.Boolean is_finished, ref System.Boolean is_succeeded) { return (string)INTERNAL_stAuthSessionTicketWaitGetTicket649640.InvokeBoxed(typeof(string), null, new object[]{user_index, is_finished, is_succeeded}); }
+public static string stAuthSessionTicketWaitGetTicket(via.UserIndex user_index, ref System.Boolean is_finished, ref System.Boolean is_succeeded) { var args = new object[]{user_index, is_finished, is_succeeded}; var ret = (string)INTERNAL_stAuthSessionTicketWaitGetTicket649640.InvokeBoxed(typeof(string), null, args); is_finished = (System.Boolean)args[1]; is_succeeded = (System.Boolean)args[2]; return ret; }
 private static REFrameworkNET.Method INTERNAL_stFriends649641;
 
 public static bool stFriends() { return (bool)INTERNAL_stFriends649641.InvokeBoxed(typeof(bool), null, null); }
