@@ -706,15 +706,16 @@ namespace via.physics {
         /// The value returned here is the engine's boolean result, even though the local is named
         /// after the contact point. The contact point is copied into a local, and that local is
         /// passed to the engine inside the argument array. The ref parameter is then assigned from
-        /// the local, not from the array slot the engine received.
+        /// the array slot the engine received.
         /// </summary>
         public static bool closest(via.physics.ConvexShape _shapeA, via.physics.ConvexShape _shapeB, ref via.physics.ContactPoint outputContactPoint) {
             via.physics.ConvexShape INTERNAL__shapeA = _shapeA;
             via.physics.ConvexShape INTERNAL__shapeB = _shapeB;
             via.physics.ContactPoint INTERNAL_outputContactPoint = outputContactPoint;
-            object __result = INTERNAL_closest646622.InvokeBoxed(typeof(bool), null, new object[]{INTERNAL__shapeA, INTERNAL__shapeB, INTERNAL_outputContactPoint});
+            object[] INTERNAL_args = new object[]{INTERNAL__shapeA, INTERNAL__shapeB, INTERNAL_outputContactPoint};
+            object __result = INTERNAL_closest646622.InvokeBoxed(typeof(bool), null, INTERNAL_args);
             bool _newoutputContactPoint = (bool) __result;
-            outputContactPoint = INTERNAL_outputContactPoint;
+            outputContactPoint = (via.physics.ContactPoint)INTERNAL_args[2];
             return _newoutputContactPoint;
         }
         public static void closestShape(via.physics.ShapeClosestQuery query, via.physics.ShapeClosestResult result) {
@@ -734,8 +735,7 @@ namespace via.physics {
         }
         /// <summary>
         /// The return value is the engine's boolean, taken from the boxed result. The ref contact
-        /// point is assigned back from the local copy made before the call, not from the argument
-        /// array entry.
+        /// point is assigned back from the argument array entry after the call.
         /// </summary>
         public static bool contact(via.physics.ConvexShape _shapeA, via.vec3 _movementA, via.physics.ConvexShape _shapeB, via.vec3 _movementB, ref via.physics.ContactPoint _outputContactPoint) {
             via.physics.ConvexShape INTERNAL__shapeA = _shapeA;
@@ -743,9 +743,10 @@ namespace via.physics {
             via.physics.ConvexShape INTERNAL__shapeB = _shapeB;
             via.vec3 INTERNAL__movementB = _movementB;
             via.physics.ContactPoint INTERNAL__outputContactPoint = _outputContactPoint;
-            object __result = INTERNAL_contact646625.InvokeBoxed(typeof(bool), null, new object[]{INTERNAL__shapeA, INTERNAL__movementA, INTERNAL__shapeB, INTERNAL__movementB, INTERNAL__outputContactPoint});
+            object[] INTERNAL_args = new object[]{INTERNAL__shapeA, INTERNAL__movementA, INTERNAL__shapeB, INTERNAL__movementB, INTERNAL__outputContactPoint};
+            object __result = INTERNAL_contact646625.InvokeBoxed(typeof(bool), null, INTERNAL_args);
             bool _new_outputContactPoint = (bool) __result;
-            _outputContactPoint = INTERNAL__outputContactPoint;
+            _outputContactPoint = (via.physics.ContactPoint)INTERNAL_args[4];
             return _new_outputContactPoint;
         }
         /// <summary>
@@ -1108,14 +1109,15 @@ namespace via.physics {
         }
         /// <summary>
         /// This has the same shape as closest and contact. The boolean comes from the engine, and
-        /// the ref sphere is reassigned from the local copy that was boxed into the argument array.
+        /// the ref sphere is reassigned from the argument array entry after the call.
         /// </summary>
         public static bool resolvePenetration(ref via.Sphere sphere, via.physics.FilterInfo filterInfoPtr) {
             via.Sphere INTERNAL_sphere = sphere;
             via.physics.FilterInfo INTERNAL_filterInfoPtr = filterInfoPtr;
-            object __result = INTERNAL_resolvePenetration646697.InvokeBoxed(typeof(bool), null, new object[]{INTERNAL_sphere, INTERNAL_filterInfoPtr});
+            object[] INTERNAL_args = new object[]{INTERNAL_sphere, INTERNAL_filterInfoPtr};
+            object __result = INTERNAL_resolvePenetration646697.InvokeBoxed(typeof(bool), null, INTERNAL_args);
             bool _new_sphere = (bool) __result;
-            sphere = INTERNAL_sphere;
+            sphere = (via.Sphere)INTERNAL_args[0];
             return _new_sphere;
         }
         /// <summary>
