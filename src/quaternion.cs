@@ -2,7 +2,7 @@ namespace via {
 /// <summary>
 /// Static holder for the engine's quaternion math, which the engine looks up as "via.quaternion".
 /// Every member is static, and the interface is never implemented for instance use. All results
-/// come back as fresh value copies, so no call changes its arguments.
+/// come back as fresh value copies, so no call changes its arguments except through ref parameters.
 /// </summary>
 public interface quaternion : _System.Object {
     /// <summary>
@@ -185,7 +185,11 @@ public interface quaternion : _System.Object {
     [REFrameworkNET.Attributes.MethodAttribute(631895, REFrameworkNET.FieldFacadeType.None)]
     public static void squadSetup(ref Quaternion a, ref Quaternion b, ref Quaternion c, Quaternion q0, Quaternion q1, Quaternion q2, Quaternion q3)
     {
-        INTERNAL_squadSetup631895.Invoke(null, new object[] { a, b, c, q0, q1, q2, q3 });
+        object[] args = new object[] { a, b, c, q0, q1, q2, q3 };
+        INTERNAL_squadSetup631895.Invoke(null, args);
+        a = (Quaternion)args[0];
+        b = (Quaternion)args[1];
+        c = (Quaternion)args[2];
     }
     [REFrameworkNET.Attributes.MethodAttribute(631896, REFrameworkNET.FieldFacadeType.None)]
     public static vec3 getDirection(Quaternion q)
@@ -195,7 +199,10 @@ public interface quaternion : _System.Object {
     [REFrameworkNET.Attributes.MethodAttribute(631897, REFrameworkNET.FieldFacadeType.None)]
     public static void getRotationAxis(Quaternion q, ref vec3 axis, ref float angle)
     {
-        INTERNAL_getRotationAxis631897.Invoke(null, new object[] { q, axis, angle });
+        object[] args = new object[] { q, axis, angle };
+        INTERNAL_getRotationAxis631897.Invoke(null, args);
+        axis = (vec3)args[1];
+        angle = (float)args[2];
     }
     [REFrameworkNET.Attributes.MethodAttribute(631898, REFrameworkNET.FieldFacadeType.None)]
     public static float getAngle(Quaternion quat)
