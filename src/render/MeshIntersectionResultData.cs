@@ -45,9 +45,12 @@ namespace via.render
         /// </summary>
         public static void unpackJointValues(ref ushort outJointIndex, ref byte outJoineWeight, uint packedValue)
         {
-            // The arguments are boxed copies, so the ref parameters are never written back and
-            // keep the values the caller passed.
-            INTERNAL_unpackJointValues643090.Invoke(null, new object[] { outJointIndex, outJoineWeight, packedValue });
+            // The arguments are boxed copies, so the outputs are read back from the array into the
+            // ref parameters.
+            object[] args = new object[] { outJointIndex, outJoineWeight, packedValue };
+            INTERNAL_unpackJointValues643090.Invoke(null, args);
+            outJointIndex = Convert.ToUInt16(args[0]);
+            outJoineWeight = Convert.ToByte(args[1]);
         }
 
         public System.UInt32 getJointElement(System.UInt32 elementIndex);
