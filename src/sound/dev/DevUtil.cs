@@ -56,7 +56,9 @@ namespace via.sound.dev {
         }
 
         public static void peekProfile(uint index, ref float duration) {
-            INTERNAL_peekProfile641643.Invoke(null, index, duration);
+            object[] args = new object[] { index, duration };
+            INTERNAL_peekProfile641643.Invoke(null, args);
+            duration = (float)args[1];
         }
 
         /// <summary>
