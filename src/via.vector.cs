@@ -646,17 +646,26 @@ namespace via
         private static readonly REFrameworkNET.Method INTERNAL_sincos632083;
         [MethodAttribute(632083, (REFrameworkNET.FieldFacadeType)0)]
         public static void sincos(vec2 v, ref vec2 vsin, ref vec2 vcos) {
-            INTERNAL_sincos632083.Invoke(null, new object[] {v, vsin, vcos});
+            var args = new object[] {v, vsin, vcos};
+            INTERNAL_sincos632083.Invoke(null, args);
+            vsin = (vec2)args[1];
+            vcos = (vec2)args[2];
         }
         private static readonly REFrameworkNET.Method INTERNAL_sincos632084;
         [MethodAttribute(632084, (REFrameworkNET.FieldFacadeType)0)]
         public static void sincos(vec3 v, ref vec3 vsin, ref vec3 vcos) {
-            INTERNAL_sincos632084.Invoke(null, new object[] {v, vsin, vcos});
+            var args = new object[] {v, vsin, vcos};
+            INTERNAL_sincos632084.Invoke(null, args);
+            vsin = (vec3)args[1];
+            vcos = (vec3)args[2];
         }
         private static readonly REFrameworkNET.Method INTERNAL_sincos632085;
         [MethodAttribute(632085, (REFrameworkNET.FieldFacadeType)0)]
         public static void sincos(vec4 v, ref vec4 vsin, ref vec4 vcos) {
-            INTERNAL_sincos632085.Invoke(null, new object[] {v, vsin, vcos});
+            var args = new object[] {v, vsin, vcos};
+            INTERNAL_sincos632085.Invoke(null, args);
+            vsin = (vec4)args[1];
+            vcos = (vec4)args[2];
         }
         private static readonly REFrameworkNET.Method INTERNAL_pow632086;
         [MethodAttribute(632086, (REFrameworkNET.FieldFacadeType)0)]
