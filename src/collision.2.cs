@@ -36,7 +36,10 @@ namespace via
         {
             // Unlike the overload above, this one also takes the toi parameter, and the value the
             // caller holds is placed in the argument array.
-            return (bool)INTERNAL_intersect185335.InvokeBoxed(typeof(bool), null!, new object[] { line, plane, toi });
+            var args = new object[] { line, plane, toi };
+            var ret = (bool)INTERNAL_intersect185335.InvokeBoxed(typeof(bool), null!, args);
+            toi = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d3f8)]
@@ -76,7 +79,10 @@ namespace via
         [MethodAttribute(0x2d3fd)]
         public static bool intersect(via.Ray ray, via.Plane plane, ref float t)
         {
-            return (bool)INTERNAL_intersect185341.InvokeBoxed(typeof(bool), null!, new object[] { ray, plane, t });
+            var args = new object[] { ray, plane, t };
+            var ret = (bool)INTERNAL_intersect185341.InvokeBoxed(typeof(bool), null!, args);
+            t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d3fe)]
@@ -129,7 +135,10 @@ namespace via
         {
             // The epsilon comes after t here, which is the reverse of the overloads where epsilon
             // is the last of three arguments; keep that position when editing the array.
-            return (bool)INTERNAL_intersect185349.InvokeBoxed(typeof(bool), null!, new object[] { ls, plane, t, Epsilon });
+            var args = new object[] { ls, plane, t, Epsilon };
+            var ret = (bool)INTERNAL_intersect185349.InvokeBoxed(typeof(bool), null!, args);
+            t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d406)]
@@ -265,20 +274,29 @@ namespace via
         [MethodAttribute(0x2d41b)]
         public static bool intersect(via.AABB aabb, via.Line line, ref float pLine_t)
         {
-            return (bool)INTERNAL_intersect185371.InvokeBoxed(typeof(bool), null!, new object[] { aabb, line, pLine_t });
+            var args = new object[] { aabb, line, pLine_t };
+            var ret = (bool)INTERNAL_intersect185371.InvokeBoxed(typeof(bool), null!, args);
+            pLine_t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d41c)]
         public static bool intersect(via.AABB aabb, via.Ray ray, ref float pRay_t)
         {
             // The argument order is box, ray, then pRay_t.
-            return (bool)INTERNAL_intersect185372.InvokeBoxed(typeof(bool), null!, new object[] { aabb, ray, pRay_t });
+            var args = new object[] { aabb, ray, pRay_t };
+            var ret = (bool)INTERNAL_intersect185372.InvokeBoxed(typeof(bool), null!, args);
+            pRay_t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d41d)]
         public static bool intersect(via.AABB aabb, via.LineSegment ls, ref float pLine_t)
         {
-            return (bool)INTERNAL_intersect185373.InvokeBoxed(typeof(bool), null!, new object[] { aabb, ls, pLine_t });
+            var args = new object[] { aabb, ls, pLine_t };
+            var ret = (bool)INTERNAL_intersect185373.InvokeBoxed(typeof(bool), null!, args);
+            pLine_t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d41e)]
@@ -354,7 +372,11 @@ namespace via
         [MethodAttribute(0x2d429)]
         public static bool intersect(via.Triangle tri, via.Line line, ref via.vec3 pos, ref float t)
         {
-            return (bool)INTERNAL_intersect185385.InvokeBoxed(typeof(bool), null!, new object[] { tri, line, pos, t });
+            var args = new object[] { tri, line, pos, t };
+            var ret = (bool)INTERNAL_intersect185385.InvokeBoxed(typeof(bool), null!, args);
+            pos = (via.vec3)args[2];
+            t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d42a)]
@@ -366,7 +388,11 @@ namespace via
         [MethodAttribute(0x2d42b)]
         public static bool intersect(via.Triangle tri, via.Ray ray, ref via.vec3 pos, ref float t)
         {
-            return (bool)INTERNAL_intersect185387.InvokeBoxed(typeof(bool), null!, new object[] { tri, ray, pos, t });
+            var args = new object[] { tri, ray, pos, t };
+            var ret = (bool)INTERNAL_intersect185387.InvokeBoxed(typeof(bool), null!, args);
+            pos = (via.vec3)args[2];
+            t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d42c)]
@@ -410,13 +436,20 @@ namespace via
         {
             // Two triangle and segment overloads share these first arguments. This one takes only
             // pos, and the next one also takes t.
-            return (bool)INTERNAL_intersect185394.InvokeBoxed(typeof(bool), null!, new object[] { tri, ls, pos });
+            var args = new object[] { tri, ls, pos };
+            var ret = (bool)INTERNAL_intersect185394.InvokeBoxed(typeof(bool), null!, args);
+            pos = (via.vec3)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d433)]
         public static bool intersect(via.Triangle tri, via.LineSegment ls, ref via.vec3 pos, ref float t)
         {
-            return (bool)INTERNAL_intersect185395.InvokeBoxed(typeof(bool), null!, new object[] { tri, ls, pos, t });
+            var args = new object[] { tri, ls, pos, t };
+            var ret = (bool)INTERNAL_intersect185395.InvokeBoxed(typeof(bool), null!, args);
+            pos = (via.vec3)args[2];
+            t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d434)]
@@ -500,57 +533,90 @@ namespace via
             // The result is a squared length, so compare it with a squared threshold rather than
             // taking a root: a point 3 units from the line returns 9, and a 2-unit test radius is
             // checked as 9 <= 4.
-            return (float)INTERNAL_sqrDistance185408.InvokeBoxed(typeof(float), null!, new object[] { line, pos, pLine_t });
+            var args = new object[] { line, pos, pLine_t };
+            var ret = (float)INTERNAL_sqrDistance185408.InvokeBoxed(typeof(float), null!, args);
+            pLine_t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d441)]
         public static float sqrDistance(via.Line line0, via.Line line1, ref float pLine0_t, ref float pLine1_t)
         {
             // Two lines are sent with their two t values in the same order as the lines.
-            return (float)INTERNAL_sqrDistance185409.InvokeBoxed(typeof(float), null!, new object[] { line0, line1, pLine0_t, pLine1_t });
+            var args = new object[] { line0, line1, pLine0_t, pLine1_t };
+            var ret = (float)INTERNAL_sqrDistance185409.InvokeBoxed(typeof(float), null!, args);
+            pLine0_t = (float)args[2];
+            pLine1_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d442)]
         public static float sqrDistance(via.Ray ray, via.vec3 pos, ref float pRay_t)
         {
-            return (float)INTERNAL_sqrDistance185410.InvokeBoxed(typeof(float), null!, new object[] { ray, pos, pRay_t });
+            var args = new object[] { ray, pos, pRay_t };
+            var ret = (float)INTERNAL_sqrDistance185410.InvokeBoxed(typeof(float), null!, args);
+            pRay_t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d443)]
         public static float sqrDistance(via.Ray ray, via.Line line, ref float pRay_t, ref float pLine_t)
         {
-            return (float)INTERNAL_sqrDistance185411.InvokeBoxed(typeof(float), null!, new object[] { ray, line, pRay_t, pLine_t });
+            var args = new object[] { ray, line, pRay_t, pLine_t };
+            var ret = (float)INTERNAL_sqrDistance185411.InvokeBoxed(typeof(float), null!, args);
+            pRay_t = (float)args[2];
+            pLine_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d444)]
         public static float sqrDistance(via.Ray ray0, via.Ray ray1, ref float pRay0_t, ref float pRay1_t)
         {
-            return (float)INTERNAL_sqrDistance185412.InvokeBoxed(typeof(float), null!, new object[] { ray0, ray1, pRay0_t, pRay1_t });
+            var args = new object[] { ray0, ray1, pRay0_t, pRay1_t };
+            var ret = (float)INTERNAL_sqrDistance185412.InvokeBoxed(typeof(float), null!, args);
+            pRay0_t = (float)args[2];
+            pRay1_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d445)]
         public static float sqrDistance(via.Ray ray, via.LineSegment line, ref float pRay_t, ref float pLS_t)
         {
-            return (float)INTERNAL_sqrDistance185413.InvokeBoxed(typeof(float), null!, new object[] { ray, line, pRay_t, pLS_t });
+            var args = new object[] { ray, line, pRay_t, pLS_t };
+            var ret = (float)INTERNAL_sqrDistance185413.InvokeBoxed(typeof(float), null!, args);
+            pRay_t = (float)args[2];
+            pLS_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d446)]
         public static float sqrDistance(via.LineSegment ls, via.Line line1, ref float pLS_t, ref float pLine_t)
         {
-            return (float)INTERNAL_sqrDistance185414.InvokeBoxed(typeof(float), null!, new object[] { ls, line1, pLS_t, pLine_t });
+            var args = new object[] { ls, line1, pLS_t, pLine_t };
+            var ret = (float)INTERNAL_sqrDistance185414.InvokeBoxed(typeof(float), null!, args);
+            pLS_t = (float)args[2];
+            pLine_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d447)]
         public static float sqrDistance(via.LineSegment ls, via.LineSegment line1, ref float pLS0_t, ref float pLS1_t)
         {
             // pLS0_t belongs to ls and pLS1_t to line1, following the array order.
-            return (float)INTERNAL_sqrDistance185415.InvokeBoxed(typeof(float), null!, new object[] { ls, line1, pLS0_t, pLS1_t });
+            var args = new object[] { ls, line1, pLS0_t, pLS1_t };
+            var ret = (float)INTERNAL_sqrDistance185415.InvokeBoxed(typeof(float), null!, args);
+            pLS0_t = (float)args[2];
+            pLS1_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d448)]
         public static float sqrDistance(via.LineSegment ls, via.vec3 pos, ref float LS_t)
         {
-            return (float)INTERNAL_sqrDistance185416.InvokeBoxed(typeof(float), null!, new object[] { ls, pos, LS_t });
+            var args = new object[] { ls, pos, LS_t };
+            var ret = (float)INTERNAL_sqrDistance185416.InvokeBoxed(typeof(float), null!, args);
+            LS_t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d449)]
@@ -558,7 +624,12 @@ namespace via
         {
             // This overload sends five values: the segment, the point, and three caller-held
             // values in the order NearestVec, NearestPt, NearestLen.
-            return (float)INTERNAL_sqrDistance185417.InvokeBoxed(typeof(float), null!, new object[] { line, pos, NearestVec, NearestPt, NearestLen });
+            var args = new object[] { line, pos, NearestVec, NearestPt, NearestLen };
+            var ret = (float)INTERNAL_sqrDistance185417.InvokeBoxed(typeof(float), null!, args);
+            NearestVec = (via.vec3)args[2];
+            NearestPt = (via.vec3)args[3];
+            NearestLen = (float)args[4];
+            return ret;
         }
 
         [MethodAttribute(0x2d44a)]
@@ -566,7 +637,10 @@ namespace via
         {
             // Segment and LineSegment are separate types, so passing one picks a different routine
             // from passing the other.
-            return (float)INTERNAL_sqrDistance185418.InvokeBoxed(typeof(float), null!, new object[] { segment, vertex, segment_t });
+            var args = new object[] { segment, vertex, segment_t };
+            var ret = (float)INTERNAL_sqrDistance185418.InvokeBoxed(typeof(float), null!, args);
+            segment_t = (float)args[2];
+            return ret;
         }
 
         [MethodAttribute(0x2d44b)]
@@ -574,7 +648,11 @@ namespace via
         {
             // segment0_t goes with segment0 and segment1_t with segment1, following the array
             // order.
-            return (float)INTERNAL_sqrDistance185419.InvokeBoxed(typeof(float), null!, new object[] { segment0, segment1, segment0_t, segment1_t });
+            var args = new object[] { segment0, segment1, segment0_t, segment1_t };
+            var ret = (float)INTERNAL_sqrDistance185419.InvokeBoxed(typeof(float), null!, args);
+            segment0_t = (float)args[2];
+            segment1_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(0x2d44c)]

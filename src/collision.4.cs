@@ -18,7 +18,12 @@ namespace via
             // object array in declared order, and that order must match the engine signature
             // position for position. The boxed result is cast to bool, so a different return type
             // would throw InvalidCastException here.
-            return (bool)INTERNAL_find185500.InvokeBoxed(typeof(bool), null, new object[] { line, obb, pRay_t, pLineContact, pOBBContact });
+            var args = new object[] { line, obb, pRay_t, pLineContact, pOBBContact };
+            var ret = (bool)INTERNAL_find185500.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pLineContact = (via.collision.Contact)args[3];
+            pOBBContact = (via.collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -28,13 +33,23 @@ namespace via
         [MethodAttribute(185501, FieldFacadeType.None)]
         public static bool find(Line line, via.Plane plane, ref float pRay_t, ref via.collision.Contact pLineContact, ref via.collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185501.InvokeBoxed(typeof(bool), null, new object[] { line, plane, pRay_t, pLineContact, pPlaneContact });
+            var args = new object[] { line, plane, pRay_t, pLineContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185501.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pLineContact = (via.collision.Contact)args[3];
+            pPlaneContact = (via.collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185502, FieldFacadeType.None)]
         public static bool find(Line line, Triangle tri, ref float pRay_t, ref collision.Contact pLineContact, ref collision.Contact pTriangleContact)
         {
-            return (bool)INTERNAL_find185502.InvokeBoxed(typeof(bool), null, new object[] { line, tri, pRay_t, pLineContact, pTriangleContact });
+            var args = new object[] { line, tri, pRay_t, pLineContact, pTriangleContact };
+            var ret = (bool)INTERNAL_find185502.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pLineContact = (collision.Contact)args[3];
+            pTriangleContact = (collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -44,37 +59,67 @@ namespace via
         [MethodAttribute(185503, FieldFacadeType.None)]
         public static bool find(Ray ray, Sphere sphere, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pSphereContact)
         {
-            return (bool)INTERNAL_find185503.InvokeBoxed(typeof(bool), null, new object[] { ray, sphere, pRay_t, pRayContact, pSphereContact });
+            var args = new object[] { ray, sphere, pRay_t, pRayContact, pSphereContact };
+            var ret = (bool)INTERNAL_find185503.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185504, FieldFacadeType.None)]
         public static bool find(Ray ray, Capsule capsule, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pCapsuleContact)
         {
-            return (bool)INTERNAL_find185504.InvokeBoxed(typeof(bool), null, new object[] { ray, capsule, pRay_t, pRayContact, pCapsuleContact });
+            var args = new object[] { ray, capsule, pRay_t, pRayContact, pCapsuleContact };
+            var ret = (bool)INTERNAL_find185504.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pCapsuleContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185505, FieldFacadeType.None)]
         public static bool find(Ray ray, AABB aabb, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pAABBContact)
         {
-            return (bool)INTERNAL_find185505.InvokeBoxed(typeof(bool), null, new object[] { ray, aabb, pRay_t, pRayContact, pAABBContact });
+            var args = new object[] { ray, aabb, pRay_t, pRayContact, pAABBContact };
+            var ret = (bool)INTERNAL_find185505.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185506, FieldFacadeType.None)]
         public static bool find(Ray ray, OBB obb, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pOBBContact)
         {
-            return (bool)INTERNAL_find185506.InvokeBoxed(typeof(bool), null, new object[] { ray, obb, pRay_t, pRayContact, pOBBContact });
+            var args = new object[] { ray, obb, pRay_t, pRayContact, pOBBContact };
+            var ret = (bool)INTERNAL_find185506.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pOBBContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185507, FieldFacadeType.None)]
         public static bool find(Ray ray, Plane plane, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185507.InvokeBoxed(typeof(bool), null, new object[] { ray, plane, pRay_t, pRayContact, pPlaneContact });
+            var args = new object[] { ray, plane, pRay_t, pRayContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185507.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pPlaneContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185508, FieldFacadeType.None)]
         public static bool find(Ray ray, PlaneXZ planeXZ, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185508.InvokeBoxed(typeof(bool), null, new object[] { ray, planeXZ, pRay_t, pRayContact, pPlaneContact });
+            var args = new object[] { ray, planeXZ, pRay_t, pRayContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185508.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pPlaneContact = (collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -84,13 +129,23 @@ namespace via
         [MethodAttribute(185509, FieldFacadeType.None)]
         public static bool find(Ray ray, Triangle tri, ref float pLine_t, ref collision.Contact pRayContact, ref collision.Contact pTriangleContact)
         {
-            return (bool)INTERNAL_find185509.InvokeBoxed(typeof(bool), null, new object[] { ray, tri, pLine_t, pRayContact, pTriangleContact });
+            var args = new object[] { ray, tri, pLine_t, pRayContact, pTriangleContact };
+            var ret = (bool)INTERNAL_find185509.InvokeBoxed(typeof(bool), null, args);
+            pLine_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pTriangleContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185510, FieldFacadeType.None)]
         public static bool find(Ray ray, Cylinder cylinder, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pCylinderContact)
         {
-            return (bool)INTERNAL_find185510.InvokeBoxed(typeof(bool), null, new object[] { ray, cylinder, pRay_t, pRayContact, pCylinderContact });
+            var args = new object[] { ray, cylinder, pRay_t, pRayContact, pCylinderContact };
+            var ret = (bool)INTERNAL_find185510.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pCylinderContact = (collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -100,7 +155,12 @@ namespace via
         [MethodAttribute(185511, FieldFacadeType.None)]
         public static bool find(Ray ray, Area area, ref float rayTPtr, ref collision.Contact rayContactPtr, ref collision.Contact areaContactPtr)
         {
-            return (bool)INTERNAL_find185511.InvokeBoxed(typeof(bool), null, new object[] { ray, area, rayTPtr, rayContactPtr, areaContactPtr });
+            var args = new object[] { ray, area, rayTPtr, rayContactPtr, areaContactPtr };
+            var ret = (bool)INTERNAL_find185511.InvokeBoxed(typeof(bool), null, args);
+            rayTPtr = (float)args[2];
+            rayContactPtr = (collision.Contact)args[3];
+            areaContactPtr = (collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -111,37 +171,67 @@ namespace via
         [MethodAttribute(185512, FieldFacadeType.None)]
         public static bool find(LineSegment ls, Sphere sphere, ref float pLine_t, ref collision.Contact pLSContact, ref collision.Contact pSphereContact)
         {
-            return (bool)INTERNAL_find185512.InvokeBoxed(typeof(bool), null, new object[] { ls, sphere, pLine_t, pLSContact, pSphereContact });
+            var args = new object[] { ls, sphere, pLine_t, pLSContact, pSphereContact };
+            var ret = (bool)INTERNAL_find185512.InvokeBoxed(typeof(bool), null, args);
+            pLine_t = (float)args[2];
+            pLSContact = (collision.Contact)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185513, FieldFacadeType.None)]
         public static bool find(LineSegment ls, Capsule capsule, ref float pLine_t, ref collision.Contact pLSContact, ref collision.Contact pCapsuleContact)
         {
-            return (bool)INTERNAL_find185513.InvokeBoxed(typeof(bool), null, new object[] { ls, capsule, pLine_t, pLSContact, pCapsuleContact });
+            var args = new object[] { ls, capsule, pLine_t, pLSContact, pCapsuleContact };
+            var ret = (bool)INTERNAL_find185513.InvokeBoxed(typeof(bool), null, args);
+            pLine_t = (float)args[2];
+            pLSContact = (collision.Contact)args[3];
+            pCapsuleContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185514, FieldFacadeType.None)]
         public static bool find(LineSegment ls, AABB aabb, ref float pLine_t, ref collision.Contact pLSContact, ref collision.Contact pAABBContact)
         {
-            return (bool)INTERNAL_find185514.InvokeBoxed(typeof(bool), null, new object[] { ls, aabb, pLine_t, pLSContact, pAABBContact });
+            var args = new object[] { ls, aabb, pLine_t, pLSContact, pAABBContact };
+            var ret = (bool)INTERNAL_find185514.InvokeBoxed(typeof(bool), null, args);
+            pLine_t = (float)args[2];
+            pLSContact = (collision.Contact)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185515, FieldFacadeType.None)]
         public static bool find(LineSegment ls, OBB obb, ref float pLine_t, ref collision.Contact pLSContact, ref collision.Contact pOBBContact)
         {
-            return (bool)INTERNAL_find185515.InvokeBoxed(typeof(bool), null, new object[] { ls, obb, pLine_t, pLSContact, pOBBContact });
+            var args = new object[] { ls, obb, pLine_t, pLSContact, pOBBContact };
+            var ret = (bool)INTERNAL_find185515.InvokeBoxed(typeof(bool), null, args);
+            pLine_t = (float)args[2];
+            pLSContact = (collision.Contact)args[3];
+            pOBBContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185516, FieldFacadeType.None)]
         public static bool find(LineSegment ls, PlaneXZ planeXZ, ref float pLine_t, ref collision.Contact pLSContact, ref collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185516.InvokeBoxed(typeof(bool), null, new object[] { ls, planeXZ, pLine_t, pLSContact, pPlaneContact });
+            var args = new object[] { ls, planeXZ, pLine_t, pLSContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185516.InvokeBoxed(typeof(bool), null, args);
+            pLine_t = (float)args[2];
+            pLSContact = (collision.Contact)args[3];
+            pPlaneContact = (collision.Contact)args[4];
+            return ret;
         }
 
         [MethodAttribute(185517, FieldFacadeType.None)]
         public static bool find(LineSegment ls, Triangle tri, ref float pLine_t, ref collision.Contact pLSContact, ref collision.Contact pTriangleContact)
         {
-            return (bool)INTERNAL_find185517.InvokeBoxed(typeof(bool), null, new object[] { ls, tri, pLine_t, pLSContact, pTriangleContact });
+            var args = new object[] { ls, tri, pLine_t, pLSContact, pTriangleContact };
+            var ret = (bool)INTERNAL_find185517.InvokeBoxed(typeof(bool), null, args);
+            pLine_t = (float)args[2];
+            pLSContact = (collision.Contact)args[3];
+            pTriangleContact = (collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -151,7 +241,12 @@ namespace via
         [MethodAttribute(185518, FieldFacadeType.None)]
         public static bool find(LineSegment ls, Cylinder capsule, ref float pRay_t, ref collision.Contact pRayContact, ref collision.Contact pCylinderContact)
         {
-            return (bool)INTERNAL_find185518.InvokeBoxed(typeof(bool), null, new object[] { ls, capsule, pRay_t, pRayContact, pCylinderContact });
+            var args = new object[] { ls, capsule, pRay_t, pRayContact, pCylinderContact };
+            var ret = (bool)INTERNAL_find185518.InvokeBoxed(typeof(bool), null, args);
+            pRay_t = (float)args[2];
+            pRayContact = (collision.Contact)args[3];
+            pCylinderContact = (collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -161,43 +256,78 @@ namespace via
         [MethodAttribute(185519, FieldFacadeType.None)]
         public static bool find(AABB aabb, LineSegment ls, vec3 v0, ref float pAABB_t, ref collision.Contact pAABBContact, ref float pLsToi)
         {
-            return (bool)INTERNAL_find185519.InvokeBoxed(typeof(bool), null, new object[] { aabb, ls, v0, pAABB_t, pAABBContact, pLsToi });
+            var args = new object[] { aabb, ls, v0, pAABB_t, pAABBContact, pLsToi };
+            var ret = (bool)INTERNAL_find185519.InvokeBoxed(typeof(bool), null, args);
+            pAABB_t = (float)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            pLsToi = (float)args[5];
+            return ret;
         }
 
         [MethodAttribute(185520, FieldFacadeType.None)]
         public static bool find(AABB aabb, Sphere sphere, vec3 v0, ref float pAABB0_t, ref collision.Contact pAABBContact, ref collision.Contact pSphereContact)
         {
-            return (bool)INTERNAL_find185520.InvokeBoxed(typeof(bool), null, new object[] { aabb, sphere, v0, pAABB0_t, pAABBContact, pSphereContact });
+            var args = new object[] { aabb, sphere, v0, pAABB0_t, pAABBContact, pSphereContact };
+            var ret = (bool)INTERNAL_find185520.InvokeBoxed(typeof(bool), null, args);
+            pAABB0_t = (float)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            pSphereContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185521, FieldFacadeType.None)]
         public static bool find(AABB aabb, Capsule capsule, vec3 v0, ref float pAABB_t, ref collision.Contact pAABBContact, ref collision.Contact pCapsuleContact)
         {
-            return (bool)INTERNAL_find185521.InvokeBoxed(typeof(bool), null, new object[] { aabb, capsule, v0, pAABB_t, pAABBContact, pCapsuleContact });
+            var args = new object[] { aabb, capsule, v0, pAABB_t, pAABBContact, pCapsuleContact };
+            var ret = (bool)INTERNAL_find185521.InvokeBoxed(typeof(bool), null, args);
+            pAABB_t = (float)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            pCapsuleContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185522, FieldFacadeType.None)]
         public static bool find(AABB aabb0, AABB aabb01, vec3 v0, ref float pAABB0_t, ref collision.Contact pAABB0Contact, ref collision.Contact pAABB1Contact)
         {
-            return (bool)INTERNAL_find185522.InvokeBoxed(typeof(bool), null, new object[] { aabb0, aabb01, v0, pAABB0_t, pAABB0Contact, pAABB1Contact });
+            var args = new object[] { aabb0, aabb01, v0, pAABB0_t, pAABB0Contact, pAABB1Contact };
+            var ret = (bool)INTERNAL_find185522.InvokeBoxed(typeof(bool), null, args);
+            pAABB0_t = (float)args[3];
+            pAABB0Contact = (collision.Contact)args[4];
+            pAABB1Contact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185523, FieldFacadeType.None)]
         public static bool find(AABB aabb, OBB obb, vec3 v0, ref float pAABB_t, ref collision.Contact pAABBContact, ref collision.Contact pOBBContact)
         {
-            return (bool)INTERNAL_find185523.InvokeBoxed(typeof(bool), null, new object[] { aabb, obb, v0, pAABB_t, pAABBContact, pOBBContact });
+            var args = new object[] { aabb, obb, v0, pAABB_t, pAABBContact, pOBBContact };
+            var ret = (bool)INTERNAL_find185523.InvokeBoxed(typeof(bool), null, args);
+            pAABB_t = (float)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            pOBBContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185524, FieldFacadeType.None)]
         public static bool find(AABB aabb, Plane plane, vec3 v0, ref float pAABB_t, ref collision.Contact pAABBContact, ref collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185524.InvokeBoxed(typeof(bool), null, new object[] { aabb, plane, v0, pAABB_t, pAABBContact, pPlaneContact });
+            var args = new object[] { aabb, plane, v0, pAABB_t, pAABBContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185524.InvokeBoxed(typeof(bool), null, args);
+            pAABB_t = (float)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            pPlaneContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185525, FieldFacadeType.None)]
         public static bool find(AABB aabb, PlaneXZ planeXZ, vec3 v0, ref float pAABB_t, ref collision.Contact pAABBContact, ref collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185525.InvokeBoxed(typeof(bool), null, new object[] { aabb, planeXZ, v0, pAABB_t, pAABBContact, pPlaneContact });
+            var args = new object[] { aabb, planeXZ, v0, pAABB_t, pAABBContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185525.InvokeBoxed(typeof(bool), null, args);
+            pAABB_t = (float)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            pPlaneContact = (collision.Contact)args[5];
+            return ret;
         }
 
         /// <summary>
@@ -207,55 +337,100 @@ namespace via
         [MethodAttribute(185526, FieldFacadeType.None)]
         public static bool find(AABB aabb, Triangle tri, vec3 v0, ref float pAABB_t, ref collision.Contact pAABBContact, ref collision.Contact pTriangleContact, float epsilon)
         {
-            return (bool)INTERNAL_find185526.InvokeBoxed(typeof(bool), null, new object[] { aabb, tri, v0, pAABB_t, pAABBContact, pTriangleContact, epsilon });
+            var args = new object[] { aabb, tri, v0, pAABB_t, pAABBContact, pTriangleContact, epsilon };
+            var ret = (bool)INTERNAL_find185526.InvokeBoxed(typeof(bool), null, args);
+            pAABB_t = (float)args[3];
+            pAABBContact = (collision.Contact)args[4];
+            pTriangleContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185527, FieldFacadeType.None)]
         public static bool find(Sphere sphere, LineSegment ls, vec3 v0, ref float pSphere_t, ref collision.Contact pSphereContact, ref float pLsToi)
         {
-            return (bool)INTERNAL_find185527.InvokeBoxed(typeof(bool), null, new object[] { sphere, ls, v0, pSphere_t, pSphereContact, pLsToi });
+            var args = new object[] { sphere, ls, v0, pSphere_t, pSphereContact, pLsToi };
+            var ret = (bool)INTERNAL_find185527.InvokeBoxed(typeof(bool), null, args);
+            pSphere_t = (float)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            pLsToi = (float)args[5];
+            return ret;
         }
 
         [MethodAttribute(185528, FieldFacadeType.None)]
         public static bool find(Sphere s0, Sphere s1, vec3 v0, ref float pSphere0_t, ref collision.Contact pSphere0Contact, ref collision.Contact pSphere1Contact)
         {
-            return (bool)INTERNAL_find185528.InvokeBoxed(typeof(bool), null, new object[] { s0, s1, v0, pSphere0_t, pSphere0Contact, pSphere1Contact });
+            var args = new object[] { s0, s1, v0, pSphere0_t, pSphere0Contact, pSphere1Contact };
+            var ret = (bool)INTERNAL_find185528.InvokeBoxed(typeof(bool), null, args);
+            pSphere0_t = (float)args[3];
+            pSphere0Contact = (collision.Contact)args[4];
+            pSphere1Contact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185529, FieldFacadeType.None)]
         public static bool find(Sphere sphere, Capsule capsule, vec3 v0, ref float pSphere_t, ref collision.Contact pSphereContact, ref collision.Contact pCapsuleContact)
         {
-            return (bool)INTERNAL_find185529.InvokeBoxed(typeof(bool), null, new object[] { sphere, capsule, v0, pSphere_t, pSphereContact, pCapsuleContact });
+            var args = new object[] { sphere, capsule, v0, pSphere_t, pSphereContact, pCapsuleContact };
+            var ret = (bool)INTERNAL_find185529.InvokeBoxed(typeof(bool), null, args);
+            pSphere_t = (float)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            pCapsuleContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185530, FieldFacadeType.None)]
         public static bool find(Sphere sphere, AABB aabb, vec3 v0, ref float pSphere_t, ref collision.Contact pSphereContact, ref collision.Contact pAABBContact)
         {
-            return (bool)INTERNAL_find185530.InvokeBoxed(typeof(bool), null, new object[] { sphere, aabb, v0, pSphere_t, pSphereContact, pAABBContact });
+            var args = new object[] { sphere, aabb, v0, pSphere_t, pSphereContact, pAABBContact };
+            var ret = (bool)INTERNAL_find185530.InvokeBoxed(typeof(bool), null, args);
+            pSphere_t = (float)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            pAABBContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185531, FieldFacadeType.None)]
         public static bool find(Sphere sphere, OBB obb, vec3 v0, ref float pSphere_t, ref collision.Contact pSphereContact, ref collision.Contact pOBBContact)
         {
-            return (bool)INTERNAL_find185531.InvokeBoxed(typeof(bool), null, new object[] { sphere, obb, v0, pSphere_t, pSphereContact, pOBBContact });
+            var args = new object[] { sphere, obb, v0, pSphere_t, pSphereContact, pOBBContact };
+            var ret = (bool)INTERNAL_find185531.InvokeBoxed(typeof(bool), null, args);
+            pSphere_t = (float)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            pOBBContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185532, FieldFacadeType.None)]
         public static bool find(Sphere sphere, Plane plane, vec3 v0, ref float pSphere_t, ref collision.Contact pSphereContact, ref collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185532.InvokeBoxed(typeof(bool), null, new object[] { sphere, plane, v0, pSphere_t, pSphereContact, pPlaneContact });
+            var args = new object[] { sphere, plane, v0, pSphere_t, pSphereContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185532.InvokeBoxed(typeof(bool), null, args);
+            pSphere_t = (float)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            pPlaneContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185533, FieldFacadeType.None)]
         public static bool find(Sphere sphere, PlaneXZ planeXZ, vec3 v0, ref float pSphere_t, ref collision.Contact pSphereContact, ref collision.Contact pPlaneContact)
         {
-            return (bool)INTERNAL_find185533.InvokeBoxed(typeof(bool), null, new object[] { sphere, planeXZ, v0, pSphere_t, pSphereContact, pPlaneContact });
+            var args = new object[] { sphere, planeXZ, v0, pSphere_t, pSphereContact, pPlaneContact };
+            var ret = (bool)INTERNAL_find185533.InvokeBoxed(typeof(bool), null, args);
+            pSphere_t = (float)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            pPlaneContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185534, FieldFacadeType.None)]
         public static bool find(Sphere sphere, Triangle tri, vec3 v0, ref float pSphere_t, ref collision.Contact pSphereContact, ref collision.Contact pTriangleContact)
         {
-            return (bool)INTERNAL_find185534.InvokeBoxed(typeof(bool), null, new object[] { sphere, tri, v0, pSphere_t, pSphereContact, pTriangleContact });
+            var args = new object[] { sphere, tri, v0, pSphere_t, pSphereContact, pTriangleContact };
+            var ret = (bool)INTERNAL_find185534.InvokeBoxed(typeof(bool), null, args);
+            pSphere_t = (float)args[3];
+            pSphereContact = (collision.Contact)args[4];
+            pTriangleContact = (collision.Contact)args[5];
+            return ret;
         }
 
         /// <summary>
@@ -265,7 +440,10 @@ namespace via
         [MethodAttribute(185535, FieldFacadeType.None)]
         public static bool find(Sphere sphere, Triangle tri, vec3 triNormal, vec3 v0, ref collision.Contact contact, bool FlgEdgeEnable0, bool FlgEdgeEnable1, bool FlgEdgeEnable2)
         {
-            return (bool)INTERNAL_find185535.InvokeBoxed(typeof(bool), null, new object[] { sphere, tri, triNormal, v0, contact, FlgEdgeEnable0, FlgEdgeEnable1, FlgEdgeEnable2 });
+            var args = new object[] { sphere, tri, triNormal, v0, contact, FlgEdgeEnable0, FlgEdgeEnable1, FlgEdgeEnable2 };
+            var ret = (bool)INTERNAL_find185535.InvokeBoxed(typeof(bool), null, args);
+            contact = (collision.Contact)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -275,7 +453,13 @@ namespace via
         [MethodAttribute(185536, FieldFacadeType.None)]
         public static bool findAdjustExpansion(Sphere s0, Sphere s1, vec3 v0, ref Sphere MovedSphere, ref float pSphere_t, ref collision.Contact pSphere0Contact, ref collision.Contact pSphere1Contact)
         {
-            return (bool)INTERNAL_findAdjustExpansion185536.InvokeBoxed(typeof(bool), null, new object[] { s0, s1, v0, MovedSphere, pSphere_t, pSphere0Contact, pSphere1Contact });
+            var args = new object[] { s0, s1, v0, MovedSphere, pSphere_t, pSphere0Contact, pSphere1Contact };
+            var ret = (bool)INTERNAL_findAdjustExpansion185536.InvokeBoxed(typeof(bool), null, args);
+            MovedSphere = (Sphere)args[3];
+            pSphere_t = (float)args[4];
+            pSphere0Contact = (collision.Contact)args[5];
+            pSphere1Contact = (collision.Contact)args[6];
+            return ret;
         }
 
         /// <summary>
@@ -284,43 +468,76 @@ namespace via
         [MethodAttribute(185537, FieldFacadeType.None)]
         public static bool findCore(Sphere sphere, Rect3D rect3D, vec3 v, ref via.collision.Contact contact, ref uint vid, bool FlgBackCulling)
         {
-            return (bool)INTERNAL_findCore185537.InvokeBoxed(typeof(bool), null, new object[] { sphere, rect3D, v, contact, vid, FlgBackCulling });
+            var args = new object[] { sphere, rect3D, v, contact, vid, FlgBackCulling };
+            var ret = (bool)INTERNAL_findCore185537.InvokeBoxed(typeof(bool), null, args);
+            contact = (via.collision.Contact)args[3];
+            vid = (uint)args[4];
+            return ret;
         }
 
         [MethodAttribute(185538, FieldFacadeType.None)]
         public static bool find(Capsule capsule, Sphere sphere, vec3 v0, ref float pCap_t, ref collision.Contact pCapsuleContact, ref collision.Contact pSphereContact)
         {
-            return (bool)INTERNAL_find185538.InvokeBoxed(typeof(bool), null, new object[] { capsule, sphere, v0, pCap_t, pCapsuleContact, pSphereContact });
+            var args = new object[] { capsule, sphere, v0, pCap_t, pCapsuleContact, pSphereContact };
+            var ret = (bool)INTERNAL_find185538.InvokeBoxed(typeof(bool), null, args);
+            pCap_t = (float)args[3];
+            pCapsuleContact = (collision.Contact)args[4];
+            pSphereContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185539, FieldFacadeType.None)]
         public static bool find(Capsule capsule, AABB aabb, vec3 v0, ref float pCap_t, ref collision.Contact pCapsuleContact, ref collision.Contact pAABBContact)
         {
-            return (bool)INTERNAL_find185539.InvokeBoxed(typeof(bool), null, new object[] { capsule, aabb, v0, pCap_t, pCapsuleContact, pAABBContact });
+            var args = new object[] { capsule, aabb, v0, pCap_t, pCapsuleContact, pAABBContact };
+            var ret = (bool)INTERNAL_find185539.InvokeBoxed(typeof(bool), null, args);
+            pCap_t = (float)args[3];
+            pCapsuleContact = (collision.Contact)args[4];
+            pAABBContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185540, FieldFacadeType.None)]
         public static bool find(Capsule capsule, OBB obb, vec3 v0, ref float pCap_t, ref collision.Contact pCapsuleContact, ref collision.Contact pOBBContact)
         {
-            return (bool)INTERNAL_find185540.InvokeBoxed(typeof(bool), null, new object[] { capsule, obb, v0, pCap_t, pCapsuleContact, pOBBContact });
+            var args = new object[] { capsule, obb, v0, pCap_t, pCapsuleContact, pOBBContact };
+            var ret = (bool)INTERNAL_find185540.InvokeBoxed(typeof(bool), null, args);
+            pCap_t = (float)args[3];
+            pCapsuleContact = (collision.Contact)args[4];
+            pOBBContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185541, FieldFacadeType.None)]
         public static bool find(Capsule c0, Capsule c1, vec3 v0, ref float pCap0_t, ref collision.Contact pCapsule0Contact, ref collision.Contact pCapsule1Contact)
         {
-            return (bool)INTERNAL_find185541.InvokeBoxed(typeof(bool), null, new object[] { c0, c1, v0, pCap0_t, pCapsule0Contact, pCapsule1Contact });
+            var args = new object[] { c0, c1, v0, pCap0_t, pCapsule0Contact, pCapsule1Contact };
+            var ret = (bool)INTERNAL_find185541.InvokeBoxed(typeof(bool), null, args);
+            pCap0_t = (float)args[3];
+            pCapsule0Contact = (collision.Contact)args[4];
+            pCapsule1Contact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185542, FieldFacadeType.None)]
         public static bool find(Capsule capsule, Triangle tri, vec3 v0, ref float pCap_t, ref collision.Contact pCapsuleContact, ref collision.Contact pTriangleContact)
         {
-            return (bool)INTERNAL_find185542.InvokeBoxed(typeof(bool), null, new object[] { capsule, tri, v0, pCap_t, pCapsuleContact, pTriangleContact });
+            var args = new object[] { capsule, tri, v0, pCap_t, pCapsuleContact, pTriangleContact };
+            var ret = (bool)INTERNAL_find185542.InvokeBoxed(typeof(bool), null, args);
+            pCap_t = (float)args[3];
+            pCapsuleContact = (collision.Contact)args[4];
+            pTriangleContact = (collision.Contact)args[5];
+            return ret;
         }
 
         [MethodAttribute(185543, FieldFacadeType.None)]
         public static bool findCore(Capsule capsule, Rect3D rect3D, vec3 v, ref via.collision.Contact contact, ref uint vid, bool FlgBackCulling)
         {
-            return (bool)INTERNAL_findCore185543.InvokeBoxed(typeof(bool), null, new object[] { capsule, rect3D, v, contact, vid, FlgBackCulling });
+            var args = new object[] { capsule, rect3D, v, contact, vid, FlgBackCulling };
+            var ret = (bool)INTERNAL_findCore185543.InvokeBoxed(typeof(bool), null, args);
+            contact = (via.collision.Contact)args[3];
+            vid = (uint)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -337,13 +554,20 @@ namespace via
         [MethodAttribute(185545, FieldFacadeType.None)]
         public static bool find(Line line, Plane plane, vec3 CircleCenter, float CircleRadius, ref vec3 HitPosOut)
         {
-            return (bool)INTERNAL_find185545.InvokeBoxed(typeof(bool), null, new object[] { line, plane, CircleCenter, CircleRadius, HitPosOut });
+            var args = new object[] { line, plane, CircleCenter, CircleRadius, HitPosOut };
+            var ret = (bool)INTERNAL_find185545.InvokeBoxed(typeof(bool), null, args);
+            HitPosOut = (vec3)args[4];
+            return ret;
         }
 
         [MethodAttribute(185546, FieldFacadeType.None)]
         public static bool find(Line line, Plane plane, vec3 CircleCenter, float CircleRadius, ref float t, ref vec3 HitPosOut)
         {
-            return (bool)INTERNAL_find185546.InvokeBoxed(typeof(bool), null, new object[] { line, plane, CircleCenter, CircleRadius, t, HitPosOut });
+            var args = new object[] { line, plane, CircleCenter, CircleRadius, t, HitPosOut };
+            var ret = (bool)INTERNAL_find185546.InvokeBoxed(typeof(bool), null, args);
+            t = (float)args[4];
+            HitPosOut = (vec3)args[5];
+            return ret;
         }
 
         [MethodAttribute(185547, FieldFacadeType.None)]
@@ -355,13 +579,20 @@ namespace via
         [MethodAttribute(185548, FieldFacadeType.None)]
         public static bool find(Ray ray, Plane plane, vec3 CircleCenter, float CircleRadius, ref vec3 HitPosOut)
         {
-            return (bool)INTERNAL_find185548.InvokeBoxed(typeof(bool), null, new object[] { ray, plane, CircleCenter, CircleRadius, HitPosOut });
+            var args = new object[] { ray, plane, CircleCenter, CircleRadius, HitPosOut };
+            var ret = (bool)INTERNAL_find185548.InvokeBoxed(typeof(bool), null, args);
+            HitPosOut = (vec3)args[4];
+            return ret;
         }
 
         [MethodAttribute(185549, FieldFacadeType.None)]
         public static bool find(Ray ray, Plane plane, vec3 CircleCenter, float CircleRadius, ref float t, ref vec3 HitPosOut)
         {
-            return (bool)INTERNAL_find185549.InvokeBoxed(typeof(bool), null, new object[] { ray, plane, CircleCenter, CircleRadius, t, HitPosOut });
+            var args = new object[] { ray, plane, CircleCenter, CircleRadius, t, HitPosOut };
+            var ret = (bool)INTERNAL_find185549.InvokeBoxed(typeof(bool), null, args);
+            t = (float)args[4];
+            HitPosOut = (vec3)args[5];
+            return ret;
         }
 
         [MethodAttribute(185550, FieldFacadeType.None)]
@@ -373,7 +604,10 @@ namespace via
         [MethodAttribute(185551, FieldFacadeType.None)]
         public static bool find(LineSegment ls, Plane plane, vec3 CircleCenter, float CircleRadius, ref vec3 HitPosOut)
         {
-            return (bool)INTERNAL_find185551.InvokeBoxed(typeof(bool), null, new object[] { ls, plane, CircleCenter, CircleRadius, HitPosOut });
+            var args = new object[] { ls, plane, CircleCenter, CircleRadius, HitPosOut };
+            var ret = (bool)INTERNAL_find185551.InvokeBoxed(typeof(bool), null, args);
+            HitPosOut = (vec3)args[4];
+            return ret;
         }
 
         /// <summary>
@@ -383,7 +617,11 @@ namespace via
         [MethodAttribute(185552, FieldFacadeType.None)]
         public static bool find(LineSegment ls, Plane plane, vec3 CircleCenter, float CircleRadius, ref float t, ref vec3 HitPosOut, float epsilon)
         {
-            return (bool)INTERNAL_find185552.InvokeBoxed(typeof(bool), null, new object[] { ls, plane, CircleCenter, CircleRadius, t, HitPosOut, epsilon });
+            var args = new object[] { ls, plane, CircleCenter, CircleRadius, t, HitPosOut, epsilon };
+            var ret = (bool)INTERNAL_find185552.InvokeBoxed(typeof(bool), null, args);
+            t = (float)args[4];
+            HitPosOut = (vec3)args[5];
+            return ret;
         }
 
         [MethodAttribute(185553, FieldFacadeType.None)]
@@ -403,19 +641,28 @@ namespace via
         {
             // The boxed result is cast to float, not double. A return of another numeric type
             // would throw instead of converting.
-            return (float)INTERNAL_getMinimumDistSq185554.InvokeBoxed(typeof(float), null, new object[] { aabb, ls, unified_voronoi, pLine_t });
+            var args = new object[] { aabb, ls, unified_voronoi, pLine_t };
+            var ret = (float)INTERNAL_getMinimumDistSq185554.InvokeBoxed(typeof(float), null, args);
+            pLine_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(185555, FieldFacadeType.None)]
         public static float getMinimumDistSq(AABB aabb, Line line, AABB.VoronoiId unified_voronoi, ref float pLine_t)
         {
-            return (float)INTERNAL_getMinimumDistSq185555.InvokeBoxed(typeof(float), null, new object[] { aabb, line, unified_voronoi, pLine_t });
+            var args = new object[] { aabb, line, unified_voronoi, pLine_t };
+            var ret = (float)INTERNAL_getMinimumDistSq185555.InvokeBoxed(typeof(float), null, args);
+            pLine_t = (float)args[3];
+            return ret;
         }
 
         [MethodAttribute(185556, FieldFacadeType.None)]
         public static float getMinimumDistSq(AABB aabb, Ray ray, AABB.VoronoiId unified_voronoi, ref float pLine_t)
         {
-            return (float)INTERNAL_getMinimumDistSq185556.InvokeBoxed(typeof(float), null, new object[] { aabb, ray, unified_voronoi, pLine_t });
+            var args = new object[] { aabb, ray, unified_voronoi, pLine_t };
+            var ret = (float)INTERNAL_getMinimumDistSq185556.InvokeBoxed(typeof(float), null, args);
+            pLine_t = (float)args[3];
+            return ret;
         }
 
         /// <summary>
@@ -425,19 +672,28 @@ namespace via
         [MethodAttribute(185557, FieldFacadeType.None)]
         public static uint clipObbByPlane(OBB obb, Plane plane, ref LineSegment OutputEdge)
         {
-            return (uint)INTERNAL_clipObbByPlane185557.InvokeBoxed(typeof(uint), null, new object[] { obb, plane, OutputEdge });
+            var args = new object[] { obb, plane, OutputEdge };
+            var ret = (uint)INTERNAL_clipObbByPlane185557.InvokeBoxed(typeof(uint), null, args);
+            OutputEdge = (LineSegment)args[2];
+            return ret;
         }
 
         [MethodAttribute(185558, FieldFacadeType.None)]
         public static bool getCrossLine(Plane plane0, Plane plane1, ref Line line)
         {
-            return (bool)INTERNAL_getCrossLine185558.InvokeBoxed(typeof(bool), null, new object[] { plane0, plane1, line });
+            var args = new object[] { plane0, plane1, line };
+            var ret = (bool)INTERNAL_getCrossLine185558.InvokeBoxed(typeof(bool), null, args);
+            line = (Line)args[2];
+            return ret;
         }
 
         [MethodAttribute(185559, FieldFacadeType.None)]
         public static bool getCrossLS(Triangle tri0, Triangle tri1, ref LineSegment ls)
         {
-            return (bool)INTERNAL_getCrossLS185559.InvokeBoxed(typeof(bool), null, new object[] { tri0, tri1, ls });
+            var args = new object[] { tri0, tri1, ls };
+            var ret = (bool)INTERNAL_getCrossLS185559.InvokeBoxed(typeof(bool), null, args);
+            ls = (LineSegment)args[2];
+            return ret;
         }
 
         /// <summary>
@@ -447,13 +703,23 @@ namespace via
         [MethodAttribute(185560, FieldFacadeType.None)]
         public static void safeClosest(ref Triangle tri, ref vec3 pos, ref via.collision.Contact contact)
         {
-            INTERNAL_safeClosest185560.Invoke(null, new object[] { tri, pos, contact });
+            var args = new object[] { tri, pos, contact };
+            INTERNAL_safeClosest185560.Invoke(null, args);
+            tri = (Triangle)args[0];
+            pos = (vec3)args[1];
+            contact = (via.collision.Contact)args[2];
         }
 
         [MethodAttribute(185561, FieldFacadeType.None)]
         public static void safeClosest(ref Triangle tri, ref LineSegment ls, ref vec3 nposTri, ref vec3 nposLS, ref float NearestT)
         {
-            INTERNAL_safeClosest185561.Invoke(null, new object[] { tri, ls, nposTri, nposLS, NearestT });
+            var args = new object[] { tri, ls, nposTri, nposLS, NearestT };
+            INTERNAL_safeClosest185561.Invoke(null, args);
+            tri = (Triangle)args[0];
+            ls = (LineSegment)args[1];
+            nposTri = (vec3)args[2];
+            nposLS = (vec3)args[3];
+            NearestT = (float)args[4];
         }
 
         /// <summary>
@@ -463,7 +729,13 @@ namespace via
         [MethodAttribute(185562, FieldFacadeType.None)]
         public static bool safeClosest(ref Triangle tri0, ref Triangle tri1, ref collision.Contact pContact0, ref collision.Contact pContact1)
         {
-            return (bool)INTERNAL_safeClosest185562.InvokeBoxed(typeof(bool), null, new object[] { tri0, tri1, pContact0, pContact1 });
+            var args = new object[] { tri0, tri1, pContact0, pContact1 };
+            var ret = (bool)INTERNAL_safeClosest185562.InvokeBoxed(typeof(bool), null, args);
+            tri0 = (Triangle)args[0];
+            tri1 = (Triangle)args[1];
+            pContact0 = (collision.Contact)args[2];
+            pContact1 = (collision.Contact)args[3];
+            return ret;
         }
 
         /// <summary>
@@ -473,7 +745,11 @@ namespace via
         [MethodAttribute(185563, FieldFacadeType.None)]
         public static uint closestSeparateAxis(float MinA, float MaxA, float MinB, float MaxB, ref float depth, ref bool FlgHitPlusDirection)
         {
-            return (uint)INTERNAL_closestSeparateAxis185563.InvokeBoxed(typeof(uint), null, new object[] { MinA, MaxA, MinB, MaxB, depth, FlgHitPlusDirection });
+            var args = new object[] { MinA, MaxA, MinB, MaxB, depth, FlgHitPlusDirection };
+            var ret = (uint)INTERNAL_closestSeparateAxis185563.InvokeBoxed(typeof(uint), null, args);
+            depth = (float)args[4];
+            FlgHitPlusDirection = (bool)args[5];
+            return ret;
         }
 
         /// <summary>
@@ -482,7 +758,12 @@ namespace via
         [MethodAttribute(185564, FieldFacadeType.None)]
         public static uint getCoGId(Triangle tri, vec3 pos, ref float u, ref float v, ref float w)
         {
-            return (uint)INTERNAL_getCoGId185564.InvokeBoxed(typeof(uint), null, new object[] { tri, pos, u, v, w });
+            var args = new object[] { tri, pos, u, v, w };
+            var ret = (uint)INTERNAL_getCoGId185564.InvokeBoxed(typeof(uint), null, args);
+            u = (float)args[2];
+            v = (float)args[3];
+            w = (float)args[4];
+            return ret;
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace via {
         [REFrameworkNET.Attributes.MethodAttribute(185597u, (REFrameworkNET.FieldFacadeType)0)]
         public static bool intersect(via.Ray ray, via.Rect3D rect3D, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185597.InvokeBoxed(typeof(bool), null, new object[] { ray, rect3D, FlgEnableBackCulling }); }
         [REFrameworkNET.Attributes.MethodAttribute(185598u, (REFrameworkNET.FieldFacadeType)0)]
-        public static bool intersect(via.Ray ray, via.Rect3D rect3D, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185598.InvokeBoxed(typeof(bool), null, new object[] { ray, rect3D, hpos, HitToi, FlgEnableBackCulling }); }
+        public static bool intersect(via.Ray ray, via.Rect3D rect3D, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { var args = new object[] { ray, rect3D, hpos, HitToi, FlgEnableBackCulling }; var ret = (bool)INTERNAL_intersect185598.InvokeBoxed(typeof(bool), null, args); hpos = (via.vec3)args[2]; HitToi = (float)args[3]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185599u, (REFrameworkNET.FieldFacadeType)0)]
         public static bool intersect(via.RayY rayY, via.AABB aabb) { return (bool)INTERNAL_intersect185599.InvokeBoxed(typeof(bool), null, new object[] { rayY, aabb }); }
         [REFrameworkNET.Attributes.MethodAttribute(185600u, (REFrameworkNET.FieldFacadeType)0)]
@@ -96,7 +96,7 @@ namespace via {
         [REFrameworkNET.Attributes.MethodAttribute(185603u, (REFrameworkNET.FieldFacadeType)0)]
         public static bool intersect(via.LineSegment ls, via.AABB aabb) { return (bool)INTERNAL_intersect185603.InvokeBoxed(typeof(bool), null, new object[] { ls, aabb }); }
         [REFrameworkNET.Attributes.MethodAttribute(185604u, (REFrameworkNET.FieldFacadeType)0)]
-        public static bool intersect(via.LineSegment ls, via.AABB aabb, ref float t) { return (bool)INTERNAL_intersect185604.InvokeBoxed(typeof(bool), null, new object[] { ls, aabb, t }); }
+        public static bool intersect(via.LineSegment ls, via.AABB aabb, ref float t) { var args = new object[] { ls, aabb, t }; var ret = (bool)INTERNAL_intersect185604.InvokeBoxed(typeof(bool), null, args); t = (float)args[2]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185605u, (REFrameworkNET.FieldFacadeType)0)]
         public static bool intersect(via.LineSegment ls, via.OBB obb) { return (bool)INTERNAL_intersect185605.InvokeBoxed(typeof(bool), null, new object[] { ls, obb }); }
         [REFrameworkNET.Attributes.MethodAttribute(185606u, (REFrameworkNET.FieldFacadeType)0)]
@@ -104,7 +104,7 @@ namespace via {
         [REFrameworkNET.Attributes.MethodAttribute(185607u, (REFrameworkNET.FieldFacadeType)0)]
         public static bool intersect(via.LineSegment ls, via.Rect3D rect3D, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185607.InvokeBoxed(typeof(bool), null, new object[] { ls, rect3D, FlgEnableBackCulling }); }
         [REFrameworkNET.Attributes.MethodAttribute(185608u, (REFrameworkNET.FieldFacadeType)0)]
-        public static bool intersect(via.LineSegment ls, via.Rect3D rect3D, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185608.InvokeBoxed(typeof(bool), null, new object[] { ls, rect3D, hpos, HitToi, FlgEnableBackCulling }); }
+        public static bool intersect(via.LineSegment ls, via.Rect3D rect3D, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { var args = new object[] { ls, rect3D, hpos, HitToi, FlgEnableBackCulling }; var ret = (bool)INTERNAL_intersect185608.InvokeBoxed(typeof(bool), null, args); hpos = (via.vec3)args[2]; HitToi = (float)args[3]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185609u, (REFrameworkNET.FieldFacadeType)0)]
         public static bool intersect(via.Sphere sphere, via.Cylinder cylinder) { return (bool)INTERNAL_intersect185609.InvokeBoxed(typeof(bool), null, new object[] { sphere, cylinder }); }
         [REFrameworkNET.Attributes.MethodAttribute(185610u, (REFrameworkNET.FieldFacadeType)0)]
@@ -207,11 +207,11 @@ namespace via {
         /// exact order even though the shape-first twin orders its leading pair the other way.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185642u, (REFrameworkNET.FieldFacadeType)0)]
-        public static bool intersect(via.Rect3D rect3D, via.Line line, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185642.InvokeBoxed(typeof(bool), null, new object[] { rect3D, line, hpos, HitToi, FlgEnableBackCulling }); }
+        public static bool intersect(via.Rect3D rect3D, via.Line line, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { var args = new object[] { rect3D, line, hpos, HitToi, FlgEnableBackCulling }; var ret = (bool)INTERNAL_intersect185642.InvokeBoxed(typeof(bool), null, args); hpos = (via.vec3)args[2]; HitToi = (float)args[3]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185643u, (REFrameworkNET.FieldFacadeType)0)]
-        public static bool intersect(via.Rect3D rect3D, via.Ray ray, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185643.InvokeBoxed(typeof(bool), null, new object[] { rect3D, ray, hpos, HitToi, FlgEnableBackCulling }); }
+        public static bool intersect(via.Rect3D rect3D, via.Ray ray, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { var args = new object[] { rect3D, ray, hpos, HitToi, FlgEnableBackCulling }; var ret = (bool)INTERNAL_intersect185643.InvokeBoxed(typeof(bool), null, args); hpos = (via.vec3)args[2]; HitToi = (float)args[3]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185644u, (REFrameworkNET.FieldFacadeType)0)]
-        public static bool intersect(via.Rect3D rect3D, via.LineSegment ls, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { return (bool)INTERNAL_intersect185644.InvokeBoxed(typeof(bool), null, new object[] { rect3D, ls, hpos, HitToi, FlgEnableBackCulling }); }
+        public static bool intersect(via.Rect3D rect3D, via.LineSegment ls, ref via.vec3 hpos, ref float HitToi, bool FlgEnableBackCulling) { var args = new object[] { rect3D, ls, hpos, HitToi, FlgEnableBackCulling }; var ret = (bool)INTERNAL_intersect185644.InvokeBoxed(typeof(bool), null, args); hpos = (via.vec3)args[2]; HitToi = (float)args[3]; return ret; }
         /// <summary>
         /// Returns a float from the engine for a plane and a point. No sign handling or
         /// normalisation happens in this wrapper, so the result is exactly what the engine returns.
@@ -246,15 +246,15 @@ namespace via {
         /// reach of 3 units, test the result against 9, not 3.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185650u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.vec3 pos, via.Line line, ref float pLine_t) { return (float)INTERNAL_sqrDistance185650.InvokeBoxed(typeof(float), null, new object[] { pos, line, pLine_t }); }
+        public static float sqrDistance(via.vec3 pos, via.Line line, ref float pLine_t) { var args = new object[] { pos, line, pLine_t }; var ret = (float)INTERNAL_sqrDistance185650.InvokeBoxed(typeof(float), null, args); pLine_t = (float)args[2]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185651u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.vec3 pos, via.Ray ray, ref float pLine_t) { return (float)INTERNAL_sqrDistance185651.InvokeBoxed(typeof(float), null, new object[] { pos, ray, pLine_t }); }
+        public static float sqrDistance(via.vec3 pos, via.Ray ray, ref float pLine_t) { var args = new object[] { pos, ray, pLine_t }; var ret = (float)INTERNAL_sqrDistance185651.InvokeBoxed(typeof(float), null, args); pLine_t = (float)args[2]; return ret; }
         /// <summary>
         /// Segment variant. The parameter name pLs_t differs from the line and ray overloads, but
         /// it occupies the same third position in the argument array.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185652u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.vec3 pos, via.LineSegment ls, ref float pLs_t) { return (float)INTERNAL_sqrDistance185652.InvokeBoxed(typeof(float), null, new object[] { pos, ls, pLs_t }); }
+        public static float sqrDistance(via.vec3 pos, via.LineSegment ls, ref float pLs_t) { var args = new object[] { pos, ls, pLs_t }; var ret = (float)INTERNAL_sqrDistance185652.InvokeBoxed(typeof(float), null, args); pLs_t = (float)args[2]; return ret; }
         /// <summary>
         /// Point-to-AABB squared distance without a nearest point. The overload with NearPos below
         /// is a separate bound method, not an optional argument.
@@ -270,28 +270,28 @@ namespace via {
         /// only the distance should use the two-argument form above to skip the extra parameter.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185656u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.vec3 pos, via.AABB aabb, ref via.vec3 NearPos) { return (float)INTERNAL_sqrDistance185656.InvokeBoxed(typeof(float), null, new object[] { pos, aabb, NearPos }); }
+        public static float sqrDistance(via.vec3 pos, via.AABB aabb, ref via.vec3 NearPos) { var args = new object[] { pos, aabb, NearPos }; var ret = (float)INTERNAL_sqrDistance185656.InvokeBoxed(typeof(float), null, args); NearPos = (via.vec3)args[2]; return ret; }
         /// <summary>
         /// Two parameter outputs, one per shape, placed in the array in the same order as the
         /// shapes, line first then ray.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185657u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.Line line, via.Ray ray, ref float pLine_t, ref float pRay_t) { return (float)INTERNAL_sqrDistance185657.InvokeBoxed(typeof(float), null, new object[] { line, ray, pLine_t, pRay_t }); }
+        public static float sqrDistance(via.Line line, via.Ray ray, ref float pLine_t, ref float pRay_t) { var args = new object[] { line, ray, pLine_t, pRay_t }; var ret = (float)INTERNAL_sqrDistance185657.InvokeBoxed(typeof(float), null, args); pLine_t = (float)args[2]; pRay_t = (float)args[3]; return ret; }
         /// <summary>
         /// Despite the ls0 name, the first argument is typed via.Line. The binding follows the
         /// declared types, so this pairs an unbounded line with a segment.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185658u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.Line ls0, via.LineSegment ls1, ref float pLine_t, ref float pLS_t) { return (float)INTERNAL_sqrDistance185658.InvokeBoxed(typeof(float), null, new object[] { ls0, ls1, pLine_t, pLS_t }); }
+        public static float sqrDistance(via.Line ls0, via.LineSegment ls1, ref float pLine_t, ref float pLS_t) { var args = new object[] { ls0, ls1, pLine_t, pLS_t }; var ret = (float)INTERNAL_sqrDistance185658.InvokeBoxed(typeof(float), null, args); pLine_t = (float)args[2]; pLS_t = (float)args[3]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185659u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.Line line, via.AABB aabb, ref float pLine_t) { return (float)INTERNAL_sqrDistance185659.InvokeBoxed(typeof(float), null, new object[] { line, aabb, pLine_t }); }
+        public static float sqrDistance(via.Line line, via.AABB aabb, ref float pLine_t) { var args = new object[] { line, aabb, pLine_t }; var ret = (float)INTERNAL_sqrDistance185659.InvokeBoxed(typeof(float), null, args); pLine_t = (float)args[2]; return ret; }
         [REFrameworkNET.Attributes.MethodAttribute(185660u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.Line line, via.OBB obb, ref float pLine_t) { return (float)INTERNAL_sqrDistance185660.InvokeBoxed(typeof(float), null, new object[] { line, obb, pLine_t }); }
+        public static float sqrDistance(via.Line line, via.OBB obb, ref float pLine_t) { var args = new object[] { line, obb, pLine_t }; var ret = (float)INTERNAL_sqrDistance185660.InvokeBoxed(typeof(float), null, args); pLine_t = (float)args[2]; return ret; }
         /// <summary>
         /// Ray-to-AABB squared distance. A result of 9 means the closest approach is 3 units, and
         /// any squared-radius test should use the same squared units.
         /// </summary>
         [REFrameworkNET.Attributes.MethodAttribute(185661u, (REFrameworkNET.FieldFacadeType)0)]
-        public static float sqrDistance(via.Ray ray, via.AABB aabb, ref float pRay_t) { return (float)INTERNAL_sqrDistance185661.InvokeBoxed(typeof(float), null, new object[] { ray, aabb, pRay_t }); }
+        public static float sqrDistance(via.Ray ray, via.AABB aabb, ref float pRay_t) { var args = new object[] { ray, aabb, pRay_t }; var ret = (float)INTERNAL_sqrDistance185661.InvokeBoxed(typeof(float), null, args); pRay_t = (float)args[2]; return ret; }
     }
 }
