@@ -122,12 +122,12 @@ namespace via.motion {
         /// </summary>
         public static void normalizedSafe(ref via.mat4 mat) { var args = new object[]{mat}; INTERNAL_normalizedSafe650943.Invoke((object)null, args); mat = (via.mat4)args[0]; }
         /// <summary>
-        /// The ref on mat does not carry changes back. Use the returned matrix; the variable passed
-        /// in keeps its old value.
+        /// The normalized matrix is returned; what the engine leaves in mat's slot of the argument
+        /// array is copied back to mat.
         /// </summary>
-        public static via.mat4 normalizeSafe(ref via.mat4 mat) => (via.mat4)(object)INTERNAL_normalizeSafe650944.InvokeBoxed(typeof(via.mat4), (object)null, new object[]{mat});
-        public static via.mat4 normalizeSafe2(ref via.mat4 mat) => (via.mat4)(object)INTERNAL_normalizeSafe2650945.InvokeBoxed(typeof(via.mat4), (object)null, new object[]{mat});
-        public static via.mat4 normalizeScale(ref via.mat4 mat, float scale) => (via.mat4)(object)INTERNAL_normalizeScale650946.InvokeBoxed(typeof(via.mat4), (object)null, new object[]{mat, scale});
+        public static via.mat4 normalizeSafe(ref via.mat4 mat) { var args = new object[]{mat}; var ret = (via.mat4)(object)INTERNAL_normalizeSafe650944.InvokeBoxed(typeof(via.mat4), (object)null, args); mat = (via.mat4)args[0]; return ret; }
+        public static via.mat4 normalizeSafe2(ref via.mat4 mat) { var args = new object[]{mat}; var ret = (via.mat4)(object)INTERNAL_normalizeSafe2650945.InvokeBoxed(typeof(via.mat4), (object)null, args); mat = (via.mat4)args[0]; return ret; }
+        public static via.mat4 normalizeScale(ref via.mat4 mat, float scale) { var args = new object[]{mat, scale}; var ret = (via.mat4)(object)INTERNAL_normalizeScale650946.InvokeBoxed(typeof(via.mat4), (object)null, args); mat = (via.mat4)args[0]; return ret; }
         public static via.mat4 normalizeByIScale(via.mat4 mat, float iscale) => (via.mat4)(object)INTERNAL_normalizeByIScale650947.InvokeBoxed(typeof(via.mat4), (object)null, new object[]{mat, iscale});
         public static via.vec3 getAxis(via.mat4 mat, via.motion.AxisDirection ad) => (via.vec3)(object)INTERNAL_getAxis650948.InvokeBoxed(typeof(via.vec3), (object)null, new object[]{mat, ad});
         public static via.vec3 getAxis(via.Quaternion rot, via.motion.AxisDirection ad) => (via.vec3)(object)INTERNAL_getAxis650949.InvokeBoxed(typeof(via.vec3), (object)null, new object[]{rot, ad});

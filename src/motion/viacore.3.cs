@@ -471,15 +471,21 @@ namespace via.motion
         }
         public static void adoptVMDOffsetPos(ref via.vec3 offset, via.Joint joint)
         {
-            INTERNAL_adoptVMDOffsetPos654045.Invoke(null, offset, joint);
+            var args = new object[] {offset, joint};
+            INTERNAL_adoptVMDOffsetPos654045.Invoke(null, args);
+            offset = (via.vec3)args[0];
         }
         public static void adoptVMDOffsetQuat(ref via.vec3 offset, via.Joint joint)
         {
-            INTERNAL_adoptVMDOffsetQuat654046.Invoke(null, offset, joint);
+            var args = new object[] {offset, joint};
+            INTERNAL_adoptVMDOffsetQuat654046.Invoke(null, args);
+            offset = (via.vec3)args[0];
         }
         public static void adoptVMDOffsetScale(ref via.vec3 offset, via.Joint joint)
         {
-            INTERNAL_adoptVMDOffsetScale654047.Invoke(null, offset, joint);
+            var args = new object[] {offset, joint};
+            INTERNAL_adoptVMDOffsetScale654047.Invoke(null, args);
+            offset = (via.vec3)args[0];
         }
         static ik_vmd()
         {
