@@ -108,7 +108,7 @@ public static bool msgPresenceReqSetPresence(via.UserIndex user_index, System.Bo
 private static REFrameworkNET.Method INTERNAL_msgPresenceWaitSetPresence649509;
 
 /// <summary>
-/// The ref flag is placed into the argument array by value.
+/// The ref flag is placed into the argument array by value and read back from it after the call.
 /// </summary>
 public static bool msgPresenceWaitSetPresence(via.UserIndex user_index, ref System.Boolean result) { var args = new object[]{user_index, result}; var ret = (bool)INTERNAL_msgPresenceWaitSetPresence649509.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_msgPrivacy649510;
@@ -122,10 +122,10 @@ private static REFrameworkNET.Method INTERNAL_msgPrivacyReqGetMuteList649512;
 public static bool msgPrivacyReqGetMuteList(via.UserIndex user_index) { return (bool)INTERNAL_msgPrivacyReqGetMuteList649512.InvokeBoxed(typeof(bool), null, new object[]{user_index}); }
 private static REFrameworkNET.Method INTERNAL_msgPrivacyWaitBatchCheckPermission649513;
 
-public static bool msgPrivacyWaitBatchCheckPermission(via.UserIndex user_index, ref System.Boolean result, via.network.native.MsgPermissionCheckResultTbl permission_check_result_tbl) { return (bool)INTERNAL_msgPrivacyWaitBatchCheckPermission649513.InvokeBoxed(typeof(bool), null, new object[]{user_index, result, permission_check_result_tbl}); }
+public static bool msgPrivacyWaitBatchCheckPermission(via.UserIndex user_index, ref System.Boolean result, via.network.native.MsgPermissionCheckResultTbl permission_check_result_tbl) { var args = new object[]{user_index, result, permission_check_result_tbl}; var ret = (bool)INTERNAL_msgPrivacyWaitBatchCheckPermission649513.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_msgPrivacyWaitGetMuteList649514;
 
-public static bool msgPrivacyWaitGetMuteList(via.UserIndex user_index, ref System.Boolean result, via.network.utility.UniqueIdTbl unique_id_tbl_ptr) { return (bool)INTERNAL_msgPrivacyWaitGetMuteList649514.InvokeBoxed(typeof(bool), null, new object[]{user_index, result, unique_id_tbl_ptr}); }
+public static bool msgPrivacyWaitGetMuteList(via.UserIndex user_index, ref System.Boolean result, via.network.utility.UniqueIdTbl unique_id_tbl_ptr) { var args = new object[]{user_index, result, unique_id_tbl_ptr}; var ret = (bool)INTERNAL_msgPrivacyWaitGetMuteList649514.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_msgStore649515;
 
 public static bool msgStore() { return (bool)INTERNAL_msgStore649515.InvokeBoxed(typeof(bool), null, null); }
@@ -160,10 +160,10 @@ private static REFrameworkNET.Method INTERNAL_msgUserReqResolvePrivilegeWithUi64
 public static bool msgUserReqResolvePrivilegeWithUi(via.UserIndex user_index, System.UInt32 options, System.UInt32 privilege) { return (bool)INTERNAL_msgUserReqResolvePrivilegeWithUi649522.InvokeBoxed(typeof(bool), null, new object[]{user_index, options, privilege}); }
 private static REFrameworkNET.Method INTERNAL_msgUserWaitGetTokenAndSignature649523;
 
-public static bool msgUserWaitGetTokenAndSignature(via.UserIndex user_index, ref System.Boolean result, via.network.native.MsgUserGetTokenAndSignatureData data) { return (bool)INTERNAL_msgUserWaitGetTokenAndSignature649523.InvokeBoxed(typeof(bool), null, new object[]{user_index, result, data}); }
+public static bool msgUserWaitGetTokenAndSignature(via.UserIndex user_index, ref System.Boolean result, via.network.native.MsgUserGetTokenAndSignatureData data) { var args = new object[]{user_index, result, data}; var ret = (bool)INTERNAL_msgUserWaitGetTokenAndSignature649523.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_msgUserWaitResolvePrivilegeWithUi649524;
 
-public static bool msgUserWaitResolvePrivilegeWithUi(via.UserIndex user_index, ref System.Boolean result) { return (bool)INTERNAL_msgUserWaitResolvePrivilegeWithUi649524.InvokeBoxed(typeof(bool), null, new object[]{user_index, result}); }
+public static bool msgUserWaitResolvePrivilegeWithUi(via.UserIndex user_index, ref System.Boolean result) { var args = new object[]{user_index, result}; var ret = (bool)INTERNAL_msgUserWaitResolvePrivilegeWithUi649524.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_npAuthCode649525;
 
 public static bool npAuthCode() { return (bool)INTERNAL_npAuthCode649525.InvokeBoxed(typeof(bool), null, null); }
@@ -332,7 +332,7 @@ private static REFrameworkNET.Method INTERNAL_nswAccountReqEnsureNetworkServiceA
 public static bool nswAccountReqEnsureNetworkServiceAccountIdToken(via.UserIndex user_index) { return (bool)INTERNAL_nswAccountReqEnsureNetworkServiceAccountIdToken649568.InvokeBoxed(typeof(bool), null, new object[]{user_index}); }
 private static REFrameworkNET.Method INTERNAL_nswAccountWaitEnsureNetworkServiceAccountIdToken649569;
 
-public static bool nswAccountWaitEnsureNetworkServiceAccountIdToken(ref System.Boolean result) { return (bool)INTERNAL_nswAccountWaitEnsureNetworkServiceAccountIdToken649569.InvokeBoxed(typeof(bool), null, new object[]{result}); }
+public static bool nswAccountWaitEnsureNetworkServiceAccountIdToken(ref System.Boolean result) { var args = new object[]{result}; var ret = (bool)INTERNAL_nswAccountWaitEnsureNetworkServiceAccountIdToken649569.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[0]; return ret; }
 private static REFrameworkNET.Method INTERNAL_nswLdn649570;
 
 public static bool nswLdn() { return (bool)INTERNAL_nswLdn649570.InvokeBoxed(typeof(bool), null, null); }
@@ -364,7 +364,7 @@ private static REFrameworkNET.Method INTERNAL_nswNplnGetUser649577;
 /// The enum result is unboxed as ContextNpln.UserType, so the native method must return exactly
 /// that enum type.
 /// </summary>
-public static ContextNpln.UserType nswNplnGetUser(string user_id_str, ref System.UInt32 user_index) { return (ContextNpln.UserType)INTERNAL_nswNplnGetUser649577.InvokeBoxed(typeof(ContextNpln.UserType), null, new object[]{user_id_str, user_index}); }
+public static ContextNpln.UserType nswNplnGetUser(string user_id_str, ref System.UInt32 user_index) { var args = new object[]{user_id_str, user_index}; var ret = (ContextNpln.UserType)INTERNAL_nswNplnGetUser649577.InvokeBoxed(typeof(ContextNpln.UserType), null, args); user_index = (System.UInt32)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_nswNplnGetUserIdStr649578;
 
 public static string nswNplnGetUserIdStr(via.network.utility.UniqueId unique_id_ptr) { return (string)INTERNAL_nswNplnGetUserIdStr649578.InvokeBoxed(typeof(string), null, new object[]{unique_id_ptr}); }
@@ -392,7 +392,7 @@ private static REFrameworkNET.Method INTERNAL_nswNplnMessagingReqSend649584;
 public static bool nswNplnMessagingReqSend(via.network.utility.UniqueId unique_id_ptr, via.network.utility.CustomProperty cprop_obj) { return (bool)INTERNAL_nswNplnMessagingReqSend649584.InvokeBoxed(typeof(bool), null, new object[]{unique_id_ptr, cprop_obj}); }
 private static REFrameworkNET.Method INTERNAL_nswNplnMessagingWaitSend649585;
 
-public static bool nswNplnMessagingWaitSend(ref System.Boolean result) { return (bool)INTERNAL_nswNplnMessagingWaitSend649585.InvokeBoxed(typeof(bool), null, new object[]{result}); }
+public static bool nswNplnMessagingWaitSend(ref System.Boolean result) { var args = new object[]{result}; var ret = (bool)INTERNAL_nswNplnMessagingWaitSend649585.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[0]; return ret; }
 private static REFrameworkNET.Method INTERNAL_nswNplnNsaFriendsPresenceFinalize649586;
 
 public static bool nswNplnNsaFriendsPresenceFinalize() { return (bool)INTERNAL_nswNplnNsaFriendsPresenceFinalize649586.InvokeBoxed(typeof(bool), null, null); }
@@ -435,7 +435,7 @@ private static REFrameworkNET.Method INTERNAL_nswNplnSetUser649597;
 public static void nswNplnSetUser(ContextNpln.UserType user_type, string user_id_str, System.UInt32 user_index) { INTERNAL_nswNplnSetUser649597.Invoke(null, new object[]{user_type, user_id_str, user_index}); }
 private static REFrameworkNET.Method INTERNAL_nswNplnWaitAuthenticate649598;
 
-public static bool nswNplnWaitAuthenticate(ref System.Boolean result) { return (bool)INTERNAL_nswNplnWaitAuthenticate649598.InvokeBoxed(typeof(bool), null, new object[]{result}); }
+public static bool nswNplnWaitAuthenticate(ref System.Boolean result) { var args = new object[]{result}; var ret = (bool)INTERNAL_nswNplnWaitAuthenticate649598.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[0]; return ret; }
 private static REFrameworkNET.Method INTERNAL_nswPctl649599;
 
 public static bool nswPctl() { return (bool)INTERNAL_nswPctl649599.InvokeBoxed(typeof(bool), null, null); }
@@ -450,7 +450,7 @@ private static REFrameworkNET.Method INTERNAL_nswPctlReqTryBeginFreeCommunicatio
 public static bool nswPctlReqTryBeginFreeCommunication(System.Boolean is_show_ui) { return (bool)INTERNAL_nswPctlReqTryBeginFreeCommunication649602.InvokeBoxed(typeof(bool), null, new object[]{is_show_ui}); }
 private static REFrameworkNET.Method INTERNAL_nswPctlWaitTryBeginFreeCommunication649603;
 
-public static bool nswPctlWaitTryBeginFreeCommunication(ref System.Boolean result) { return (bool)INTERNAL_nswPctlWaitTryBeginFreeCommunication649603.InvokeBoxed(typeof(bool), null, new object[]{result}); }
+public static bool nswPctlWaitTryBeginFreeCommunication(ref System.Boolean result) { var args = new object[]{result}; var ret = (bool)INTERNAL_nswPctlWaitTryBeginFreeCommunication649603.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[0]; return ret; }
 private static REFrameworkNET.Method INTERNAL_nswPrepo649604;
 
 public static bool nswPrepo() { return (bool)INTERNAL_nswPrepo649604.InvokeBoxed(typeof(bool), null, null); }
@@ -465,7 +465,7 @@ private static REFrameworkNET.Method INTERNAL_nswProfileReqGetList649607;
 public static bool nswProfileReqGetList(via.network.utility.UniqueId_Array1D unique_id_ptr_tbl) { return (bool)INTERNAL_nswProfileReqGetList649607.InvokeBoxed(typeof(bool), null, new object[]{unique_id_ptr_tbl}); }
 private static REFrameworkNET.Method INTERNAL_nswProfileWaitGetList649608;
 
-public static bool nswProfileWaitGetList(via.network.native.NswProfileList profile_list, ref System.Boolean result) { return (bool)INTERNAL_nswProfileWaitGetList649608.InvokeBoxed(typeof(bool), null, new object[]{profile_list, result}); }
+public static bool nswProfileWaitGetList(via.network.native.NswProfileList profile_list, ref System.Boolean result) { var args = new object[]{profile_list, result}; var ret = (bool)INTERNAL_nswProfileWaitGetList649608.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_nswTime649609;
 
 public static bool nswTime() { return (bool)INTERNAL_nswTime649609.InvokeBoxed(typeof(bool), null, null); }
@@ -566,7 +566,7 @@ private static REFrameworkNET.Method INTERNAL_stAuthSessionTicketWaitGetTicket64
 
 /// <summary>
 /// This call returns the ticket string and takes two ref flags. Both flags are placed into the
-/// argument array by value.
+/// argument array by value and read back from it after the call.
 /// </summary>
 public static string stAuthSessionTicketWaitGetTicket(via.UserIndex user_index, ref System.Boolean is_finished, ref System.Boolean is_succeeded) { var args = new object[]{user_index, is_finished, is_succeeded}; var ret = (string)INTERNAL_stAuthSessionTicketWaitGetTicket649640.InvokeBoxed(typeof(string), null, args); is_finished = (System.Boolean)args[1]; is_succeeded = (System.Boolean)args[2]; return ret; }
 private static REFrameworkNET.Method INTERNAL_stFriends649641;
@@ -737,7 +737,7 @@ private static REFrameworkNET.Method INTERNAL_uwpGamingPrivilegeReqCheck649690;
 public static bool uwpGamingPrivilegeReqCheck(via.UserIndex user_index, System.UInt32 privilege_id, string friendlyDisplay) { return (bool)INTERNAL_uwpGamingPrivilegeReqCheck649690.InvokeBoxed(typeof(bool), null, new object[]{user_index, privilege_id, friendlyDisplay}); }
 private static REFrameworkNET.Method INTERNAL_uwpGamingPrivilegeWaitCheck649691;
 
-public static bool uwpGamingPrivilegeWaitCheck(via.UserIndex user_index, ref System.Boolean result) { return (bool)INTERNAL_uwpGamingPrivilegeWaitCheck649691.InvokeBoxed(typeof(bool), null, new object[]{user_index, result}); }
+public static bool uwpGamingPrivilegeWaitCheck(via.UserIndex user_index, ref System.Boolean result) { var args = new object[]{user_index, result}; var ret = (bool)INTERNAL_uwpGamingPrivilegeWaitCheck649691.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_uwpRichPresence649692;
 
 public static bool uwpRichPresence() { return (bool)INTERNAL_uwpRichPresence649692.InvokeBoxed(typeof(bool), null, null); }
@@ -818,7 +818,7 @@ private static REFrameworkNET.Method INTERNAL_xboCheckPrivilegeAsync649717;
 public static bool xboCheckPrivilegeAsync(via.UserIndex user_index, System.UInt32 privilege_id, System.Boolean attempt_resolution, string friendlyDisplay) { return (bool)INTERNAL_xboCheckPrivilegeAsync649717.InvokeBoxed(typeof(bool), null, new object[]{user_index, privilege_id, attempt_resolution, friendlyDisplay}); }
 private static REFrameworkNET.Method INTERNAL_xboCheckPrivilegeAsyncWait649718;
 
-public static bool xboCheckPrivilegeAsyncWait(via.UserIndex user_index, ref System.Boolean result) { return (bool)INTERNAL_xboCheckPrivilegeAsyncWait649718.InvokeBoxed(typeof(bool), null, new object[]{user_index, result}); }
+public static bool xboCheckPrivilegeAsyncWait(via.UserIndex user_index, ref System.Boolean result) { var args = new object[]{user_index, result}; var ret = (bool)INTERNAL_xboCheckPrivilegeAsyncWait649718.InvokeBoxed(typeof(bool), null, args); result = (System.Boolean)args[1]; return ret; }
 private static REFrameworkNET.Method INTERNAL_xboMarketplace649719;
 
 public static bool xboMarketplace() { return (bool)INTERNAL_xboMarketplace649719.InvokeBoxed(typeof(bool), null, null); }
