@@ -30,26 +30,44 @@ namespace via.physics {
         /// argument array. A null instance is passed because these are static engine methods.
         /// </summary>
         public static bool closest(via.physics.ConvexShape _shapeA, via.physics.ConvexShape _shapeB, ref via.physics.ContactPoint _outputContactPoint) {
-			return (bool)INTERNAL_closest647504.InvokeBoxed(typeof(global::System.Boolean), null, new object[]{_shapeA, _shapeB, _outputContactPoint});
+			var args = new object[]{_shapeA, _shapeB, _outputContactPoint};
+			var ret = (bool)INTERNAL_closest647504.InvokeBoxed(typeof(global::System.Boolean), null, args);
+			_outputContactPoint = (via.physics.ContactPoint)args[2];
+			return ret;
         }
         public static bool closest(via.physics.CylinderShape _shapeA, via.physics.CylinderShape _shapeB, ref via.physics.ContactPoint _outputContactPoint) {
-			return (bool)INTERNAL_closest647505.InvokeBoxed(typeof(global::System.Boolean), null, new object[]{_shapeA, _shapeB, _outputContactPoint});
+			var args = new object[]{_shapeA, _shapeB, _outputContactPoint};
+			var ret = (bool)INTERNAL_closest647505.InvokeBoxed(typeof(global::System.Boolean), null, args);
+			_outputContactPoint = (via.physics.ContactPoint)args[2];
+			return ret;
         }
         /// <summary>
         /// The shape pairs are ordered, so capsule-against-cylinder and cylinder-against-capsule
         /// each get their own overload.
         /// </summary>
         public static bool closest(via.physics.ContinuousCapsuleShape _shapeA, via.physics.CylinderShape _shapeB, ref via.physics.ContactPoint _outputContactPoint) {
-			return (bool)INTERNAL_closest647506.InvokeBoxed(typeof(global::System.Boolean), null, new object[]{_shapeA, _shapeB, _outputContactPoint});
+			var args = new object[]{_shapeA, _shapeB, _outputContactPoint};
+			var ret = (bool)INTERNAL_closest647506.InvokeBoxed(typeof(global::System.Boolean), null, args);
+			_outputContactPoint = (via.physics.ContactPoint)args[2];
+			return ret;
         }
         public static bool closest(via.physics.CylinderShape _shapeA, via.physics.ContinuousCapsuleShape _shapeB, ref via.physics.ContactPoint _outputContactPoint) {
-			return (bool)INTERNAL_closest647507.InvokeBoxed(typeof(global::System.Boolean), null, new object[]{_shapeA, _shapeB, _outputContactPoint});
+			var args = new object[]{_shapeA, _shapeB, _outputContactPoint};
+			var ret = (bool)INTERNAL_closest647507.InvokeBoxed(typeof(global::System.Boolean), null, args);
+			_outputContactPoint = (via.physics.ContactPoint)args[2];
+			return ret;
         }
         public static bool closest(via.physics.ContinuousSphereShape _shapeA, via.physics.CylinderShape _shapeB, ref via.physics.ContactPoint _outputContactPoint) {
-			return (bool)INTERNAL_closest647508.InvokeBoxed(typeof(global::System.Boolean), null, new object[]{_shapeA, _shapeB, _outputContactPoint});
+			var args = new object[]{_shapeA, _shapeB, _outputContactPoint};
+			var ret = (bool)INTERNAL_closest647508.InvokeBoxed(typeof(global::System.Boolean), null, args);
+			_outputContactPoint = (via.physics.ContactPoint)args[2];
+			return ret;
         }
         public static bool closest(via.physics.CylinderShape _shapeA, via.physics.ContinuousSphereShape _shapeB, ref via.physics.ContactPoint _outputContactPoint) {
-			return (bool)INTERNAL_closest647509.InvokeBoxed(typeof(global::System.Boolean), null, new object[]{_shapeA, _shapeB, _outputContactPoint});
+			var args = new object[]{_shapeA, _shapeB, _outputContactPoint};
+			var ret = (bool)INTERNAL_closest647509.InvokeBoxed(typeof(global::System.Boolean), null, args);
+			_outputContactPoint = (via.physics.ContactPoint)args[2];
+			return ret;
         }
         /// <summary>
         /// No arguments are passed, so the argument array is null.

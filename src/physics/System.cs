@@ -1128,9 +1128,10 @@ namespace via.physics {
         public static bool resolvePenetration(ref via.Capsule capsule, via.physics.FilterInfo filterInfoPtr) {
             via.Capsule INTERNAL_capsule = capsule;
             via.physics.FilterInfo INTERNAL_filterInfoPtr = filterInfoPtr;
-            object __result = INTERNAL_resolvePenetration646698.InvokeBoxed(typeof(bool), null, new object[]{INTERNAL_capsule, INTERNAL_filterInfoPtr});
+            object[] INTERNAL_args = new object[]{INTERNAL_capsule, INTERNAL_filterInfoPtr};
+            object __result = INTERNAL_resolvePenetration646698.InvokeBoxed(typeof(bool), null, INTERNAL_args);
             bool _new_capsule = (bool) __result;
-            capsule = INTERNAL_capsule;
+            capsule = (via.Capsule)INTERNAL_args[0];
             return _new_capsule;
         }
         public static void restoreLayerColors() {
