@@ -59,13 +59,19 @@ namespace via {
         [MethodAttribute(632915, FieldFacadeType.None)]
         public static bool getStreamAddedLatency(ulong clientID, ref via.xcloud.XCloudLatency latency) {
             // The bool result is the native return value. latency reaches the call only through
-            // the boxed copy in the array.
-            return (bool)INTERNAL_getStreamAddedLatency632915.InvokeBoxed(typeof(bool), null, new object[] { clientID, latency });
+            // the boxed copy in the array, and is read back from it after the call.
+            var args = new object[] { clientID, latency };
+            var ret = (bool)INTERNAL_getStreamAddedLatency632915.InvokeBoxed(typeof(bool), null, args);
+            latency = (via.xcloud.XCloudLatency)args[1];
+            return ret;
         }
 
         [MethodAttribute(632916, FieldFacadeType.None)]
         public static bool getStreamPhysicalDimensions(ulong clientID, ref Uint2 dimensionMilliMetre) {
-            return (bool)INTERNAL_getStreamPhysicalDimensions632916.InvokeBoxed(typeof(bool), null, new object[] { clientID, dimensionMilliMetre });
+            var args = new object[] { clientID, dimensionMilliMetre };
+            var ret = (bool)INTERNAL_getStreamPhysicalDimensions632916.InvokeBoxed(typeof(bool), null, args);
+            dimensionMilliMetre = (Uint2)args[1];
+            return ret;
         }
 
         [MethodAttribute(632917, FieldFacadeType.None)]

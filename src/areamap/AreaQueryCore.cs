@@ -212,10 +212,12 @@ public interface AreaQueryCore : _System.Object {
     /// <summary>Static invoker for <c>via.areamap.AreaQueryCore.getRegionSubRegions(System.UInt32, System.UInt32)</c>.</summary>
     public static AreaRegionObject_Array1D getRegionSubRegions(ref uint inRegionID, uint inDepth)
     {
-        // Only the value of inRegionID is copied into the argument array. Nothing read back from
-        // the invocation is ever assigned to it, so the caller's variable is the same after the
-        // call as before.
-        return (AreaRegionObject_Array1D)INTERNAL_getRegionSubRegions636247!.InvokeBoxed(typeof(AreaRegionObject_Array1D), null, new object[] { inRegionID, inDepth })!;
+        // Only the value of inRegionID is copied into the argument array. What the invocation
+        // leaves in that slot is assigned back to it after the call.
+        var args = new object[] { inRegionID, inDepth };
+        var ret = (AreaRegionObject_Array1D)INTERNAL_getRegionSubRegions636247!.InvokeBoxed(typeof(AreaRegionObject_Array1D), null, args)!;
+        inRegionID = (uint)args[0];
+        return ret;
     }
 
     /// <summary>Static invoker for <c>via.areamap.AreaQueryCore.getRegionSubRegions(via.areamap.AreaRegionObject, System.UInt32)</c>.</summary>

@@ -186,9 +186,9 @@ namespace via.render
         /// <summary>
         /// The return value is boxed as Boolean and then cast, so the typeof passed to InvokeBoxed
         /// must name the engine's return type or the cast throws. Only the current value of
-        /// bindIndex goes into the argument array.
+        /// bindIndex goes into the argument array, and what the engine leaves there comes back.
         /// </summary>
-        public static bool bindLocalCubemap(via.render.LocalCubemap component, ref System.Int32 bindIndex) => (System.Boolean)INTERNAL_bindLocalCubemap644231.InvokeBoxed(typeof(System.Boolean), null, [component, bindIndex]);
+        public static bool bindLocalCubemap(via.render.LocalCubemap component, ref System.Int32 bindIndex) { object[] args = [component, bindIndex]; var ret = (System.Boolean)INTERNAL_bindLocalCubemap644231.InvokeBoxed(typeof(System.Boolean), null, args); bindIndex = (System.Int32)args[1]; return ret; }
         /// <summary>
         /// Both arguments are passed positionally in the order the signature string lists them: an
         /// AABB, then a name string.

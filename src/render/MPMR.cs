@@ -31,20 +31,20 @@ private static readonly REFrameworkNET.Method INTERNAL_hasInstance644187 = REFTy
 /// </summary>
 private static readonly REFrameworkNET.Method INTERNAL_registerInstance644188 = REFType.GetMethod(@"registerInstance(via.Scene, System.UInt16, via.GameObject)"); public static System.UInt32 registerInstance(via.Scene scene, System.UInt16 instance, via.GameObject ptr) { object[] args = new object[3]; args[0] = scene; args[1] = System.Convert.ToUInt16(instance); args[2] = ptr; return (System.UInt32)INTERNAL_registerInstance644188.InvokeBoxed(typeof(System.UInt32), null, args); }
 /// <summary>
-/// Parts is copied into the argument array by value. The engine never writes back to the caller's
-/// variable, so after the call it still holds what was passed in.
+/// Parts is copied into the argument array by value. What the engine writes to that slot is
+/// copied back to the caller's variable after the call.
 /// </summary>
-private static readonly REFrameworkNET.Method INTERNAL_setInstance644189 = REFType.GetMethod(@"setInstance(System.UInt32, via.Float3x4, System.UInt32, System.UInt32, System.UInt32, System.UInt32)"); public static void setInstance(System.UInt32 registerIndex, via.Float3x4 matrix, System.UInt32 geometryHandle, System.UInt32 materialHandle, ref System.UInt32 Parts, System.UInt32 visibleMask) {  INTERNAL_setInstance644189.Invoke(null, new object[]{registerIndex, matrix, geometryHandle, materialHandle, Parts, visibleMask}); }
+private static readonly REFrameworkNET.Method INTERNAL_setInstance644189 = REFType.GetMethod(@"setInstance(System.UInt32, via.Float3x4, System.UInt32, System.UInt32, System.UInt32, System.UInt32)"); public static void setInstance(System.UInt32 registerIndex, via.Float3x4 matrix, System.UInt32 geometryHandle, System.UInt32 materialHandle, ref System.UInt32 Parts, System.UInt32 visibleMask) {  var args = new object[]{registerIndex, matrix, geometryHandle, materialHandle, Parts, visibleMask}; INTERNAL_setInstance644189.Invoke(null, args); Parts = (System.UInt32)args[4]; }
 /// <summary>
 /// Pair this with the other registration calls. Instances registered before it should be released
 /// through unregisterInstance.
 /// </summary>
 private static readonly REFrameworkNET.Method INTERNAL_terminate644190 = REFType.GetMethod(@"terminate()"); public static void terminate() {  INTERNAL_terminate644190.Invoke(null, null); }
 /// <summary>
-/// registerIndex is only read. Boxing copies it, so any change the engine makes to the slot does
-/// not reach the caller.
+/// Boxing copies registerIndex, and any change the engine makes to the slot is copied back to
+/// the caller.
 /// </summary>
-private static readonly REFrameworkNET.Method INTERNAL_unregisterInstance644191 = REFType.GetMethod(@"unregisterInstance(System.UInt32)"); public static void unregisterInstance(ref System.UInt32 registerIndex) {  INTERNAL_unregisterInstance644191.Invoke(null, new object[]{registerIndex}); }
+private static readonly REFrameworkNET.Method INTERNAL_unregisterInstance644191 = REFType.GetMethod(@"unregisterInstance(System.UInt32)"); public static void unregisterInstance(ref System.UInt32 registerIndex) {  var args = new object[]{registerIndex}; INTERNAL_unregisterInstance644191.Invoke(null, args); registerIndex = (System.UInt32)args[0]; }
 private static readonly REFrameworkNET.Method INTERNAL_unregisterPipelineState644192 = REFType.GetMethod(@"unregisterPipelineState(System.UInt32)"); public static void unregisterPipelineState(System.UInt32 handle) {  INTERNAL_unregisterPipelineState644192.Invoke(null, new object[]{handle}); }
 /// <summary>
 /// The getter unboxes the result as MPMRView, so a null or different return type throws an invalid

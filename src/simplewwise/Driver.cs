@@ -384,9 +384,12 @@ namespace via.simplewwise
 
         public unsafe static Driver.GameObjectInfo_Array1D getDevelopGameObjectInfoTbl(ref ulong table_size)
         {
-            return (Driver.GameObjectInfo_Array1D)INTERNAL_getDevelopGameObjectInfoTbl637383.InvokeBoxed(typeof(Driver.GameObjectInfo_Array1D), null, new object[]{
+            var args = new object[]{
                 (object)(ulong)table_size // table_size
-            });
+            };
+            var ret = (Driver.GameObjectInfo_Array1D)INTERNAL_getDevelopGameObjectInfoTbl637383.InvokeBoxed(typeof(Driver.GameObjectInfo_Array1D), null, args);
+            table_size = (ulong)args[0];
+            return ret;
         }
 
         private unsafe static readonly Method INTERNAL_getFullpath637384 = REFType.GetMethod("getFullpath(via.GameObject)");

@@ -52,10 +52,13 @@ namespace via.storage {
             /// </summary>
             public static void listToLoadDataNone(object obj, ref byte buf, ref ulong seek, ulong bufSize) {
                 // The arguments are copied into the object array by value. Changes the engine
-                // makes to buf or seek are not read back into the caller's variables by this line.
+                // makes to buf or seek are read back into the caller's variables after the call.
                 // Argument order must match the signature string used to resolve this method: obj,
                 // buf, seek, bufSize.
-                INTERNAL_listToLoadDataNone640276.Invoke(null, new object[]{obj, buf, seek, bufSize});
+                var args = new object[]{obj, buf, seek, bufSize};
+                INTERNAL_listToLoadDataNone640276.Invoke(null, args);
+                buf = (byte)args[1];
+                seek = (ulong)args[2];
             }
 
             /// <summary>
@@ -64,7 +67,10 @@ namespace via.storage {
             public static void listToLoadData1ClassInheritance(object obj, ref byte buf, ref ulong seek, ulong bufSize, uint classIndex) {
                 // Same argument packing as listToLoadDataNone, with classIndex appended last to
                 // match the five-parameter signature string.
-                INTERNAL_listToLoadData1ClassInheritance640277.Invoke(null, new object[]{obj, buf, seek, bufSize, classIndex});
+                var args = new object[]{obj, buf, seek, bufSize, classIndex};
+                INTERNAL_listToLoadData1ClassInheritance640277.Invoke(null, args);
+                buf = (byte)args[1];
+                seek = (ulong)args[2];
             }
 
             /// <summary>
@@ -73,7 +79,10 @@ namespace via.storage {
             public static void listToLoadData2IsNotFindSystemType(object obj, ref byte buf, ref ulong seek, ulong bufSize, uint classIndex) {
                 // Same packing as listToLoadData1ClassInheritance. The order must stay obj, buf,
                 // seek, bufSize, classIndex.
-                INTERNAL_listToLoadData2IsNotFindSystemType640278.Invoke(null, new object[]{obj, buf, seek, bufSize, classIndex});
+                var args = new object[]{obj, buf, seek, bufSize, classIndex};
+                INTERNAL_listToLoadData2IsNotFindSystemType640278.Invoke(null, args);
+                buf = (byte)args[1];
+                seek = (ulong)args[2];
             }
 
             /// <summary>

@@ -41,12 +41,12 @@ namespace via.audiorender.dev {
         /// samples and channels together describe the output buffer. For example, 256 samples
         /// across 2 channels covers 512 values.
         /// </summary>
-        public static void writeTestToneF32(string tone_name, float sample_rate, uint samples, byte channels, ref float output_buffer_ptr) => INTERNAL_writeTestToneF32639173.Invoke(null, new object[] {tone_name, sample_rate, samples, channels, output_buffer_ptr});
+        public static void writeTestToneF32(string tone_name, float sample_rate, uint samples, byte channels, ref float output_buffer_ptr) { var args = new object[] {tone_name, sample_rate, samples, channels, output_buffer_ptr}; INTERNAL_writeTestToneF32639173.Invoke(null, args); output_buffer_ptr = (float)args[4]; }
         /// <summary>
         /// This is the 16-bit integer variant. It differs from the float version only in the buffer
         /// element type.
         /// </summary>
         private static readonly REFrameworkNET.Method INTERNAL_writeTestToneS16639174 = REFType.GetMethod("writeTestToneS16(System.String, System.Single, System.UInt32, System.Byte, System.Int16)");
-        public static void writeTestToneS16(string tone_name, float sample_rate, uint samples, byte channels, ref short output_buffer_ptr) => INTERNAL_writeTestToneS16639174.Invoke(null, new object[] {tone_name, sample_rate, samples, channels, output_buffer_ptr});
+        public static void writeTestToneS16(string tone_name, float sample_rate, uint samples, byte channels, ref short output_buffer_ptr) { var args = new object[] {tone_name, sample_rate, samples, channels, output_buffer_ptr}; INTERNAL_writeTestToneS16639174.Invoke(null, args); output_buffer_ptr = (short)args[4]; }
     }
 }

@@ -48,7 +48,10 @@ namespace via.sound.dev {
         }
 
         public static float endProfile(uint index, ref float duration) {
-            return (float)INTERNAL_endProfile641641.InvokeBoxed(typeof(float), null, index, duration);
+            var args = new object[] {index, duration};
+            var ret = (float)INTERNAL_endProfile641641.InvokeBoxed(typeof(float), null, args);
+            duration = (float)args[1];
+            return ret;
         }
 
         public static bool hasInstance() {
