@@ -18,6 +18,19 @@ namespace via.Tests
         private static readonly Type[] Bindings = typeof(Application).Assembly.GetTypes()
             .Where(t => t.IsInterface && t.GetField("REFType", Declared) != null).ToArray();
 
+        /// <summary>
+        /// Store purchase, inventory and app-ticket waits and the encryption routines: what the engine
+        /// writes to their ref arguments is not read back, and they are left as they stand.
+        /// </summary>
+        private static readonly HashSet<string> RefResultsLeftAlone = new()
+        {
+            "msgStoreWaitQueryConsumableBalanceRemaining", "msgStoreWaitReportConsumableFulfillment", "solAddOnWaitCompletePurchase",
+            "solAddOnWaitListAddOnsBySku", "solAddOnWaitListPurchaseHistory", "solAddOnWaitPurchase", "stInventoryWaitConsumeItem",
+            "stInventoryWaitGenerateItems", "stInventoryWaitGetAllItems", "stInventoryWaitTransferItemQuantity", "stUserWaitGetEncryptedAppTicket",
+            "uwpStoreWaitGetConsumableBalanceRemaining", "uwpStoreWaitReportConsumableFulfillment", "xboMarketplaceWaitConsumeInventoryItem",
+            "xboMarketplaceWaitGetConsumableInventory", "xboMarketplaceCheckPrivilegeWait", "encodeLimeRSA", "decodeLimeRSA",
+        };
+
         /// <summary>Tells the values of a binding's case from those of its cases before.</summary>
         private static int lastSeed;
 
@@ -37,11 +50,18 @@ namespace via.Tests
                 .Select(m => (m.ToString(), (Action)(() =>
                 {
                     var arguments = m.GetParameters().Select((p, i) => Sample(p.ParameterType, i + 1)).ToArray();
+                    var sent = (object[])arguments.Clone();
+                    var written = m.GetParameters().Select((p, i) => p.ParameterType.IsByRef ? Sample(p.ParameterType, 200 + i) : arguments[i]).ToArray();
                     var result = Sample(m.ReturnType, 100);
                     object[] seen = null;
-                    var returned = Run(REFType(binding).GetMethod(TDB.Signature(m.Name, m.GetParameters())), (obj, a) => { seen = a; return result; },
-                        () => m.Invoke(null, arguments));
-                    Assert.Equal(arguments, seen);
+                    var returned = Run(REFType(binding).GetMethod(TDB.Signature(m.Name, m.GetParameters())), (obj, a) =>
+                    {
+                        seen = (object[])a?.Clone();
+                        if (a != null) written.CopyTo(a, 0);
+                        return result;
+                    }, () => m.Invoke(null, arguments));
+                    Assert.Equal(sent, seen);
+                    if (!RefResultsLeftAlone.Contains(m.Name)) Assert.Equal(written, arguments);
                     if (m.ReturnType != typeof(void)) Assert.Equal(result, returned);
                 }))));
         }
