@@ -4,10 +4,9 @@ public partial interface curve : _System.Object
 {
     /// <summary>
     /// The first attribute argument matches the numeric suffix of the field this method calls:
-    /// 0x281A is 10266, so it pairs with INTERNAL_easeInOutQuint... no, with
-    /// INTERNAL_easeOutQuint10266. Each later method steps both numbers by one. Keep the two in
-    /// step when adding or moving a binding, or the attribute and the call will point at different
-    /// engine methods.
+    /// 0x281A is 10266, so it pairs with INTERNAL_easeOutQuint10266. Each later method steps both
+    /// numbers by one. Keep the two in step when adding or moving a binding, or the attribute and
+    /// the call will point at different engine methods.
     /// </summary>
     [REFrameworkNET.Attributes.Method(0x281A, 0)]
     public static vec3 easeOutQuint(vec3 start, vec3 end, float rate)
