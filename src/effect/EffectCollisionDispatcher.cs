@@ -38,19 +38,19 @@ namespace via.effect {
         private static readonly REFrameworkNET.Method INTERNAL_CollisionDispatchNum657036;
 
         /**via.effect.EffectCollisionDispatcher.begin()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657012, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657012, REFrameworkNET.FieldFacadeType.None)]
         public static void begin() {
             INTERNAL_begin657012.Invoke((object)null, null);
         }
 
         /**via.effect.EffectCollisionDispatcher.collisionLimit()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657013, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657013, REFrameworkNET.FieldFacadeType.None)]
         public static void collisionLimit() {
             INTERNAL_collisionLimit657013.Invoke((object)null, null);
         }
 
         /**via.effect.EffectCollisionDispatcher.dispatch(via.vec3, via.vec3, System.UInt32, System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657014, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657014, REFrameworkNET.FieldFacadeType.None)]
         public static int dispatch(vec3 v0, vec3 v1, uint layer, uint bit_mask) {
             // This overload takes two points plus a layer and a bit mask; the int result is
             // returned unchanged.
@@ -58,7 +58,7 @@ namespace via.effect {
         }
 
         /**via.effect.EffectCollisionDispatcher.dispatch(via.Sphere, via.vec3, via.vec3, System.UInt32, System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657015, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657015, REFrameworkNET.FieldFacadeType.None)]
         public static int dispatch(Sphere sphere, vec3 v0, vec3 v1, uint layer, uint bit_mask) {
             // The sphere overload keeps its own Method handle because the two dispatch overloads
             // differ only by signature string.
@@ -66,51 +66,51 @@ namespace via.effect {
         }
 
         /**via.effect.EffectCollisionDispatcher.dispatchProcedure()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657016, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657016, REFrameworkNET.FieldFacadeType.None)]
         public static void dispatchProcedure() {
             INTERNAL_dispatchProcedure657016.Invoke((object)null, null);
         }
 
         /**via.effect.EffectCollisionDispatcher.end()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657017, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657017, REFrameworkNET.FieldFacadeType.None)]
         public static void end() {
             INTERNAL_end657017.Invoke((object)null, null);
         }
 
         /**via.effect.EffectCollisionDispatcher.getClosestResult(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657018, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657018, REFrameworkNET.FieldFacadeType.None)]
         public static uint getClosestResult(uint index) {
             // The index is forwarded unchecked; any range check happens in the engine.
             return (uint)INTERNAL_getClosestResult657018.InvokeBoxed(typeof(uint), (object)null, new object[]{index});
         }
 
         /**via.effect.EffectCollisionDispatcher.getGroupAttribute(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657019, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657019, REFrameworkNET.FieldFacadeType.None)]
         public static ulong getGroupAttribute(uint index) {
             // The group attribute is 64 bits wide, unlike the 32-bit ids and hashes next to it.
             return (ulong)INTERNAL_getGroupAttribute657019.InvokeBoxed(typeof(ulong), (object)null, new object[]{index});
         }
 
         /**via.effect.EffectCollisionDispatcher.getGroupIDHash(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657020, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657020, REFrameworkNET.FieldFacadeType.None)]
         public static uint getGroupIDHash(uint index) {
             return (uint)INTERNAL_getGroupIDHash657020.InvokeBoxed(typeof(uint), (object)null, new object[]{index});
         }
 
         /**via.effect.EffectCollisionDispatcher.hasInstance()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657021, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657021, REFrameworkNET.FieldFacadeType.None)]
         public static bool hasInstance() {
             return (bool)INTERNAL_hasInstance657021.InvokeBoxed(typeof(bool), (object)null, null);
         }
 
         /**via.effect.EffectCollisionDispatcher.setDispatchTableEntryNum(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657022, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657022, REFrameworkNET.FieldFacadeType.None)]
         public static void setDispatchTableEntryNum(uint entry_num) {
             INTERNAL_setDispatchTableEntryNum657022.Invoke((object)null, new object[]{entry_num});
         }
 
         /**via.effect.EffectCollisionDispatcher.setResourcePath(System.String)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657023, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657023, REFrameworkNET.FieldFacadeType.None)]
         public static void setResourcePath(string path_ptr) {
             // The managed string is passed boxed; the engine parameter is System.String despite
             // the name path_ptr.
@@ -119,13 +119,13 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.DefaultDispatchTableEntryNum*/
         public static uint DefaultDispatchTableEntryNum { 
-            [REFrameworkNET.Attributes.MethodAttribute(131114, (REFrameworkNET.FieldFacadeType)1)]
+            [REFrameworkNET.Attributes.MethodAttribute(131114, REFrameworkNET.FieldFacadeType.Getter)]
             get{
                 // Zero is the field address argument and false the value-type flag. Because the
                 // field is static, no instance address is needed.
                 return (uint)INTERNAL_DefaultDispatchTableEntryNum131114.GetDataBoxed(typeof(uint), 0, false);
             }
-            [REFrameworkNET.Attributes.MethodAttribute(131114, (REFrameworkNET.FieldFacadeType)2)]
+            [REFrameworkNET.Attributes.MethodAttribute(131114, REFrameworkNET.FieldFacadeType.Setter)]
             set {
                 // The value is wrapped in an object array to match the SetDataBoxed signature.
                 INTERNAL_DefaultDispatchTableEntryNum131114.SetDataBoxed(0, new object[]{value}, false);
@@ -136,7 +136,7 @@ namespace via.effect {
         public static uint CollisionLayer {
             // CollisionLayer and CollisionMask are read-only here; only LayerName and MaskName
             // have setters.
-            [REFrameworkNET.Attributes.MethodAttribute(657024, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657024, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (uint)INTERNAL_CollisionLayer657024.InvokeBoxed(typeof(uint), (object)null, null);
             } 
@@ -144,7 +144,7 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_CollisionMask()*/
         public static uint CollisionMask {
-            [REFrameworkNET.Attributes.MethodAttribute(657025, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657025, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (uint)INTERNAL_CollisionMask657025.InvokeBoxed(typeof(uint), (object)null, null);
             } 
@@ -152,13 +152,13 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_LayerName()*/
         public static string LayerName {
-            [REFrameworkNET.Attributes.MethodAttribute(657026, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657026, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (string)INTERNAL_LayerName657026.InvokeBoxed(typeof(string), (object)null, null);
             } 
             // Getter and setter bind to two different engine methods, get_LayerName and
             // set_LayerName, each with its own handle.
-            [REFrameworkNET.Attributes.MethodAttribute(657027, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657027, REFrameworkNET.FieldFacadeType.None)]
             set {
                 INTERNAL_LayerName657027.Invoke((object)null, new object[]{value});
             }
@@ -166,11 +166,11 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_MaskName()*/
         public static string MaskName {
-            [REFrameworkNET.Attributes.MethodAttribute(657028, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657028, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (string)INTERNAL_MaskName657028.InvokeBoxed(typeof(string), (object)null, null);
             } 
-            [REFrameworkNET.Attributes.MethodAttribute(657029, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657029, REFrameworkNET.FieldFacadeType.None)]
             set {
                 INTERNAL_MaskName657029.Invoke((object)null, new object[]{value});
             }
@@ -178,12 +178,12 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_Resource()*/
         public static via.effect.EffectCollisionResourceHolder Resource {
-            [REFrameworkNET.Attributes.MethodAttribute(657030, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657030, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (via.effect.EffectCollisionResourceHolder)INTERNAL_Resource657030.InvokeBoxed(typeof(via.effect.EffectCollisionResourceHolder), (object)null, null);
             } 
             // Assigning passes the holder reference to set_Resource.
-            [REFrameworkNET.Attributes.MethodAttribute(657031, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657031, REFrameworkNET.FieldFacadeType.None)]
             set {
                 INTERNAL_Resource657031.Invoke((object)null, new object[]{value});
             }
@@ -191,7 +191,7 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_CollisionEntryNum()*/
         public static uint CollisionEntryNum {
-            [REFrameworkNET.Attributes.MethodAttribute(657032, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657032, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (uint)INTERNAL_CollisionEntryNum657032.InvokeBoxed(typeof(uint), (object)null, null);
             } 
@@ -199,11 +199,11 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_UseDeferredCollision()*/
         public static bool UseDeferredCollision {
-            [REFrameworkNET.Attributes.MethodAttribute(657033, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657033, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (bool)INTERNAL_UseDeferredCollision657033.InvokeBoxed(typeof(bool), (object)null, null);
             } 
-            [REFrameworkNET.Attributes.MethodAttribute(657034, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657034, REFrameworkNET.FieldFacadeType.None)]
             set {
                 INTERNAL_UseDeferredCollision657034.Invoke((object)null, new object[]{value});
             }
@@ -211,7 +211,7 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_CollisionTime()*/
         public static float CollisionTime {
-            [REFrameworkNET.Attributes.MethodAttribute(657035, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657035, REFrameworkNET.FieldFacadeType.None)]
             get {
                 // A float read from the engine, returned as-is.
                 return (float)INTERNAL_CollisionTime657035.InvokeBoxed(typeof(float), (object)null, null);
@@ -220,7 +220,7 @@ namespace via.effect {
 
         /**via.effect.EffectCollisionDispatcher.get_CollisionDispatchNum()*/
         public static uint CollisionDispatchNum {
-            [REFrameworkNET.Attributes.MethodAttribute(657036, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657036, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (uint)INTERNAL_CollisionDispatchNum657036.InvokeBoxed(typeof(uint), (object)null, null);
             } 

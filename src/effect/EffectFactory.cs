@@ -9,20 +9,20 @@ namespace via.effect {
         private static readonly REFrameworkNET.Method INTERNAL_terminate657039;
 
         /**via.effect.EffectFactory.create(via.effect.ProviderData, System.String)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657037, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657037, REFrameworkNET.FieldFacadeType.None)]
         public static via.GameObject_Array1D create(via.effect.ProviderData holder, string name_ptr) {
             // Creation can yield several game objects, so the result is an array.
             return (via.GameObject_Array1D)INTERNAL_create657037.InvokeBoxed(typeof(via.GameObject_Array1D), (object)null, new object[]{holder, name_ptr});
         }
 
         /**via.effect.EffectFactory.hasInstance()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657038, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657038, REFrameworkNET.FieldFacadeType.None)]
         public static bool hasInstance() {
             return (bool)INTERNAL_hasInstance657038.InvokeBoxed(typeof(bool), (object)null, null);
         }
 
         /**via.effect.EffectFactory.terminate()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657039, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657039, REFrameworkNET.FieldFacadeType.None)]
         public static void terminate() {
             // Calls the engine's terminate on the factory.
             INTERNAL_terminate657039.Invoke((object)null, null);

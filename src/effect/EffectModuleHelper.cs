@@ -17,7 +17,7 @@ namespace via.effect {
         private static readonly REFrameworkNET.Method INTERNAL_NumMaterialIds657010;
 
         /**via.effect.EffectModuleHelper.getEffectCollisionGroupName(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657001, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657001, REFrameworkNET.FieldFacadeType.None)]
         public static string getEffectCollisionGroupName(uint index) {
             // Passing null as the target makes this a static engine call; the boxed result is cast
             // straight to string, so the value comes back as the engine returns it.
@@ -25,7 +25,7 @@ namespace via.effect {
         }
 
         /**via.effect.EffectModuleHelper.getEffectCollisionGroupNameByMaterialId(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657002, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657002, REFrameworkNET.FieldFacadeType.None)]
         public static string getEffectCollisionGroupNameByMaterialId(uint materialId) {
             // The material id is boxed as a UInt32 to match the signature string used in the
             // lookup; passing another integer type could fail to match.
@@ -33,19 +33,19 @@ namespace via.effect {
         }
 
         /**via.effect.EffectModuleHelper.getEffectCollisionMaterialName(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657003, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657003, REFrameworkNET.FieldFacadeType.None)]
         public static string getEffectCollisionMaterialName(uint materialId) {
             return (string)INTERNAL_getEffectCollisionMaterialName657003.InvokeBoxed(typeof(string), (object)null, new object[]{materialId});
         }
 
         /**via.effect.EffectModuleHelper.getEmitMaskDefinitionName(System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657004, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657004, REFrameworkNET.FieldFacadeType.None)]
         public static string getEmitMaskDefinitionName(uint index) {
             return (string)INTERNAL_getEmitMaskDefinitionName657004.InvokeBoxed(typeof(string), (object)null, new object[]{index});
         }
 
         /**via.effect.EffectModuleHelper.getUserVariableCount(via.userdata.UserVariablesResourceHolder)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657005, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657005, REFrameworkNET.FieldFacadeType.None)]
         public static int getUserVariableCount(via.userdata.UserVariablesResourceHolder resource) {
             // The returned int is unboxed directly, so the engine result must really be an Int32
             // or the cast throws InvalidCastException.
@@ -53,7 +53,7 @@ namespace via.effect {
         }
 
         /**via.effect.EffectModuleHelper.getUserVariableName(via.userdata.UserVariablesResourceHolder, System.UInt32)*/
-        [REFrameworkNET.Attributes.MethodAttribute(657006, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657006, REFrameworkNET.FieldFacadeType.None)]
         public static string getUserVariableName(via.userdata.UserVariablesResourceHolder resource, uint index) {
             // Arguments go in signature order, resource then index; swapping them would not match
             // the looked-up method.
@@ -61,7 +61,7 @@ namespace via.effect {
         }
 
         /**via.effect.EffectModuleHelper.hasInstance()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657007, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657007, REFrameworkNET.FieldFacadeType.None)]
         public static bool hasInstance() {
             // Hedged guess: checking this before the other calls helps avoid calling into a
             // subsystem with no live instance.
@@ -69,7 +69,7 @@ namespace via.effect {
         }
 
         /**via.effect.EffectModuleHelper.updateResource()*/
-        [REFrameworkNET.Attributes.MethodAttribute(657008, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657008, REFrameworkNET.FieldFacadeType.None)]
         public static void updateResource() {
             // Plain Invoke is used because the method returns void and there is no result to
             // unbox.
@@ -78,7 +78,7 @@ namespace via.effect {
 
         /**via.effect.EffectModuleHelper.get_NumEffectCollisionGroup()*/
         public static uint NumEffectCollisionGroup {
-            [REFrameworkNET.Attributes.MethodAttribute(657009, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657009, REFrameworkNET.FieldFacadeType.None)]
             get {
                 // The property getter wraps the engine method get_NumEffectCollisionGroup; the
                 // value is a uint, so loops over group indices should use uint.
@@ -88,7 +88,7 @@ namespace via.effect {
 
         /**via.effect.EffectModuleHelper.get_NumMaterialIds()*/
         public static uint NumMaterialIds {
-            [REFrameworkNET.Attributes.MethodAttribute(657010, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(657010, REFrameworkNET.FieldFacadeType.None)]
             get {
                 return (uint)INTERNAL_NumMaterialIds657010.InvokeBoxed(typeof(uint), (object)null, null);
             } 

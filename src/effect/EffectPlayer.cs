@@ -181,125 +181,125 @@ namespace via.effect
         /// <summary>
         /// Appends one entry, so getBindingParametersCount reports one more afterwards.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4200u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4200u, REFrameworkNET.FieldFacadeType.None)]
         public void addBindingParameter(via.effect.BindingParameter value);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4201u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4201u, REFrameworkNET.FieldFacadeType.None)]
         public void addExternParameter(via.effect.ExternParameter value);
 
         /// <summary>
         /// Takes one name per level, level 0 first and level 1 second; the bool reports whether the
         /// name was added.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4202u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4202u, REFrameworkNET.FieldFacadeType.None)]
         public bool addGroupLevelName(string level0Name, string level1Name);
 
         /// <summary>
         /// Three overloads build a group name from a material id alone or with a level 0 or level 1
         /// name; each has its own method index.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4203u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4203u, REFrameworkNET.FieldFacadeType.None)]
         public bool addGroupNameByMaterialId(uint materialId);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4204u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4204u, REFrameworkNET.FieldFacadeType.None)]
         public bool addGroupNameByMaterialId(uint materialId, string level1Name);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4205u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4205u, REFrameworkNET.FieldFacadeType.None)]
         public bool addGroupNameByMaterialId(string level0Name, uint materialId);
 
         /// <summary>
         /// level picks which group level the names come from, as in the other level-taking methods.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4206u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4206u, REFrameworkNET.FieldFacadeType.None)]
         public _System.String_Array1D createGroupNameList(uint level);
 
         /// <summary>
         /// Indices are ulong here, while the wrapped containers index by int; stay below the
         /// matching count.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4207u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4207u, REFrameworkNET.FieldFacadeType.None)]
         public via.effect.BindingParameter getBindingParameters(ulong index);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4208u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4208u, REFrameworkNET.FieldFacadeType.None)]
         public ulong getBindingParametersCount();
 
         /// <summary>
         /// Looks up an extern parameter by name rather than by index.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4209u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4209u, REFrameworkNET.FieldFacadeType.None)]
         public via.effect.ExternParameter getExternParameter(string name);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4210u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4210u, REFrameworkNET.FieldFacadeType.None)]
         public via.effect.ExternParameter getExternParameters(ulong index);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4211u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4211u, REFrameworkNET.FieldFacadeType.None)]
         public ulong getExternParametersCount();
 
-        [REFrameworkNET.Attributes.MethodAttribute(4212u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4212u, REFrameworkNET.FieldFacadeType.None)]
         public string getGroupLevelUserVariableName(uint level);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4213u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4213u, REFrameworkNET.FieldFacadeType.None)]
         public via.userdata.UserVariablesResourceHolder getGroupLevelUserVariablesResource(uint level);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4214u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4214u, REFrameworkNET.FieldFacadeType.None)]
         public via.effect.GroupName getGroupNames(ulong index);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4215u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4215u, REFrameworkNET.FieldFacadeType.None)]
         public ulong getGroupNamesCount();
 
-        [REFrameworkNET.Attributes.MethodAttribute(4216u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4216u, REFrameworkNET.FieldFacadeType.None)]
         public via.effect.GroupParameter getGroupParameters(ulong index);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4217u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4217u, REFrameworkNET.FieldFacadeType.None)]
         public ulong getGroupParametersCount();
 
-        [REFrameworkNET.Attributes.MethodAttribute(4218u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4218u, REFrameworkNET.FieldFacadeType.None)]
         public via.effect.GroupType getGroupType(uint level);
 
         /// <summary>
         /// index is a job slot; JobCount gives how many there are.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4219u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4219u, REFrameworkNET.FieldFacadeType.None)]
         public uint getJobIndex(uint index);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4220u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4220u, REFrameworkNET.FieldFacadeType.None)]
         public void registerDumpGpuParticleQuery(via.effect.dev.DumpGpuParticleQuery q);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4221u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4221u, REFrameworkNET.FieldFacadeType.None)]
         public void setBindingParameters(ulong index, via.effect.BindingParameter value);
 
         /// <summary>
         /// Resizes the list to size; call before setBindingParameters on an index at or past the
         /// old count.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4222u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4222u, REFrameworkNET.FieldFacadeType.None)]
         public void setBindingParametersCount(ulong size);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4223u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4223u, REFrameworkNET.FieldFacadeType.None)]
         public void setExternParameters(ulong index, via.effect.ExternParameter value);
 
         /// <summary>
         /// Resizes the extern list; set the count before writing slots beyond it.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4224u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4224u, REFrameworkNET.FieldFacadeType.None)]
         public void setExternParametersCount(ulong size);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4225u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4225u, REFrameworkNET.FieldFacadeType.None)]
         public void setGroupNames(ulong index, via.effect.GroupName value);
 
         /// <summary>
         /// Resizes the group name list; set the count before writing slots beyond it.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4226u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4226u, REFrameworkNET.FieldFacadeType.None)]
         public void setGroupNamesCount(ulong size);
 
-        [REFrameworkNET.Attributes.MethodAttribute(4227u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4227u, REFrameworkNET.FieldFacadeType.None)]
         public void setGroupParameters(ulong index, via.effect.GroupParameter value);
 
         /// <summary>
         /// Resizes the group parameter list; set the count before writing slots beyond it.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(4228u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4228u, REFrameworkNET.FieldFacadeType.None)]
         public void setGroupParametersCount(ulong size);
 
         /// <summary>
@@ -307,58 +307,58 @@ namespace via.effect
         /// </summary>
         public string ResourcePath
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4229u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4229u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public via.effect.EffectResourceHolder Resource
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4230u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4230u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4231u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4231u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public bool ToolEditing
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4232u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4232u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public uint TotalLoopFrame
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4233u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4233u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4234u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4234u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint DispersionFrame
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4235u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4235u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4236u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4236u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public float PlaySpeed
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4237u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4237u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4238u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4238u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public via.effect.PlayerAction Action
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4239u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4239u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4240u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4240u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
@@ -367,37 +367,37 @@ namespace via.effect
         /// </summary>
         public via.effect.EffectPlayer.WrappedArrayContainer_BindingParameters BindingParameters
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4241u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4241u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public via.effect.EffectPlayer.WrappedArrayContainer_ExternParameters ExternParameters
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4242u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4242u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public via.effect.EffectPlayer.WrappedArrayContainer_GroupNames GroupNames
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4243u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4243u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public via.effect.EffectPlayer.WrappedArrayContainer_GroupParameters GroupParameters
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4244u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4244u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public uint JobCount
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4245u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4245u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public uint EmitterInstanceNum
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4246u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4246u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
@@ -406,49 +406,49 @@ namespace via.effect
         /// </summary>
         public via.effect.PlayerState State
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4247u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4247u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public uint EmitMaskBit
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4248u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4248u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4249u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4249u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint Priority2D
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4250u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4250u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4251u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4251u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public float DepthBias
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4252u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4252u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4253u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4253u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public bool GroupEnabled
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4254u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4254u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4255u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4255u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public bool Culled
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4256u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4256u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
@@ -458,16 +458,16 @@ namespace via.effect
         /// </summary>
         public bool CollisionLayerOverride
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4257u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4257u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4258u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4258u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint CollisionLayer
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4259u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4259u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
@@ -477,88 +477,88 @@ namespace via.effect
         /// </summary>
         public bool CollisionMaskOverride
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4260u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4260u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4261u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4261u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint CollisionMask
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4262u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4262u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public string LayerName
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4263u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4263u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4264u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4264u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public string MaskName
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4265u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4265u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4266u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4266u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public bool Paused
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4267u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4267u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public bool Looped
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4268u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4268u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public bool KeepHold
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4269u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4269u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public bool HaveLife
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4270u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4270u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public bool MaintainPosition
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4271u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4271u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4272u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4272u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public bool Running
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4273u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4273u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public bool ReadyResource
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4274u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4274u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public bool AutoStart
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4275u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4275u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4276u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4276u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
@@ -567,82 +567,82 @@ namespace via.effect
         /// </summary>
         public bool OverrideOverlay
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4277u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4277u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4278u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4278u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint OverlaySegment
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4279u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4279u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4280u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4280u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint OverlayPriority
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4281u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4281u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4282u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4282u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint OverlayCameraID
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4283u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4283u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4284u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4284u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public uint OverlayRenderOutputID
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4285u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4285u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4286u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4286u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public bool Select
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4287u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4287u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4288u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4288u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public via.Color Color
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4289u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4289u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4290u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4290u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public via.effect.QualitySettings QualitySettings
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4291u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4291u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4292u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4292u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public via.effect.DirectionalWindSettings DirectionalWindSettings
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4293u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4293u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4294u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4294u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
@@ -651,46 +651,46 @@ namespace via.effect
         /// </summary>
         public via.effect.RadialWindSettings RadialWindSettings
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4295u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4295u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4296u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4296u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public via.effect.ItemSettings ItemSettings
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4297u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4297u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public via.effect.BoundingVolume BoundingVolume
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4298u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4298u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public bool MirrorX
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4299u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4299u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4300u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4300u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 
         public float SpawnVolumeRatioRT
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4301u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4301u, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         public via.effect.PointCloudEmitterSettings PointCloudEmitterSettings
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4302u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4302u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4303u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4303u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 

@@ -10,10 +10,10 @@ namespace via.effect
         /// <summary>
         /// Appends to the list; clearGroupParameter empties it.
         /// </summary>
-        [REFrameworkNET.Attributes.MethodAttribute(656999u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(656999u, REFrameworkNET.FieldFacadeType.None)]
         public void addGroupParameter(via.effect.GroupParameter parameter);
 
-        [REFrameworkNET.Attributes.MethodAttribute(657000u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(657000u, REFrameworkNET.FieldFacadeType.None)]
         public void clearGroupParameter();
 
         static GroupParameterUserData()

@@ -12,10 +12,10 @@ namespace via.effect
         /// </summary>
         public via.mat4_Array1D PointMatrixList
         {
-            [REFrameworkNET.Attributes.MethodAttribute(4197u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4197u, REFrameworkNET.FieldFacadeType.None)]
             get;
 
-            [REFrameworkNET.Attributes.MethodAttribute(4198u, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4198u, REFrameworkNET.FieldFacadeType.None)]
             set;
         }
 

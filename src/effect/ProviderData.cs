@@ -7,46 +7,46 @@ namespace via.effect {
         public static readonly REFrameworkNET.TypeDefinition REFType;
 
         /**via.effect.ProviderData.createBindingParameter(System.UInt64)*/
-        [REFrameworkNET.Attributes.MethodAttribute(4714, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4714, REFrameworkNET.FieldFacadeType.None)]
         via.effect.BindingParameter_Array1D createBindingParameter(ulong index);
 
         /**via.effect.ProviderData.createExternParameter(System.UInt64)*/
-        [REFrameworkNET.Attributes.MethodAttribute(4715, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4715, REFrameworkNET.FieldFacadeType.None)]
         via.effect.ExternParameter_Array1D createExternParameter(ulong index);
 
         /**via.effect.ProviderData.getResources(System.UInt64)*/
-        [REFrameworkNET.Attributes.MethodAttribute(4716, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4716, REFrameworkNET.FieldFacadeType.None)]
         via.effect.EffectResourceHolder getResources(ulong index);
 
         /**via.effect.ProviderData.getResourcesCount()*/
-        [REFrameworkNET.Attributes.MethodAttribute(4717, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4717, REFrameworkNET.FieldFacadeType.None)]
         ulong getResourcesCount();
 
         /**via.effect.ProviderData.isValid(System.UInt64)*/
-        [REFrameworkNET.Attributes.MethodAttribute(4718, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4718, REFrameworkNET.FieldFacadeType.None)]
         bool isValid(ulong index);
 
         /**via.effect.ProviderData.setResources(System.UInt64, via.effect.EffectResourceHolder)*/
-        [REFrameworkNET.Attributes.MethodAttribute(4719, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4719, REFrameworkNET.FieldFacadeType.None)]
         void setResources(ulong index, via.effect.EffectResourceHolder value);
 
         /**via.effect.ProviderData.setResourcesCount(System.UInt64)*/
-        [REFrameworkNET.Attributes.MethodAttribute(4720, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4720, REFrameworkNET.FieldFacadeType.None)]
         void setResourcesCount(ulong size);
 
         /**via.effect.ProviderData.update()*/
-        [REFrameworkNET.Attributes.MethodAttribute(4721, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(4721, REFrameworkNET.FieldFacadeType.None)]
         void update();
 
         /**via.effect.ProviderData.get_Resources()*/
         WrappedArrayContainer_Resources Resources {
-            [REFrameworkNET.Attributes.MethodAttribute(4722, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4722, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 
         /**via.effect.ProviderData.get_Valid()*/
         bool Valid {
-            [REFrameworkNET.Attributes.MethodAttribute(4723, (REFrameworkNET.FieldFacadeType)0)]
+            [REFrameworkNET.Attributes.MethodAttribute(4723, REFrameworkNET.FieldFacadeType.None)]
             get;
         }
 

@@ -5,7 +5,7 @@ namespace via.gui {
     public interface DialogueObject : _System.Object {
         public static readonly REFrameworkNET.TypeDefinition REFType;
         [System.Runtime.CompilerServices.SpecialName]
-        [REFrameworkNET.Attributes.MethodAttribute(655197u, (REFrameworkNET.FieldFacadeType)0)]
+        [REFrameworkNET.Attributes.MethodAttribute(655197u, REFrameworkNET.FieldFacadeType.None)]
         public static bool op_Implicit(via.gui.DialogueObject obj) {
             return (bool)(object)INTERNAL_op_Implicit655197.InvokeBoxed(typeof(bool), (object)null, new object[]{obj});
         }
