@@ -49,7 +49,7 @@ public interface ik : _System.Object
 
     /// <summary>
     /// The array overloads pass posTbl and rotTbl as engine arrays, so any result lands in those
-    /// engine-side arrays. This is unlike the mat4 overloads, whose arguments are boxed copies.
+    /// engine-side arrays. This is unlike the mat4 overloads, whose boxed copies are read back.
     /// </summary>
     public static void calculate2BoneCCDIK(vec3_Array1D posTbl, Quaternion_Array1D rotTbl, vec3 target, @AxisDirection dir, @AxisDirection up) { REFType.GetMethod("calculate2BoneCCDIK(via.vec3[], via.Quaternion[], via.vec3, via.motion.AxisDirection, via.motion.AxisDirection)").Invoke(null, new object[]{posTbl,rotTbl,target,dir,up}); }
 
